@@ -1,0 +1,10 @@
+using System.Data;
+
+namespace Zendevia.UtilityLibrary
+{
+    /// <summary>
+    /// 委派：刷新DataGrid委派
+    /// </summary>
+    public delegate void deleRefresh(DataSet ds);
+
+}

@@ -1,0 +1,14 @@
+using System.Data.OleDb;
+
+namespace pos.ClientDataAccess
+{
+    /// <summary>
+    /// Has only an empty constructor and no members.
+    /// </summary>
+    public class StoreSpecialHelper
+    {
+        public StoreSpecialHelper()
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace pos.ServerDataAccess.Views
+{
+    using System.Data.SqlClient;
+    using pos.ServerDataModel.Views;
+
+    /// <summary>
+    /// Loads the full VDefPandType view.
+    /// </summary>
+    public class VDefPandTypeDA : _DABase
+    {
+        private const string mgetDataAll = "select * from VDefPandType";
+
+        public VDefPandTypeDA() : base(true)
+        {
+        }
+
+        public VDefPandTypeDA(bool isFill) : base(isFill)
+        {
+        }
+
+        public VDefPandTypeData DataAll()
+        {
+            // Fills the table name "VDefTranType", not "VDefPandType". The dataset must define a
+            // table by that name.
+            return (VDefPandTypeData) this.FillDataSet(new VDefPandTypeData(), "select * from VDefPandType", "VDefTranType");
+        }
+    }
+}

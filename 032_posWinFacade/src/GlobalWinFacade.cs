@@ -1,0 +1,13 @@
+using pos.ClientDataModel;
+using Interface;
+
+
+namespace pos.WinFacade
+{
+    /// <summary>
+    /// Declares no members, so only the implicit parameterless constructor exists.
+    /// </summary>
+    public class GlobalWinFacade
+    {
+    }
+}
