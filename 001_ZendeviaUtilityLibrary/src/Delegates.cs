@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// 委派：刷新DataGrid委派

@@ -1,4 +1,4 @@
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     using System.Collections.Generic;
     using System.Windows.Forms;

@@ -1,4 +1,4 @@
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     partial class DockFormModalBase
     {

@@ -1,4 +1,5 @@
-namespace Zendevia.UtilityLibrary
+using Zendevia = EldaLor;
+namespace EldaLor.UtilityLibrary
 {
     partial class ExcelImportForm
     {

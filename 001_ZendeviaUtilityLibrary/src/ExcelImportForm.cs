@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     public partial class ExcelImportForm : Form
     {

@@ -1,4 +1,4 @@
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// 集成控件的公共属性和方法.

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// 对DateGridView的列添加一些方法

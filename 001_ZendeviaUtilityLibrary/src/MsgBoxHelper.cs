@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// Every dialog shown here uses the caption "Information", whatever its icon; only the icon

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// 名称：MyDataGridView_VirtualMode  自定义虚拟DataGridView<br></br>

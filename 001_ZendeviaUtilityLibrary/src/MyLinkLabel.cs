@@ -1,4 +1,4 @@
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// 建立自定义的LinkLabel

@@ -1,4 +1,4 @@
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// 继承对象ListBox

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// 建立自定义的MyRadioButton．

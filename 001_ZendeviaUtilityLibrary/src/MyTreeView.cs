@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Zendevia.UtilityLibrary
+namespace EldaLor.UtilityLibrary
 {
     /// <summary>
     /// 继承System.Windows.Forms.TreeView，添加了几个方法．

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 namespace EldaLor.DExWinLibrary {
     public class ControlHelpers {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 
 using EldaLor.UtilityLibrary;
 

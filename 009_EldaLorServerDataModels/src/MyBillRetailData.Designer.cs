@@ -22,7 +22,7 @@ namespace EldaLor.ServerDataModels {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TBusRetailDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class TBusRetailDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnMasterId;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Threading;
 using EldaLor.CommonConfig;
-using EldaLor.UtilityLibrary;
 using EldaLor.CommonItfs;
 
 

@@ -94,6 +94,10 @@ namespace EldaLor.UtilityLibrary
             {
                 //绑定数据
                 MyDataSource = new MyBindingSource();
+                // Mono's DataGridView keeps the field map it took when it was bound, so a new
+                // DataSource or DataMember on the binding source is taken up by binding again.
+                MyDataSource.DataSourceChanged += new EventHandler(MyDataSource_BindingChanged);
+                MyDataSource.DataMemberChanged += new EventHandler(MyDataSource_BindingChanged);
                 // This assigns directly to DataSource. The MyIsBindSourceUsed setter is not used,
                 // so MyDataSource must exist before this point.
                 if (MyIsBindSourceUsed)
@@ -116,6 +120,15 @@ namespace EldaLor.UtilityLibrary
             this.AlternatingRowsDefaultCellStyle.BackColor = Color.Honeydew;
 
             this.CellPainting += new DataGridViewCellPaintingEventHandler(MyDataGridView_CellPainting);
+        }
+
+        private void MyDataSource_BindingChanged(object sender, EventArgs e)
+        {
+            if (MyIsBindSourceUsed && this.DataSource == MyDataSource)
+            {
+                this.DataSource = null;
+                this.DataSource = MyDataSource;
+            }
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Zendevia.ExcelLibrary
+namespace EldaLor.ExcelLibrary
 {
 	/// <summary>
 	/// Copies a DataGridView into the first worksheet of a new Excel workbook: headers in row 1,

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Odbc;
+using System.Data.SqlClient;
+using System.IO;
+using EldaLor.CommonConfig;
+using EldaLor.CommonItfs;
+using EldaLor.DatabaseLibrary;
+using Xunit;
+
+public class DatabaseLibraryTests : IDisposable
+{
+    private readonly string _file = Path.Combine(Path.GetTempPath(), "libtests_" + Guid.NewGuid().ToString("N") + ".db");
+    private readonly DirectDbManger _db;
+
+    public DatabaseLibraryTests()
+    {
+        // OleDb is reached over ODBC; SQLite's ODBC driver stands in for the database file.
+        _db = new DirectDbManger("Driver=SQLite3;Database=" + _file, 30, DbProviderType.OleDb);
+        Assert.True(_db.ExecuteNonQuery("create table t (id integer, name text)", CommandType.Text));
+    }
+
+    public void Dispose()
+    {
+        File.Delete(_file);
+    }
+
+    private class ListLog : IMyLog
+    {
+        public List<string> Messages = new List<string>();
+        public void WriteLog(string message) { Messages.Add(message); }
+        public void WriteLog(string message, Exception e, params object[] parameters) { Messages.Add(message); }
+        public void WriteLog(string title, string message, int priority, Exception e, params object[] parameters) { Messages.Add(message); }
+    }
+
+    [Fact]
+    public void InsertsWithParametersAndReadsBack()
+    {
+        Assert.True(_db.ExecuteNonQuery("insert into t (id, name) values (?, ?)", CommandType.Text,
+            new OdbcParameter("id", 7), new OdbcParameter("name", "红色")));
+        DataTable table = _db.FillData("select id, name from t", CommandType.Text, new DataTable());
+        Assert.Equal(1, table.Rows.Count);
+        Assert.Equal("红色", table.Rows[0]["name"]);
+        Assert.Equal(1L, Convert.ToInt64(_db.ExecuteScalar("select count(*) from t", CommandType.Text)));
+    }
+
+    [Fact]
+    public void FailingStatementsReturnFalseLogAndRollBackTheWholeBatch()
+    {
+        ListLog log = new ListLog();
+        LogHelper.RegisterLogger(log);
+        Assert.False(_db.ExecuteBatchNonQuery("insert into t (id, name) values (1, 'a')", "insert into missing values (1)"));
+        Assert.False(_db.ExecuteNonQuery("update missing set x = 1", CommandType.Text));
+        Assert.Null(_db.ExecuteScalar("select x from missing", CommandType.Text));
+        Assert.Equal(0L, Convert.ToInt64(_db.ExecuteScalar("select count(*) from t", CommandType.Text)));
+        Assert.Equal(3, log.Messages.Count);
+        Assert.False(_db.ExecuteBatchNonQuery());
+    }
+
+    [Fact]
+    public void ProviderFollowsTheDatabaseType()
+    {
+        Assert.Same(SqlClientFactory.Instance, MyDbProviderManager.GetDbProviderFactory(DbProviderType.SqlServer));
+        Assert.Same(OdbcFactory.Instance, MyDbProviderManager.GetDbProviderFactory(DbProviderType.Odbc));
+        Assert.Same(OdbcFactory.Instance, MyDbProviderManager.GetDbProviderFactory(DbProviderType.OleDb));
+    }
+
+    [Fact]
+    public void DefaultManagerTakesTheCurrentDatabaseOfTheSharedSettings()
+    {
+        CommonGlobal.DbNames.AddRange(new[] { "bms", "pos" });
+        CommonGlobal.DbStrings.AddRange(new[] { "Driver=SQLite3;Database=a.db", "Driver=SQLite3;Database=b.db" });
+        CommonGlobal.DbTimeouts.AddRange(new[] { "15", "x" });
+        try
+        {
+            CommonGlobal.CurrentDbName = "bms";
+            DirectDbManger bms = new DirectDbManger();
+            Assert.Equal("Driver=SQLite3;Database=a.db", bms.ConnectionString);
+            Assert.Equal(15, bms.CommandTimeout);
+
+            CommonGlobal.CurrentDbName = "pos";
+            Assert.Equal(600, new DirectDbManger().CommandTimeout);
+
+            CommonGlobal.CurrentDbName = "none";
+            Assert.Equal(string.Empty, new DirectDbManger().ConnectionString);
+        }
+        finally
+        {
+            CommonGlobal.DbNames.Clear();
+            CommonGlobal.DbStrings.Clear();
+            CommonGlobal.DbTimeouts.Clear();
+            CommonGlobal.CurrentDbName = string.Empty;
+        }
+    }
+}

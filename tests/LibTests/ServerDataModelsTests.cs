@@ -1,0 +1,43 @@
+using System.IO;
+using EldaLor.ServerDataModels;
+using Xunit;
+
+public class ServerDataModelsTests
+{
+    [Fact]
+    public void MenuItemIsTakenFromItsDirRowAndABadIndexGivesAnEmptyItem()
+    {
+        MySysDirData data = new MySysDirData();
+        data.TSysDir.AddTSysDirRow("PA100010", 1, "零售", "ico", 2, "a.dll", "RetailForm", 1, "PA", false, 3, "", "", 0, 1, "1", 5L);
+
+        SysTreeItemData item = new SysTreeItemData(data, 0);
+        Assert.Equal("PA100010", item.DirId);
+        Assert.Equal("RetailForm", item.RunObj);
+        Assert.Equal(5L, item.OpType);
+        Assert.Equal(1, item.IsReport);
+
+        Assert.Equal(string.Empty, new SysTreeItemData(data, 1).DirId);
+        Assert.Equal(string.Empty, new SysTreeItemData(data, -1).DirName);
+    }
+
+    [Fact]
+    public void BillDetailRowSurvivesAnXmlRoundTrip()
+    {
+        MyBillRetailData bill = new MyBillRetailData();
+        MyBillRetailData.TBusRetailDtRow row = bill.TBusRetailDt.NewTBusRetailDtRow();
+        row.DetailId = 1m;
+        row.MasterId = "B0001";
+        row.Sku = "ST100-01-M";
+        row.Qty = 2;
+        bill.TBusRetailDt.AddTBusRetailDtRow(row);
+
+        StringWriter xml = new StringWriter();
+        bill.WriteXml(xml, System.Data.XmlWriteMode.WriteSchema);
+        MyBillRetailData read = new MyBillRetailData();
+        read.ReadXml(new StringReader(xml.ToString()));
+
+        Assert.Equal(1, read.TBusRetailDt.Count);
+        Assert.Equal("ST100-01-M", read.TBusRetailDt[0].Sku);
+        Assert.Equal(2, read.TBusRetailDt[0].Qty);
+    }
+}
