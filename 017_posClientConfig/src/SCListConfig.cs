@@ -55,19 +55,19 @@ namespace pos.ClientConfig
         /// Each shortcut stays null until an item with the matching ItemName is read, so callers
         /// must allow for null when the file lacks that item or the load failed.
         /// </summary>
-        private static SCListStruct _FootInfo = null;
-        private static SCListStruct _NewBill = null;
-        private static SCListStruct _ChangeSales = null;
-        private static SCListStruct _HangUpBill = null;
-        private static SCListStruct _PayBill = null;
-        private static SCListStruct _ChangeStatus = null;
-        private static SCListStruct _ChangeQuantity = null;
-        private static SCListStruct _ChangeAmount = null;
-        private static SCListStruct _TotalChgAmount = null;
-        private static SCListStruct _ProcessHuangUp = null;
-        private static SCListStruct _MultiInput = null;
-        private static SCListStruct _RemarkInput = null;
-        private static SCListStruct _DeleteKey = null;
+        private static SCListStruct _FootInfo;
+        private static SCListStruct _NewBill;
+        private static SCListStruct _ChangeSales;
+        private static SCListStruct _HangUpBill;
+        private static SCListStruct _PayBill;
+        private static SCListStruct _ChangeStatus;
+        private static SCListStruct _ChangeQuantity;
+        private static SCListStruct _ChangeAmount;
+        private static SCListStruct _TotalChgAmount;
+        private static SCListStruct _ProcessHuangUp;
+        private static SCListStruct _MultiInput;
+        private static SCListStruct _RemarkInput;
+        private static SCListStruct _DeleteKey;
         #endregion
         #endregion
 

@@ -53,7 +53,7 @@ namespace pos.ClientConfig
                  TableCheckerItem item = LstTables[i];
                  // Any failure of this probe is taken to mean the table does not exist, so the
                  // create script runs.
-                 string sql = "select top 1 * from " + item.TableName;
+                 string sql = "select * from " + item.TableName + " limit 1";
                  System.Data.DataTable dt = new System.Data.DataTable();
                  bool isOpen = OleDbHelp.N_FillData(sql, dt);
                  #region 按查询语句执行

@@ -10,7 +10,12 @@ namespace pos.ServerConfig
     {
         Normal,
         Garlevel,
-        TalviLia
+        TalviLia,
+        VIPClient,
+        Group,
+        Shopping,
+        HEAD_CHECK,
+        BackOffice
     }
     /// <summary>
     /// 配置文件管理

@@ -25,7 +25,7 @@ namespace pos.ServerConfig
             {
                 configPath += "\\";
             }
-            configFileName += ".config";
+            configFileName = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             //初始化xml
             configDoc.XmlResolver = null;
             configDoc.Load(configFileName);

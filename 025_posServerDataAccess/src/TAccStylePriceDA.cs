@@ -20,14 +20,14 @@ namespace pos.ServerDataAccess
         /// Reads the whole table with no filter, so the result grows with every buyer and style
         /// row.
         /// </summary>
-        private const string m_getDataAll = "Select * from "+TAccStylePriceData.Name +" ";
+        private const string m_getDataAll = "Select * from "+TAccStylePriceData._TableName +" ";
 
         /// <summary>
         /// Joins prices to stores through BuyerId, so a store gets the price rows of the buyer it
         /// belongs to. A store with no matching buyer yields an empty set.
         /// </summary>
-        private const string m_getDownData = " select a.* from "+TAccStylePriceData.Name+" a,"+TDefStoreData.Name+" c"
-            +"  where  a."+TAccStylePriceData._BuyerId+"=c."+TDefStoreData._BuyerId +" and c."
+        private const string m_getDownData = " select a.* from "+TAccStylePriceData._TableName+" a,"+TDefStoreData.mTableTDefStore+" c"
+            +"  where  a."+TAccStylePriceData._BuyerId+"=c."+TDefStoreData.m_BuyerId +" and c."
             +TDefStoreData._Store+"=@"+TDefStoreData._Store;
         
         //按款式查询扣率价格
@@ -60,13 +60,13 @@ namespace pos.ServerDataAccess
 
         //增量导出语句
         //rowver需转换成bigint类型才能进行比较
-        private const string m_getIncreData = " select distinct a.* from "+TAccStylePriceData.Name
-                    +" a,"+TSysTransData.Name+" b,"+TDefStoreData.Name+" c,"+TDefStyleData.Name
+        private const string m_getIncreData = " select distinct a.* from "+TAccStylePriceData._TableName
+                    +" a,"+TSysTransData.mTableSysTrans+" b,"+TDefStoreData.mTableTDefStore+" c,"+TDefSkuData.mTableTDefStyle
                     +" d " +
-               "  where convert(bigint,d."+TDefStyleData._RowVers+") >= convert(bigint,b."+
-                TSysTransData._MinRow+")"+
-                "  and b."+TSysTransData._Store+"=c."+TDefStoreData._Store+
-                " and a."+TAccStylePriceData._BuyerId+"=c."+TDefStoreData._BuyerId+
+               "  where convert(bigint,d."+TDefSkuData.m_RowVers+") >= convert(bigint,b."+
+                TSysTransData.m_MinRow+")"+
+                "  and b."+TSysTransData.m_Store+"=c."+TDefStoreData._Store+
+                " and a."+TAccStylePriceData._BuyerId+"=c."+TDefStoreData.m_BuyerId+
                 " and c."+TDefStoreData._Store+"=@"+TDefStoreData._Store;
 
         #endregion

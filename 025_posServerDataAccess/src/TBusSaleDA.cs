@@ -359,7 +359,7 @@ namespace pos.ServerDataAccess
 
         public TBusSalRetData GetRetDataBySql(string sql)
         {
-            return (TBusSalRetData)FillDataSet(new TBusSalRetData(), sql, TBusSalRetData._TBusSalRet);
+            return (TBusSalRetData)FillDataSet(new TBusSalRetData(), sql, TBusSalRetData.mTableTBusSalRet);
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace pos.ServerDataAccess
 
         public TBusSalRetData GetRetDtDataBySql(string sql)
         {
-            return (TBusSalRetData)FillDataSet(new TBusSalRetData(), sql, TBusSalRetDtData._TBusSalRetDt);
+            return (TBusSalRetData)FillDataSet(new TBusSalRetData(), sql, TBusSalRetData._TBusSalRetDt);
         }
         /// <summary>
         /// Passing int.MaxValue means no filter, so every return type is listed.
@@ -460,7 +460,7 @@ namespace pos.ServerDataAccess
                 // digits and a sign.
                 sql += " where IsSystem='" + isSystem.ToString() + "' ";
             }
-            return (VDefSaleRetTypeData)FillDataSet(new VDefSaleRetTypeData(), sql, VDefSaleRetTypeData._VDefSaleRetType);
+            return (VDefSaleRetTypeData)FillDataSet(new VDefSaleRetTypeData(), sql, VDefSaleRetTypeData.mTableVDefSaleRetType);
         }
         /// <summary>
         /// 保存进销存数据
@@ -562,7 +562,7 @@ namespace pos.ServerDataAccess
 
                 // Any error while saving the header rolls back the transaction before the details
                 // are attempted.
-                DBDataAdapter.Update(maindata, TBusSalRetData._TBusSalRet);
+                DBDataAdapter.Update(maindata, TBusSalRetData.mTableTBusSalRet);
             }
             catch (SqlException e)
             {
@@ -623,7 +623,7 @@ namespace pos.ServerDataAccess
                     this.DBOpen();
                 // On success the commit covers the header and the detail changes; there is no
                 // follow-up procedure for returns.
-                DBDataAdapter.Update(tmpdata, TBusSalRetDtData._TBusSalRetDt);
+                DBDataAdapter.Update(tmpdata, TBusSalRetData._TBusSalRetDt);
                 this.CommitTransaction();
             }
             catch (SqlException e)
@@ -648,7 +648,7 @@ namespace pos.ServerDataAccess
             prams[0].Value = billid;
             // The lines are filled into the detail table of a new data set; the header table stays
             // empty.
-            return (TBusSaleData)FillDataSet(new TBusSaleData(), mgetdtByBillId, prams, TBusSaleDtData._TBusSaleDt);
+            return (TBusSaleData)FillDataSet(new TBusSaleData(), mgetdtByBillId, prams, TBusSaleData._TBusSaleDt);
         }
 
         public TBusSalRetData GetReturnDataByBillId(string billid)
@@ -659,7 +659,7 @@ namespace pos.ServerDataAccess
             // Each line gets its price from the buyer of the bill's origin store. Example: PreQty
             // 4, QtyOut 3, QtyIn 1 at price 10 give TotalPrice 40, OutAmount 30 and InAmount 10.
             // Lines whose store has no price for the style are dropped by the inner joins.
-            return (TBusSalRetData)FillDataSet(new TBusSalRetData(), mgetRetdtByBillId, prams, TBusSalRetDtData._TBusSalRetDt);
+            return (TBusSalRetData)FillDataSet(new TBusSalRetData(), mgetRetdtByBillId, prams, TBusSalRetData._TBusSalRetDt);
         }
         #endregion
     }

@@ -624,12 +624,12 @@ from TDefVip where CardNo ='{0}'", EscapeSql(cardno), vipState, EscapeSql(passwo
 
         public TDefVipData GetAllVipDis()
         {
-            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), m_getVipDisAll, TDefVipData._TDefVipDis);
+            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), m_getVipDisAll, TDefVipData.mTableTDefVipDis);
         }
 
         public TDefVipData GetAllVipType()
         {
-            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), m_getVipTypeAll, TDefVipData._TDefVipType);
+            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), m_getVipTypeAll, TDefVipData.mTableTDefVipType);
         }
         public bool IsUseVIP()
         {
@@ -699,7 +699,7 @@ from TDefVip where CardNo ='{0}'", EscapeSql(cardno), vipState, EscapeSql(passwo
         public TDefVipData GetVipUpRuleByType(string viptype)
         {
             string strsql = "select * from TDefVipUpRule where VipType = '" + EscapeSql(viptype) + "'";
-            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), strsql, TDefVipData._TDefVipUpRule);
+            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), strsql, TDefVipData.mTableTDefVipUpRule);
         }
 
         public TDefVipData GetVipByCardNo(string cardno)
@@ -829,7 +829,7 @@ from TDefVip where CardNo ='{0}'", EscapeSql(cardno), vipState, EscapeSql(passwo
                                   new SqlParameter("@Store", DBCustomType.String.type, DBCustomType.String.length,"Store")                             
                        };
             para[0].Value = store;
-            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), m_getVipTypeIncre, para, TDefVipData._TDefVipType);
+            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), m_getVipTypeIncre, para, TDefVipData.mTableTDefVipType);
         }
 
         public TDefVipData GetTDefVipDisIncre(string store)
@@ -838,7 +838,7 @@ from TDefVip where CardNo ='{0}'", EscapeSql(cardno), vipState, EscapeSql(passwo
                                   new SqlParameter("@Store", DBCustomType.String.type, DBCustomType.String.length,"Store")                             
                        };
             para[0].Value = store;
-            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), m_getVipDisIncre, para, TDefVipData._TDefVipDis);
+            return (TDefVipData)FillDataSet(new pos.ServerDataModel.TDefVipData(), m_getVipDisIncre, para, TDefVipData.mTableTDefVipDis);
         }
 
 

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 
 using pos.ServerDataModel;
 using pos.ServerConfig;
+using pos.ServerDataAccess.TypeDefine;
 
 
 namespace pos.ServerDataAccess

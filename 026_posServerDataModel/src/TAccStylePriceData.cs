@@ -13,10 +13,10 @@ namespace pos.ServerDataModel
         /// Table and column constants must stay equal to the literals used in the constructor,
         /// which does not reference them; renaming one side alone makes lookups by name fail.
         /// </summary>
-        public const string mTableTAccStylePrice = "TAccStylePrice";
+        public const string _TableName = "TAccStylePrice";
         public const string m_FlowNo = "FlowNo";
-        public const string m_Style = "Style";
-        public const string m_BuyerId = "BuyerId";
+        public const string _Style = "Style";
+        public const string _BuyerId = "BuyerId";
         public const string m_Fob = "Fob";
         public const string m_FPrice = "FPrice";
         public const string m_DPrice = "DPrice";

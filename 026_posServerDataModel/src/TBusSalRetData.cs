@@ -60,7 +60,7 @@ namespace pos.ServerDataModel
 		#endregion
 		#region 表：TBusSalRetDt的列变量
 
-		public const string mTableTBusSalRetDt = "TBusSalRetDt";
+		public const string _TBusSalRetDt = "TBusSalRetDt";
 		public const string m_DetailId="DetailId";
 		public const string m_Sku="Sku";
 		public const string m_PreQty="PreQty";
@@ -134,7 +134,7 @@ namespace pos.ServerDataModel
 			this.Tables.Add(table);   
 			#endregion
 			#region 初始化表格TBusSalRetDt的列
-			table = new DataTable(mTableTBusSalRetDt);
+			table = new DataTable(_TBusSalRetDt);
 			// DetailId is Decimal, not Int32, so it can hold a numeric key wider than 32 bits.
 			table.Columns.Add(m_DetailId,typeof(System.Decimal));
 			table.Columns.Add(m_MasterId,typeof(System.String));

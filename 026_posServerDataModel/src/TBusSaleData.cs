@@ -12,7 +12,7 @@ namespace pos.ServerDataModel
 	{
 		#region TBusSale
 		// Name constants for TBusSale table and columns
-		public const string mTableTBusSale="TBusSale";
+		public const string _TBusSale="TBusSale";
 		public const string m_MasterId="MasterId";
 		public const string m_NewDate="NewDate";
 		public const string m_BillDate="BillDate";
@@ -65,7 +65,7 @@ namespace pos.ServerDataModel
 
 		#region TBusSaleDt
 		// Name constants for TBusSaleDt table and columns
-		public const string mTableTBusSaleDt="TBusSaleDt";
+		public const string _TBusSaleDt="TBusSaleDt";
 		public const string m_DetailId="DetailId";
 		public const string m_Sku="Sku";
 		public const string m_PreQty="PreQty";
@@ -101,7 +101,7 @@ namespace pos.ServerDataModel
 			// renaming it changes that output.
 			DataSetName = "TBusSaleData";
 	
-			DataTable Tab1 =new DataTable(mTableTBusSale);
+			DataTable Tab1 =new DataTable(_TBusSale);
 			Tab1.Columns.Add(m_MasterId,typeof(string));
 			// NewDate, BillDate and InDate are strings, while OpDate and the other audit times are
 			// DateTime. Values for these three are stored as given and are not checked or parsed
@@ -163,7 +163,7 @@ namespace pos.ServerDataModel
 			Tables.Add(Tab1);
 			// The same variable is reused, but the master table is already in Tables, so pointing
 			// it at a new table leaves the first one in place.
-			Tab1 =new DataTable(mTableTBusSaleDt);
+			Tab1 =new DataTable(_TBusSaleDt);
 			// DetailId is decimal here, while the master key MasterId is a string.
 			Tab1.Columns.Add(m_DetailId,typeof(decimal));
 			Tab1.Columns.Add(m_MasterId,typeof(string));

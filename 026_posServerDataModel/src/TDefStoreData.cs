@@ -16,7 +16,7 @@ namespace pos.ServerDataModel
         /// no relation enforces it.
         /// </summary>
         public const string mTableTDefStore = "TDefStore";
-        public const string m_Store = "Store";
+        public const string _Store = "Store";
         public const string m_StoreName = "StoreName";
         public const string m_BuyerId = "BuyerId";
         public const string m_Area = "Area";
@@ -82,7 +82,7 @@ namespace pos.ServerDataModel
 			#region 初始化表格TDefStore的列
 			DataTable table = new DataTable(mTableTDefStore);
 
-			table.Columns.Add(m_Store, typeof(System.String));
+			table.Columns.Add(_Store, typeof(System.String));
 
 			table.Columns.Add(m_StoreName, typeof(System.String));
 

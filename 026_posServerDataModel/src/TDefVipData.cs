@@ -16,7 +16,7 @@ namespace pos.ServerDataModel
        /// Table and column names are matched by string, so renaming a constant changes the schema
        /// the rows must fit; keep each value in step with the columns the other side fills.
        /// </summary>
-       public  const string mTableTDefVip = "TDefVip";
+       public  const string _TDefVip = "TDefVip";
        public  const string m_VipNo = "VipNo";
        public  const string m_CardNo = "CardNo";
        public  const string m_VipType = "VipType";
@@ -91,9 +91,9 @@ namespace pos.ServerDataModel
 
        /// <summary>
        /// Only the name is declared here; the constructor never adds a TotalVip table, so
-       /// Tables[m_TableTotalVip] returns null unless some other code adds it.
+       /// Tables[_TotalVip] returns null unless some other code adds it.
        /// </summary>
-       public  const string m_TableTotalVip = "TotalVip";
+       public  const string _TotalVip = "TotalVip";
         #endregion
 		
         #region 表TDefVipUpRule的列变量
@@ -115,7 +115,7 @@ namespace pos.ServerDataModel
 		{
 			this.DataSetName = "TDefVipData";
 			#region 初始化表格TDefVip的列
-            DataTable table = new DataTable(mTableTDefVip);
+            DataTable table = new DataTable(_TDefVip);
             table.Columns.Add(m_VipNo,typeof(System.String));
             table.Columns.Add(m_CardNo, typeof(System.String));
             // VipType is Int16 here and in TDefVipDis, TDefVipType and TDefVipUpRule. A

@@ -369,8 +369,8 @@ namespace pos.ServerDataModel {
                 // The base call raises the untyped RowChanged event first, and the typed event
                 // follows. The null check skips raising it when nobody subscribes.
                 base.OnRowChanged(e);
-                if ((this.TDefStyleRowChanged != null)) {
-                    this.TDefStyleRowChanged(this, new TDefStyleRowChangeEvent(((TDefStyleRow)(e.Row)), e.Action));
+                if ((this.tDefStyleRowChangedHandler != null)) {
+                    this.tDefStyleRowChangedHandler(this, new TDefStyleRowChangeEvent(((TDefStyleRow)(e.Row)), e.Action));
                 }
             }
 
@@ -379,8 +379,8 @@ namespace pos.ServerDataModel {
                 // An exception thrown from a Changing handler propagates to the caller, and the
                 // change is not applied.
                 base.OnRowChanging(e);
-                if ((this.TDefStyleRowChanging != null)) {
-                    this.TDefStyleRowChanging(this, new TDefStyleRowChangeEvent(((TDefStyleRow)(e.Row)), e.Action));
+                if ((this.tDefStyleRowChangingHandler != null)) {
+                    this.tDefStyleRowChangingHandler(this, new TDefStyleRowChangeEvent(((TDefStyleRow)(e.Row)), e.Action));
                 }
             }
 

@@ -15,7 +15,7 @@ namespace pos.ServerDataAccess.OnLineSOS
 	{
         #region 查询语句
 
-        private const string mGetAll = "select * from " + TDefStoreMTargetData.Name + "";
+        private const string mGetAll = "select * from " + TDefStoreMTargetData.mTableStoreMTarget + "";
 
         #endregion
 
@@ -35,7 +35,7 @@ namespace pos.ServerDataAccess.OnLineSOS
 		/// <returns> TDefStoreMTargetData </returns>
 		public TDefStoreMTargetData GetDataAll()
 		{
-            return (TDefStoreMTargetData)this.FillDataSet(new TDefStoreMTargetData(), mGetAll, TDefStoreMTargetData._TableName);
+            return (TDefStoreMTargetData)this.FillDataSet(new TDefStoreMTargetData(), mGetAll, TDefStoreMTargetData.mTableStoreMTarget);
 		}
 
         /// <summary>
@@ -45,8 +45,8 @@ namespace pos.ServerDataAccess.OnLineSOS
         /// </summary>
         public TDefStoreMTargetData GetMonth(string month, string store)
         {
-            string querystr = "select * from " + TDefStoreMTargetData.Name + " where " +
-                "[Month]=@Month and " + TDefStoreMTargetData._Store + " = @Store";
+            string querystr = "select * from " + TDefStoreMTargetData.mTableStoreMTarget + " where " +
+                "[Month]=@Month and " + TDefStoreMTargetData.m_Store + " = @Store";
             SqlParameter[] cprameters = { new SqlParameter("@Month",
                                       SqlDbType.VarChar,
                                       20,
@@ -57,7 +57,7 @@ namespace pos.ServerDataAccess.OnLineSOS
                                       "Store")};
             cprameters[0].Value = month ?? string.Empty;
             cprameters[1].Value = store ?? string.Empty;
-            return (TDefStoreMTargetData)this.FillDataSet(new TDefStoreMTargetData(), querystr, cprameters, TDefStoreMTargetData._TableName);
+            return (TDefStoreMTargetData)this.FillDataSet(new TDefStoreMTargetData(), querystr, cprameters, TDefStoreMTargetData.mTableStoreMTarget);
         }
     }
 }

@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using pos.ServerDataAccess.TypeDefine;
-using pos.ClientConfig.SysLocalConfigMSManage;
-using pos.ServerConfig.SysHeadOfficeConfigMSManage;
 
 namespace pos.ServerDataAccess.QueryDataAccess
 {

@@ -4,8 +4,6 @@ using System.Data.Common;
 using pos.ServerDataModel;
 using pos.ServerDataModel.QueryData;
 using pos.ServerDataAccess.TypeDefine;
-using pos.ClientConfig.SysLocalConfigMSManage;
-using pos.ServerConfig.SysHeadOfficeConfigMSManage;
 
 namespace pos.ServerDataAccess.QueryDataAccess
 {
@@ -49,7 +47,7 @@ namespace pos.ServerDataAccess.QueryDataAccess
 
             // The false argument and the StoredProcedure command type are given explicitly; the
             // other overload used in these files runs text queries.
-            return (SalesRecordQueryData)this.FillDataSet(new SalesRecordQueryData(), mPRptPos004Name, cprameters, SalesRecordQueryData._TableName, false, CommandType.StoredProcedure);
+            return (SalesRecordQueryData)this.FillDataSet(new SalesRecordQueryData(), mPRptPos004Name, cprameters, SalesRecordQueryData.mTableSalesRecord, false, CommandType.StoredProcedure);
         }
 
     }

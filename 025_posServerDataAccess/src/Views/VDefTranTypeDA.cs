@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using pos.ServerConfig.GeneralDataMSManage;
 using pos.ServerDataModel.Views; //自定义的DataModel
 using pos.ServerDataAccess.TypeDefine;
 
@@ -15,12 +14,12 @@ namespace pos.ServerDataAccess.Views
 	public class VDefTranTypeDA: ServerDataAccess._DABase
 	{
 		#region 查询语句
-		private const string mgetDataAll = "select * from "+VDefTranTypeData.Name;
+		private const string mgetDataAll = "select * from "+VDefTranTypeData._TableName;
 		/// <summary>
 		/// Filters on the IsSystem column, which is compared as an int.
 		/// </summary>
-		private const string mgetDataBySystem = "select * from "+VDefTranTypeData.Name+" where "+VDefTranTypeData._IsSystem+"=@"+VDefTranTypeData._IsSystem;
-		private const string mgetDataByTranType = "select * from "+VDefTranTypeData.Name+" where "+VDefTranTypeData._TranType+" = @"+VDefTranTypeData._TranType;
+		private const string mgetDataBySystem = "select * from "+VDefTranTypeData._TableName+" where "+VDefTranTypeData.m_IsSystem+"=@"+VDefTranTypeData.m_IsSystem;
+		private const string mgetDataByTranType = "select * from "+VDefTranTypeData._TableName+" where "+VDefTranTypeData.m_TranType+" = @"+VDefTranTypeData.m_TranType;
 		#endregion
 		
 		/// <summary>
@@ -49,10 +48,10 @@ namespace pos.ServerDataAccess.Views
 		/// <returns> VDefTranTypeData </returns>
 		public VDefTranTypeData GetDataBySystem(int system)
 		{
-            SqlParameter[] cprameters = { new SqlParameter("@" +VDefTranTypeData._IsSystem,
+            SqlParameter[] cprameters = { new SqlParameter("@" +VDefTranTypeData.m_IsSystem,
                                       System.Data.SqlDbType.Int,
                                       4,
-                                      VDefTranTypeData._IsSystem) };
+                                      VDefTranTypeData.m_IsSystem) };
 			cprameters[0].Value = system;
 			return (VDefTranTypeData)this.FillDataSet(new VDefTranTypeData(), mgetDataBySystem,cprameters, VDefTranTypeData._TableName);
 		}
@@ -63,10 +62,10 @@ namespace pos.ServerDataAccess.Views
         /// <returns> VDefTranTypeData </returns>
         public VDefTranTypeData GetDataByTranType(int trantype)
         {
-            SqlParameter[] cprameters = { new SqlParameter("@" +VDefTranTypeData._TranType,
+            SqlParameter[] cprameters = { new SqlParameter("@" +VDefTranTypeData.m_TranType,
                                       System.Data.SqlDbType.Int,
                                       4,
-                                      VDefTranTypeData._TranType) };
+                                      VDefTranTypeData.m_TranType) };
             cprameters[0].Value = trantype;
             return (VDefTranTypeData)this.FillDataSet(new VDefTranTypeData(), mgetDataByTranType, cprameters, VDefTranTypeData._TableName);
         }

@@ -12,7 +12,7 @@ namespace pos.ServerDataModel.Views {
         /// VDefPandTypeData registers its table under this same name, so the two cannot be merged
         /// into one DataSet without a clash.
         /// </summary>
-        public const String mTableVDefTranType = "VDefTranType";
+        public const String _TableName = "VDefTranType";
 		public const String m_TranType = "TranType";
 		public const String m_TranTypeName = "TranTypeName";
 		public const string m_IsSystem = "IsSystem";
@@ -21,7 +21,7 @@ namespace pos.ServerDataModel.Views {
 
 			DataSetName = "VDefTranTypeData";
             
-			DataTable dtTableVDefTranType = new DataTable(mTableVDefTranType);
+			DataTable dtTableVDefTranType = new DataTable(_TableName);
             dtTableVDefTranType.Columns.Add(m_TranType,			typeof(Int32));
             dtTableVDefTranType.Columns.Add(m_TranTypeName,      typeof(String));
 			// IsSystem is Int32 here, unlike the byte flags used in the document tables.
