@@ -37,6 +37,29 @@ namespace EldaLor.UtilityLibrary
         /// 取消验收
         /// </summary>
         UnAccept=10,
+        /// <summary>
+        /// 未指定操作
+        /// </summary>
+        None=0,
+        /// <summary>
+        /// 新增操作(同New)
+        /// </summary>
+        Create=New,
+        AddState=New,
+        /// <summary>
+        /// 只读查看(同View)
+        /// </summary>
+        Read=View,
+        LoadState=View,
+        /// <summary>
+        /// 编辑操作(同Edit)
+        /// </summary>
+        Update=Edit,
+        EditState=Edit,
+        /// <summary>
+        /// 编辑付款单
+        /// </summary>
+        EditPayBill=13,
     }
 
     /// <summary>

@@ -92,10 +92,10 @@ namespace EldaLor.UtilityLibrary
             // 
             // radioAsc
             // 
-            this.radioAsc.AutoSize = true;
             this.radioAsc.Checked = true;
             this.radioAsc.Location = new Point(70, 42);
             this.radioAsc.Name = "radioAsc";
+            this.radioAsc.Size = new Size(70, 20);
             this.radioAsc.TabIndex = 1;
             this.radioAsc.TabStop = true;
             this.radioAsc.Text = "升序";
@@ -103,9 +103,9 @@ namespace EldaLor.UtilityLibrary
             // 
             // radioDesc
             // 
-            this.radioDesc.AutoSize = true;
             this.radioDesc.Location = new Point(150, 42);
             this.radioDesc.Name = "radioDesc";
+            this.radioDesc.Size = new Size(70, 20);
             this.radioDesc.TabIndex = 2;
             this.radioDesc.Text = "降序";
             this.radioDesc.UseVisualStyleBackColor = true;

@@ -1,4 +1,4 @@
-using System.Data.OleDb;
+using System.Data.Odbc;
 
 namespace pos.ClientDataAccess
 {

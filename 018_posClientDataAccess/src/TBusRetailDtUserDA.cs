@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 
 using pos.ClientConfig;
 using pos.ClientDataModel;
@@ -98,12 +98,12 @@ namespace pos.ClientDataAccess
             #endregion
         }
 
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
               
             // Only the text columns have parameters here; the Amt columns are not included.
-            OleDbParameter[] parms = { new OleDbParameter("@MasterId", OleDbType.VarChar , 20,  "MasterId"), 		
-			new OleDbParameter("@UserID", OleDbType.VarChar , 250,  "UserID"), 		new OleDbParameter("@Ex1", OleDbType.VarChar , 250,  "Ex1"), 		new OleDbParameter("@Ex2", OleDbType.VarChar , 250,  "Ex2"), 		new OleDbParameter("@Ex3", OleDbType.VarChar , 250,  "Ex3"), 		new OleDbParameter("@Ex4", OleDbType.VarChar , 250,  "Ex4"), 		new OleDbParameter("@Ex5", OleDbType.VarChar , 250,  "Ex5")}; 
+            OdbcParameter[] parms = { new OdbcParameter("@MasterId", OdbcType.VarChar , 20,  "MasterId"), 		
+			new OdbcParameter("@UserID", OdbcType.VarChar , 250,  "UserID"), 		new OdbcParameter("@Ex1", OdbcType.VarChar , 250,  "Ex1"), 		new OdbcParameter("@Ex2", OdbcType.VarChar , 250,  "Ex2"), 		new OdbcParameter("@Ex3", OdbcType.VarChar , 250,  "Ex3"), 		new OdbcParameter("@Ex4", OdbcType.VarChar , 250,  "Ex4"), 		new OdbcParameter("@Ex5", OdbcType.VarChar , 250,  "Ex5")}; 
 		    
             return parms;
 

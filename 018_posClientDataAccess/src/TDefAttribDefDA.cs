@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Globalization;
 using pos.ClientConfig;
 using pos.ClientDataModel;

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using pos.ClientDataAccess.DABase;
 using pos.ClientDataModel;
 using pos.ClientConfig;
@@ -109,7 +109,7 @@ namespace pos.ClientDataAccess
         {
             PrepareDelete();
             myDbDataAdapter.DeleteCommand.CommandType = CommandType.Text;
-            myDbDataAdapter.DeleteCommand.CommandText = "delete from tdefsize where [size] = @size";
+            myDbDataAdapter.DeleteCommand.CommandText = "delete from tdefsize where [size] = ?";
             myDbDataAdapter.DeleteCommand.Parameters.Add(this._parms[0]);
             try
             {
@@ -126,14 +126,14 @@ namespace pos.ClientDataAccess
         /// <summary>
         /// 介接資料的資料結構
         /// </summary>
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
-            OleDbParameter[] _p = new OleDbParameter[] 
+            OdbcParameter[] _p = new OdbcParameter[] 
 			{
-				new OleDbParameter("@size",OleDbType.VarChar, 20,"size"),
-				new OleDbParameter("@sizename",OleDbType.VarChar, 255,"sizename"),
-				new OleDbParameter("@sizegid",OleDbType.VarChar,20,"sizegid"),
-				new OleDbParameter("@matrixcol",OleDbType.SmallInt,255,"matrixcol")
+				new OdbcParameter("@size",OdbcType.VarChar, 20,"size"),
+				new OdbcParameter("@sizename",OdbcType.VarChar, 255,"sizename"),
+				new OdbcParameter("@sizegid",OdbcType.VarChar,20,"sizegid"),
+				new OdbcParameter("@matrixcol",OdbcType.SmallInt,255,"matrixcol")
 			};
             return _p;
         }

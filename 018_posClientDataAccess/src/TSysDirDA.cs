@@ -1,4 +1,4 @@
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Data.SqlClient;
 using pos.ClientDataModel;
 using pos.ClientConfig;

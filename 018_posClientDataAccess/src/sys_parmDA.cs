@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using pos.ClientDataAccess.DABase;
 using pos.ClientDataModel;
 using pos.ClientConfig;
@@ -80,15 +80,15 @@ namespace pos.ClientDataAccess
             return (j >= 0);
         }
 
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
-            OleDbParameter[] _p = new OleDbParameter[] 
+            OdbcParameter[] _p = new OdbcParameter[] 
             {
-                new OleDbParameter("@pid", OleDbType.VarChar, 4, "pid"),
-				new OleDbParameter("@pname",OleDbType.VarChar,100,"pname"),
-				new OleDbParameter("@pvalue",OleDbType.VarChar, 200,"pvalue"),
-				new OleDbParameter("@pupdate",OleDbType.TinyInt, 1,"pupdate"),
-				new OleDbParameter("@valuetype",OleDbType.Integer, 4,"valuetype")
+                new OdbcParameter("@pid", OdbcType.VarChar, 4, "pid"),
+				new OdbcParameter("@pname",OdbcType.VarChar,100,"pname"),
+				new OdbcParameter("@pvalue",OdbcType.VarChar, 200,"pvalue"),
+				new OdbcParameter("@pupdate",OdbcType.TinyInt, 1,"pupdate"),
+				new OdbcParameter("@valuetype",OdbcType.Int, 4,"valuetype")
 			};
             return _p;
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Globalization;
 using pos.ClientConfig;
 using pos.ClientDataModel;
@@ -106,14 +106,14 @@ namespace pos.ClientDataAccess
         }
 
 
-		protected override OleDbParameter[] GetParms()
+		protected override OdbcParameter[] GetParms()
 		{
-			OleDbParameter[] parms = {
-										 new OleDbParameter("@disc_type", OleDbType.Numeric, 20, "disc_type"),
-                                         new OleDbParameter("@brand", OleDbType.VarChar, 20, "brand"),
-										 new OleDbParameter("@discount1", OleDbType.Decimal, 8, "discount1"),
-                                          new OleDbParameter("@discount2", OleDbType.Decimal, 8, "discount2"),
-                                         new OleDbParameter("@abolished", OleDbType.TinyInt, 1, "abolished")
+			OdbcParameter[] parms = {
+										 new OdbcParameter("@disc_type", OdbcType.Numeric, 20, "disc_type"),
+                                         new OdbcParameter("@brand", OdbcType.VarChar, 20, "brand"),
+										 new OdbcParameter("@discount1", OdbcType.Decimal, 8, "discount1"),
+                                          new OdbcParameter("@discount2", OdbcType.Decimal, 8, "discount2"),
+                                         new OdbcParameter("@abolished", OdbcType.TinyInt, 1, "abolished")
 									 };
 			return parms;
 		}

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using pos.ClientDataAccess.DABase;
 using pos.ClientDataModel;
 using pos.ClientConfig;
@@ -112,7 +112,7 @@ namespace pos.ClientDataAccess
 
         public bool CheckVipCondition(string cmdText)
         {
-            OleDbDataReader reader = OleDbHelp.ExecuteReader(cmdText);
+            OdbcDataReader reader = OleDbHelp.ExecuteReader(cmdText);
             bool isEmpty = false;
             if (reader == null)
             {
@@ -132,7 +132,7 @@ namespace pos.ClientDataAccess
         {
             PrepareInsert();
             myDbDataAdapter.InsertCommand.CommandType = CommandType.Text;
-            myDbDataAdapter.InsertCommand.CommandText = "insert into tc_customer(vipno,disc_type,card_no,id_no,vip_name,vip_ename,sex,birthday,country,live_city,vip_address,post,phone,enter_date,valid_date,credit,email,fax,career_type,remark,[password],abolished,Store,Checker,CheckDate,Valid,MasterId,FromBrand,VipOccupation,VipDegree)  values(@vipno,@disc_type,@card_no,@id_no,@vip_name,@vip_ename,@sex,@birthday,@country,@live_city,@vip_address,@post,@phone,@enter_date,@valid_date,@credit,@email,@fax,@career_type,@remark,@password,@abolished,@Store,@Checker,@CheckDate,@Valid,@MasterId,@FromBrand,@VipOccupation,@VipDegree)";
+            myDbDataAdapter.InsertCommand.CommandText = "insert into tc_customer(vipno,disc_type,card_no,id_no,vip_name,vip_ename,sex,birthday,country,live_city,vip_address,post,phone,enter_date,valid_date,credit,email,fax,career_type,remark,[password],abolished,Store,Checker,CheckDate,Valid,MasterId,FromBrand,VipOccupation,VipDegree)  values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
             for (int i = 0; i < this._parms.Length; i++)
             {
                 myDbDataAdapter.InsertCommand.Parameters.Add(this._parms[i]);
@@ -157,7 +157,7 @@ namespace pos.ClientDataAccess
         {
             PrepareDelete();
             myDbDataAdapter.DeleteCommand.CommandType = CommandType.Text;
-            myDbDataAdapter.DeleteCommand.CommandText = "delete from tc_customer where vipno=@vipno";
+            myDbDataAdapter.DeleteCommand.CommandText = "delete from tc_customer where vipno=?";
             myDbDataAdapter.DeleteCommand.Parameters.Add(this._parms[0]);
             try
             {
@@ -173,40 +173,40 @@ namespace pos.ClientDataAccess
 
         #endregion
 
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
-            OleDbParameter[] _p = new OleDbParameter[] 
+            OdbcParameter[] _p = new OdbcParameter[] 
             {
-                new OleDbParameter("@vipno",OleDbType.VarChar, 20,"vipno"),
-				new OleDbParameter("@disc_type",OleDbType.Integer, 20,"disc_type"),
-				new OleDbParameter("@card_no",OleDbType.VarChar, 20,"card_no"),
-				new OleDbParameter("@id_no",OleDbType.VarChar, 20,"id_no"),
-				new OleDbParameter("@vip_name",OleDbType.VarChar, 20,"vip_name"),
-				new OleDbParameter("@vip_ename",OleDbType.VarChar, 20,"vip_ename"),
-				new OleDbParameter("@sex",OleDbType.VarChar, 1,"sex"),
-				new OleDbParameter("@birthday",OleDbType.VarChar, 20,"birthday"),
-				new OleDbParameter("@country",OleDbType.VarChar, 20,"country"),
-				new OleDbParameter("@live_city",OleDbType.VarChar, 20,"live_city"),
-				new OleDbParameter("@vip_address",OleDbType.VarChar, 255,"vip_address"),
-				new OleDbParameter("@post",OleDbType.VarChar, 20,"post"),
-				new OleDbParameter("@phone",OleDbType.VarChar, 255,"phone"),
-				new OleDbParameter("@enter_date",OleDbType.DBDate, 20,"enter_date"),
-				new OleDbParameter("@valid_date",OleDbType.DBDate, 20,"valid_date"),
-				new OleDbParameter("@credit",OleDbType.Decimal,16,"credit"),
-				new OleDbParameter("@email",OleDbType.VarChar, 255,"email"),
-				new OleDbParameter("@fax",OleDbType.VarChar, 255,"fax"),
-				new OleDbParameter("@career_type",OleDbType.VarChar, 255,"career_type"),
-				new OleDbParameter("@remark",OleDbType.VarChar, 255,"remark"),
-				new OleDbParameter("@password",OleDbType.VarChar, 20,"password"),
-				new OleDbParameter("@abolished",OleDbType.TinyInt, 1,"abolished"),
-                new OleDbParameter("@Store",OleDbType.VarChar, 50,"Store"),
-				new OleDbParameter("@Checker",OleDbType.VarChar, 50,"Checker"),
-				new OleDbParameter("@CheckDate",OleDbType.Date, 50,"CheckDate"),
-				new OleDbParameter("@Valid",OleDbType.Integer, 50,"Valid"),
-                new OleDbParameter("@MasterId",OleDbType.VarChar, 50,"MasterId"),
-                new OleDbParameter("@FromBrand",OleDbType.VarChar, 50,"FromBrand"),
-                new OleDbParameter("@VipOccupation",OleDbType.VarChar, 100,"VipOccupation"),
-                 new OleDbParameter("@VipDegree",OleDbType.VarChar, 100,"VipDegree")
+                new OdbcParameter("@vipno",OdbcType.VarChar, 20,"vipno"),
+				new OdbcParameter("@disc_type",OdbcType.Int, 20,"disc_type"),
+				new OdbcParameter("@card_no",OdbcType.VarChar, 20,"card_no"),
+				new OdbcParameter("@id_no",OdbcType.VarChar, 20,"id_no"),
+				new OdbcParameter("@vip_name",OdbcType.VarChar, 20,"vip_name"),
+				new OdbcParameter("@vip_ename",OdbcType.VarChar, 20,"vip_ename"),
+				new OdbcParameter("@sex",OdbcType.VarChar, 1,"sex"),
+				new OdbcParameter("@birthday",OdbcType.VarChar, 20,"birthday"),
+				new OdbcParameter("@country",OdbcType.VarChar, 20,"country"),
+				new OdbcParameter("@live_city",OdbcType.VarChar, 20,"live_city"),
+				new OdbcParameter("@vip_address",OdbcType.VarChar, 255,"vip_address"),
+				new OdbcParameter("@post",OdbcType.VarChar, 20,"post"),
+				new OdbcParameter("@phone",OdbcType.VarChar, 255,"phone"),
+				new OdbcParameter("@enter_date",OdbcType.Date, 20,"enter_date"),
+				new OdbcParameter("@valid_date",OdbcType.Date, 20,"valid_date"),
+				new OdbcParameter("@credit",OdbcType.Decimal,16,"credit"),
+				new OdbcParameter("@email",OdbcType.VarChar, 255,"email"),
+				new OdbcParameter("@fax",OdbcType.VarChar, 255,"fax"),
+				new OdbcParameter("@career_type",OdbcType.VarChar, 255,"career_type"),
+				new OdbcParameter("@remark",OdbcType.VarChar, 255,"remark"),
+				new OdbcParameter("@password",OdbcType.VarChar, 20,"password"),
+				new OdbcParameter("@abolished",OdbcType.TinyInt, 1,"abolished"),
+                new OdbcParameter("@Store",OdbcType.VarChar, 50,"Store"),
+				new OdbcParameter("@Checker",OdbcType.VarChar, 50,"Checker"),
+				new OdbcParameter("@CheckDate",OdbcType.DateTime, 50,"CheckDate"),
+				new OdbcParameter("@Valid",OdbcType.Int, 50,"Valid"),
+                new OdbcParameter("@MasterId",OdbcType.VarChar, 50,"MasterId"),
+                new OdbcParameter("@FromBrand",OdbcType.VarChar, 50,"FromBrand"),
+                new OdbcParameter("@VipOccupation",OdbcType.VarChar, 100,"VipOccupation"),
+                 new OdbcParameter("@VipDegree",OdbcType.VarChar, 100,"VipDegree")
 			};
             return _p;
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using pos.ClientConfig;
 using pos.ClientDataModel;
 using pos.ClientDataAccess.DABase;
@@ -14,10 +14,10 @@ namespace pos.ClientDataAccess
 	public class tc_paywayDA : _OleDbDABase
 	{
 		/// <summary>
-		/// payway '0' is left out of the regular list, and payway is converted with CInt, so these
+		/// payway '0' is left out of the regular list, and payway is converted with cast(... as int), so these
 		/// values must be numeric text; GetDataFull returns every row as stored.
 		/// </summary>
-		private const string mGetAll  = "select CInt(payway) as payway,describ,abolished from tc_payway where payway<>'0'";
+		private const string mGetAll  = "select cast(payway as int) as payway,describ,abolished from tc_payway where payway<>'0'";
         private const string mgetfull = "select * from tc_payway";
         
 	
@@ -74,12 +74,12 @@ namespace pos.ClientDataAccess
             return ret >= 0;
         }
 		
-		protected override OleDbParameter[] GetParms()
+		protected override OdbcParameter[] GetParms()
 		{
-			OleDbParameter[] parms = {
-										 new OleDbParameter("@payway", OleDbType.VarChar,4, "vipno"),
-										 new OleDbParameter("@describ", OleDbType.Integer,30, "disc_type"),
-										 new OleDbParameter("@abolished", OleDbType.TinyInt, 1, "abolished")
+			OdbcParameter[] parms = {
+										 new OdbcParameter("@payway", OdbcType.VarChar,4, "vipno"),
+										 new OdbcParameter("@describ", OdbcType.Int,30, "disc_type"),
+										 new OdbcParameter("@abolished", OdbcType.TinyInt, 1, "abolished")
 									 };
 			return parms;
 		}

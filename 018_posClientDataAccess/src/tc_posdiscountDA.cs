@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Globalization;
 
 using pos.ClientConfig;
@@ -125,7 +125,7 @@ namespace pos.ClientDataAccess
             // abolished is always written as 0. ConditionDes, Describe, Execontent, Message, name,
             // Skucondition and Vipcondition were already quote-doubled above, so they are not
             // passed through Escape again; doing both would turn one quote into four.
-            string sql="insert into tc_posdiscount(abolished,[id],ConditionDes,[Creater],[Createtime],[Datebegin],[Dateend],[Describe],[Execontent],[Exestyle],[Message],[name],Novipdiscount,Skucondition,Store,[Type],Vipcondition,[IsPrstVouch],[VouchBatchId],[VouchParValue],[SendAmt],[TypeNew],[ExeTypeNew],[MonthDay],[Weeks],[KouMaxAmt],[IsOneVouch]) values(0,'"+SqlText.Escape(id)+"','"+ConditionDes+"','"+SqlText.Escape(Creater)+"',#"+DateLiteral(Createtime)+"#,'"+SqlText.Escape(Datebegin)+"','"+SqlText.Escape(Dateend)+"','"+Describe+"','"+Execontent+"','"+SqlText.Escape(Exestyle)+"','"+Message+"','"+name+"','"+SqlText.Escape(Novipdiscount)+"','"+Skucondition+"','"+SqlText.Escape(Store)+"','"+SqlText.Escape(Type)+"','"+Vipcondition+"','"+SqlText.Escape(IsPrstVouch)+"','"+SqlText.Escape(VouchBatchId)+"',"+NumericLiteral(VouchParValue)+","+NumericLiteral(SendAmt)+","+NumericLiteral(TypeNew)+","+NumericLiteral(ExeTypeNew)+",'"+SqlText.Escape(MonthDay)+"','"+SqlText.Escape(Weeks)+"',"+KouMaxAmt+","+IsOneVouch+")";
+            string sql="insert into tc_posdiscount(abolished,[id],ConditionDes,[Creater],[Createtime],[Datebegin],[Dateend],[Describe],[Execontent],[Exestyle],[Message],[name],Novipdiscount,Skucondition,Store,[Type],Vipcondition,[IsPrstVouch],[VouchBatchId],[VouchParValue],[SendAmt],[TypeNew],[ExeTypeNew],[MonthDay],[Weeks],[KouMaxAmt],[IsOneVouch]) values(0,'"+SqlText.Escape(id)+"','"+ConditionDes+"','"+SqlText.Escape(Creater)+"','"+DateLiteral(Createtime)+"','"+SqlText.Escape(Datebegin)+"','"+SqlText.Escape(Dateend)+"','"+Describe+"','"+Execontent+"','"+SqlText.Escape(Exestyle)+"','"+Message+"','"+name+"','"+SqlText.Escape(Novipdiscount)+"','"+Skucondition+"','"+SqlText.Escape(Store)+"','"+SqlText.Escape(Type)+"','"+Vipcondition+"','"+SqlText.Escape(IsPrstVouch)+"','"+SqlText.Escape(VouchBatchId)+"',"+NumericLiteral(VouchParValue)+","+NumericLiteral(SendAmt)+","+NumericLiteral(TypeNew)+","+NumericLiteral(ExeTypeNew)+",'"+SqlText.Escape(MonthDay)+"','"+SqlText.Escape(Weeks)+"',"+KouMaxAmt+","+IsOneVouch+")";
             return OleDbHelp.ExecuteNonQuery(CommandType.Text,sql)>0;
         }
         
@@ -172,7 +172,7 @@ namespace pos.ClientDataAccess
         private static string DateLiteral(string value)
         {
             DateTime date;
-            // Only empty text or a parseable date with no '#' may sit between the # delimiters, so
+            // Only empty text or a parseable date with no '#' may sit between the quotes, so
             // the value cannot close the literal early.
             if (value.Length == 0 || (value.IndexOf('#') < 0 && DateTime.TryParse(value, out date)))
                 return value;
@@ -189,8 +189,8 @@ namespace pos.ClientDataAccess
             myDbDataAdapter.InsertCommand.CommandType=CommandType.Text;
             // The parameter placeholders are bound by position, so their order must match the
             // order of _parms, not their names.
-            myDbDataAdapter.InsertCommand.CommandText="insert into tc_posdiscount(abolished,id,ConditionDes,Creater,Createtime,Datebegin,Dateend,Describe,Execontent,Exestyle,Message,name,Novipdiscount,Skucondition,Store,Type,Vipcondition) "+
-                " values(@abolished,@id,@ConditionDes,@Creater,@Createtime,@Datebegin,@Dateend,@Describ,@Execontent,@Exestyle,@Message,@name,@Novipdiscount,@Skucondition,@Store,@Type,@Vipcondition) ";
+            myDbDataAdapter.InsertCommand.CommandText="insert into tc_posdiscount(id,name,Describe,Type,Vipcondition,Skucondition,Exestyle,Execontent,Message,Datebegin,Dateend,Store,Novipdiscount,Creater,Createtime,ConditionDes,abolished) "+
+                " values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?) ";
           
             for(int jj=0;jj<_parms.Length;jj++)
             {
@@ -211,7 +211,7 @@ namespace pos.ClientDataAccess
         {   
             base.PrepareDelete();
             myDbDataAdapter.DeleteCommand.CommandType=CommandType.Text;
-            myDbDataAdapter.DeleteCommand.CommandText="delete from tc_posdiscount where id=@id";
+            myDbDataAdapter.DeleteCommand.CommandText="delete from tc_posdiscount where id=?";
             // Binds only the first entry of _parms, which is @id mapped to the id column.
             myDbDataAdapter.DeleteCommand.Parameters.Add(_parms[0]);
             try
@@ -230,10 +230,10 @@ namespace pos.ClientDataAccess
         /// Each parameter maps a name to a type, size and source column of the DataTable used by
         /// the adapter.
         /// </summary>
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
               
-            OleDbParameter[] parms = { new OleDbParameter("@id", OleDbType.Numeric , 20,  "id"), 		new OleDbParameter("@name", OleDbType.Integer , 255,  "name"), 		new OleDbParameter("@Describe", OleDbType.VarChar , 255,  "Describe"), 		new OleDbParameter("@Type", OleDbType.TinyInt , 20,  "Type"), 		new OleDbParameter("@Vipcondition", OleDbType.VarChar , 255,  "Vipcondition"), 		new OleDbParameter("@Skucondition", OleDbType.VarChar , 255,  "Skucondition"), 		new OleDbParameter("@Exestyle", OleDbType.TinyInt , 1,  "Exestyle"), 		new OleDbParameter("@Execontent", OleDbType.VarChar , 255,  "Execontent"), 		new OleDbParameter("@Message", OleDbType.VarChar , 255,  "Message"), 		new OleDbParameter("@Datebegin", OleDbType.VarChar , 10,  "Datebegin"), 		new OleDbParameter("@Dateend", OleDbType.VarChar , 10,  "Dateend"), 		new OleDbParameter("@Store", OleDbType.VarChar , 20,  "Store"), 		new OleDbParameter("@Novipdiscount", OleDbType.Numeric , 20,  "Novipdiscount"), 		new OleDbParameter("@Creater", OleDbType.VarChar , 20,  "Creater"), 		new OleDbParameter("@Createtime", OleDbType.DBDate , 20,  "Createtime"), 		new OleDbParameter("@ConditionDes", OleDbType.VarChar , 255,  "ConditionDes"), 		new OleDbParameter("@abolished", OleDbType.TinyInt , 1,  "abolished")}; 
+            OdbcParameter[] parms = { new OdbcParameter("@id", OdbcType.Numeric , 20,  "id"), 		new OdbcParameter("@name", OdbcType.VarChar , 255,  "name"), 		new OdbcParameter("@Describe", OdbcType.VarChar , 255,  "Describe"), 		new OdbcParameter("@Type", OdbcType.TinyInt , 20,  "Type"), 		new OdbcParameter("@Vipcondition", OdbcType.VarChar , 255,  "Vipcondition"), 		new OdbcParameter("@Skucondition", OdbcType.VarChar , 255,  "Skucondition"), 		new OdbcParameter("@Exestyle", OdbcType.TinyInt , 1,  "Exestyle"), 		new OdbcParameter("@Execontent", OdbcType.VarChar , 255,  "Execontent"), 		new OdbcParameter("@Message", OdbcType.VarChar , 255,  "Message"), 		new OdbcParameter("@Datebegin", OdbcType.VarChar , 10,  "Datebegin"), 		new OdbcParameter("@Dateend", OdbcType.VarChar , 10,  "Dateend"), 		new OdbcParameter("@Store", OdbcType.VarChar , 20,  "Store"), 		new OdbcParameter("@Novipdiscount", OdbcType.Numeric , 20,  "Novipdiscount"), 		new OdbcParameter("@Creater", OdbcType.VarChar , 20,  "Creater"), 		new OdbcParameter("@Createtime", OdbcType.Date , 20,  "Createtime"), 		new OdbcParameter("@ConditionDes", OdbcType.VarChar , 255,  "ConditionDes"), 		new OdbcParameter("@abolished", OdbcType.TinyInt , 1,  "abolished")}; 
 		    
             return parms;
 

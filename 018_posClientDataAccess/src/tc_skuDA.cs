@@ -1,5 +1,5 @@
 using System;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Data.SqlClient;
 using pos.ClientDataModel;
 using pos.ClientConfig;
@@ -174,7 +174,7 @@ namespace pos.ClientDataAccess
         public bool CheckExist(string mysku)
         {
             string sql = "select * from tc_sku where sku='" + SqlText(mysku) + "' ";
-            OleDbDataReader odr = (OleDbDataReader)(OleDbHelp.ExecuteReader(sql));
+            OdbcDataReader odr = (OdbcDataReader)(OleDbHelp.ExecuteReader(sql));
             bool result = false;
 
             if (odr == null) return false;
@@ -187,25 +187,25 @@ namespace pos.ClientDataAccess
 		/// 获得传入的OleDbCommand的参数
 		/// </summary>
 		/// <returns></returns>
-		protected override OleDbParameter[] GetParms()
+		protected override OdbcParameter[] GetParms()
 		{
-			OleDbParameter []parms=new OleDbParameter[] {
-					new OleDbParameter("@sku",OleDbType.VarChar,20,"sku"),
-					new OleDbParameter("@style",OleDbType.VarChar,20,"style"),
-					new OleDbParameter("@clr",OleDbType.VarChar,20,"clr"),
-					new OleDbParameter("@size",OleDbType.VarChar,20,"size"),
-					new OleDbParameter("@pname",OleDbType.VarChar,20,"pname"),
-					new OleDbParameter("@fcode",OleDbType.VarChar,20,"fcode"),
-					new OleDbParameter("@skuout",OleDbType.VarChar,20,"skuout"),
-					new OleDbParameter("@printsku",OleDbType.VarChar,20,"printsku"),
-					new OleDbParameter("@abolished",OleDbType.TinyInt,1,"abolished")
+			OdbcParameter []parms=new OdbcParameter[] {
+					new OdbcParameter("@sku",OdbcType.VarChar,20,"sku"),
+					new OdbcParameter("@style",OdbcType.VarChar,20,"style"),
+					new OdbcParameter("@clr",OdbcType.VarChar,20,"clr"),
+					new OdbcParameter("@size",OdbcType.VarChar,20,"size"),
+					new OdbcParameter("@pname",OdbcType.VarChar,20,"pname"),
+					new OdbcParameter("@fcode",OdbcType.VarChar,20,"fcode"),
+					new OdbcParameter("@skuout",OdbcType.VarChar,20,"skuout"),
+					new OdbcParameter("@printsku",OdbcType.VarChar,20,"printsku"),
+					new OdbcParameter("@abolished",OdbcType.TinyInt,1,"abolished")
 			};
 
 			return parms;
 		}
 		public bool CheckSkuCondition(string cmdText)
 		{
-			OleDbDataReader odr = (OleDbDataReader)(OleDbHelp.ExecuteReader(cmdText));
+			OdbcDataReader odr = (OdbcDataReader)(OleDbHelp.ExecuteReader(cmdText));
 			bool result = false;
 			
 			if(odr==null) return false;
@@ -250,7 +250,7 @@ namespace pos.ClientDataAccess
 			PrepareInsert();
 			myDbDataAdapter.InsertCommand.CommandType=System.Data.CommandType.Text;
 			myDbDataAdapter.InsertCommand.CommandText="insert into tc_sku(sku,style,clr,[size],pname,fcode,skuout,printsku,abolished) " +
-                " values(@sku,@style,@clr,@size,@pname,@fcode,@skuout,@printsku,@abolished)";
+                " values(?,?,?,?,?,?,?,?,?)";
 				
 			for(int i=0;i<_parms.Length;i++)
 			{
@@ -271,7 +271,7 @@ namespace pos.ClientDataAccess
 		{
 			PrepareDelete();
 			myDbDataAdapter.DeleteCommand.CommandType=System.Data.CommandType.Text;
-			myDbDataAdapter.DeleteCommand.CommandText="delete from tc_sku where sku=@sku";
+			myDbDataAdapter.DeleteCommand.CommandText="delete from tc_sku where sku=?";
 			myDbDataAdapter.DeleteCommand.Parameters.Add(_parms[0]);
 			try
 			{

@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using pos.ClientDataModel;
 using pos.ClientConfig;
 using pos.ClientDataAccess.DABase;
@@ -174,7 +174,7 @@ namespace pos.ClientDataAccess
             // The SQL text uses named @ markers, but the OLE DB provider binds parameters by
             // position, so the order of _parms must match the column order in this statement.
             myDbDataAdapter.InsertCommand.CommandType = CommandType.Text;
-            myDbDataAdapter.InsertCommand.CommandText = "insert into tc_store(store,st_name,renshu,mianj,pxmb,rxmb,lockcash,sflag,dist_prop,st_address,tel,fax,link_man,remark,buyer_id,abolished,Manager,PosDiscrib) values(@store,@st_name,@renshu,@mianj,@pxmb,@rxmb,@lockcash,@sflag,@dist_prop,@st_address,@tel,@fax,@link_man,@remark,@buyer_id,@abolished,@Manager,@PosDiscrib) ";
+            myDbDataAdapter.InsertCommand.CommandText = "insert into tc_store(store,st_name,renshu,mianj,pxmb,rxmb,lockcash,sflag,dist_prop,st_address,tel,fax,link_man,remark,buyer_id,abolished,Manager,PosDiscrib) values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?) ";
             // The shared parameter objects are added to this command each time; each parameter
             // reads the value from its source column in the row.
             for (int i = 0; i < _parms.Length; i++)
@@ -204,7 +204,7 @@ namespace pos.ClientDataAccess
         {
             PrepareDelete();
             myDbDataAdapter.DeleteCommand.CommandType = CommandType.Text;
-            myDbDataAdapter.DeleteCommand.CommandText = "delete from tc_store where store=@store";
+            myDbDataAdapter.DeleteCommand.CommandText = "delete from tc_store where store=?";
             // Only _parms[0], the store parameter, is bound, so rows are deleted by store id
             // alone; only rows in the Deleted state are sent.
             myDbDataAdapter.DeleteCommand.Parameters.Add(_parms[0]);
@@ -230,27 +230,27 @@ namespace pos.ClientDataAccess
 
         #region ========================================================  ADO.NET相关数据
         
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
-            OleDbParameter[] objs = new OleDbParameter[]{
-                new OleDbParameter("@store",OleDbType.VarChar,20,"store"),
-                new OleDbParameter("@st_name",OleDbType.VarChar,255,"st_name"),
-                new OleDbParameter("@renshu",OleDbType.Numeric,255,"renshu"),
-                new OleDbParameter("@mianj",OleDbType.Numeric,20,"mianj"),
-                new OleDbParameter("@pxmb",OleDbType.Decimal,16,"pxmb"),
-                new OleDbParameter("@rxmb",OleDbType.Decimal,16,"rxmb"),
-                new OleDbParameter("@lockcash",OleDbType.Decimal,16,"lockcash"),
-                new OleDbParameter("@sflag",OleDbType.VarChar,1,"sflag"),
-                new OleDbParameter("@dist_prop",OleDbType.Decimal,255,"dist_prop"),
-                new OleDbParameter("@st_address",OleDbType.VarChar,255,"st_address"),
-                new OleDbParameter("@tel",OleDbType.VarChar,20,"tel"),
-                new OleDbParameter("@fax",OleDbType.VarChar,20,"fax"),
-                new OleDbParameter("@link_man",OleDbType.VarChar,20,"link_man"),
-                new OleDbParameter("@remark",OleDbType.VarChar,255,"remark"),
-                new OleDbParameter("@buyer_id",OleDbType.VarChar,20,"buyer_id"),
-                new OleDbParameter("@abolished",OleDbType.TinyInt,1,"abolished"),
-                new OleDbParameter("@Manager",OleDbType.VarChar,20,"Manager"),
-                new OleDbParameter("@PosDiscrib",OleDbType.VarChar,4000,"PosDiscrib")
+            OdbcParameter[] objs = new OdbcParameter[]{
+                new OdbcParameter("@store",OdbcType.VarChar,20,"store"),
+                new OdbcParameter("@st_name",OdbcType.VarChar,255,"st_name"),
+                new OdbcParameter("@renshu",OdbcType.Numeric,255,"renshu"),
+                new OdbcParameter("@mianj",OdbcType.Numeric,20,"mianj"),
+                new OdbcParameter("@pxmb",OdbcType.Decimal,16,"pxmb"),
+                new OdbcParameter("@rxmb",OdbcType.Decimal,16,"rxmb"),
+                new OdbcParameter("@lockcash",OdbcType.Decimal,16,"lockcash"),
+                new OdbcParameter("@sflag",OdbcType.VarChar,1,"sflag"),
+                new OdbcParameter("@dist_prop",OdbcType.Decimal,255,"dist_prop"),
+                new OdbcParameter("@st_address",OdbcType.VarChar,255,"st_address"),
+                new OdbcParameter("@tel",OdbcType.VarChar,20,"tel"),
+                new OdbcParameter("@fax",OdbcType.VarChar,20,"fax"),
+                new OdbcParameter("@link_man",OdbcType.VarChar,20,"link_man"),
+                new OdbcParameter("@remark",OdbcType.VarChar,255,"remark"),
+                new OdbcParameter("@buyer_id",OdbcType.VarChar,20,"buyer_id"),
+                new OdbcParameter("@abolished",OdbcType.TinyInt,1,"abolished"),
+                new OdbcParameter("@Manager",OdbcType.VarChar,20,"Manager"),
+                new OdbcParameter("@PosDiscrib",OdbcType.VarChar,4000,"PosDiscrib")
                                         };
             return objs;
         }

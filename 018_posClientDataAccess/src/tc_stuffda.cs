@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 
 using pos.ClientConfig;
 using pos.ClientDataModel;
@@ -121,7 +121,7 @@ namespace pos.ClientDataAccess
 			PrepareInsert();
 			myDbDataAdapter.InsertCommand.CommandType = CommandType.Text;
 			myDbDataAdapter.InsertCommand.CommandText = "insert into tc_stuff(emp_id,emp_name,emp_ename,id_no,sex,duty,address,phone,post,remark,posdis,abolished) "
-				+"values(@emp_id,@emp_name,@emp_ename,@id_no,@sex,@duty,@address,@phone,@post,@remark,@posdis,@abolished)";
+				+"values(?,?,?,?,?,?,?,?,?,?,?,?)";
 			// The same parameter objects are added here and in DeleteDataByDataSet; the adapter
 			// handles the inserts for rows in Added state.
 			for(int i=0;i<_parms.Length;i++ )
@@ -143,7 +143,7 @@ namespace pos.ClientDataAccess
 		{
 			PrepareDelete();
 			myDbDataAdapter.DeleteCommand.CommandType = CommandType.Text;
-			myDbDataAdapter.DeleteCommand.CommandText = "delete from tc_stuff where emp_id=@emp_id";
+			myDbDataAdapter.DeleteCommand.CommandText = "delete from tc_stuff where emp_id=?";
 			// Only the first parameter, emp_id, is bound for the delete, and it applies to rows in
 			// Deleted state.
 			myDbDataAdapter.DeleteCommand.Parameters.Add(_parms[0]);
@@ -161,22 +161,22 @@ namespace pos.ClientDataAccess
 		/// <summary>
 		/// 获取参数数组
 		/// </summary>
-		protected override OleDbParameter[] GetParms()
+		protected override OdbcParameter[] GetParms()
 		{
-			OleDbParameter[] parms =new OleDbParameter[]
+			OdbcParameter[] parms =new OdbcParameter[]
 			{
-				new OleDbParameter("emp_id",	OleDbType.VarChar,20,		"emp_id"),
-				new OleDbParameter("@emp_name",	OleDbType.VarChar,20,		"emp_name"),
-				new OleDbParameter("@emp_ename",OleDbType.VarChar,20,		"emp_ename"),
-				new OleDbParameter("@id_no",	OleDbType.VarChar,20,		"id_no"),
-				new OleDbParameter("@sex",		OleDbType.VarChar,1,		"sex"),
-				new OleDbParameter("@duty",		OleDbType.VarChar,20,		"duty"),
-				new OleDbParameter("@address",	OleDbType.VarChar,255,		"address"),
-				new OleDbParameter("@phone",	OleDbType.VarChar,255,		"phone"),
-				new OleDbParameter("@post",		OleDbType.VarChar,255,		"post"),
-				new OleDbParameter("@remark",	OleDbType.VarChar,255,		"remark"),
-				new OleDbParameter("@posdis",			OleDbType.Double,18,	"posdis"),
-				new OleDbParameter("@abolished",	OleDbType.TinyInt,1,	"abolished")
+				new OdbcParameter("emp_id",	OdbcType.VarChar,20,		"emp_id"),
+				new OdbcParameter("@emp_name",	OdbcType.VarChar,20,		"emp_name"),
+				new OdbcParameter("@emp_ename",OdbcType.VarChar,20,		"emp_ename"),
+				new OdbcParameter("@id_no",	OdbcType.VarChar,20,		"id_no"),
+				new OdbcParameter("@sex",		OdbcType.VarChar,1,		"sex"),
+				new OdbcParameter("@duty",		OdbcType.VarChar,20,		"duty"),
+				new OdbcParameter("@address",	OdbcType.VarChar,255,		"address"),
+				new OdbcParameter("@phone",	OdbcType.VarChar,255,		"phone"),
+				new OdbcParameter("@post",		OdbcType.VarChar,255,		"post"),
+				new OdbcParameter("@remark",	OdbcType.VarChar,255,		"remark"),
+				new OdbcParameter("@posdis",			OdbcType.Double,18,	"posdis"),
+				new OdbcParameter("@abolished",	OdbcType.TinyInt,1,	"abolished")
 			};
 			return parms;
 		}

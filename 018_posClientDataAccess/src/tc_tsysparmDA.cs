@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using pos.ClientConfig;
 using pos.ClientDataModel;
 using pos.ClientDataAccess.DABase;
@@ -90,7 +90,7 @@ namespace pos.ClientDataAccess
             // only rows in the Deleted state are sent.
             PrepareDelete();
             myDbDataAdapter.DeleteCommand.CommandType = CommandType.Text;
-            myDbDataAdapter.DeleteCommand.CommandText = "delete from sys_parm where pid = @pid";
+            myDbDataAdapter.DeleteCommand.CommandText = "delete from sys_parm where pid = ?";
             // Adding _parms[0] to the command ties that shared parameter object to it; calling
             // this twice on the same instance tries to add it again.
             myDbDataAdapter.DeleteCommand.Parameters.Add(_parms[0]);
@@ -106,13 +106,13 @@ namespace pos.ClientDataAccess
             }
         }
 
-		protected override OleDbParameter[] GetParms()
+		protected override OdbcParameter[] GetParms()
 		{
-			OleDbParameter[] parms = {
-										 new OleDbParameter("@pid", OleDbType.VarChar,20, "pid"),
-										 new OleDbParameter("@pname", OleDbType.VarChar,255, "pname"),
-                                         new OleDbParameter("@pvalue", OleDbType.VarChar,255, "pvalue"),
-                                         new OleDbParameter("@valuetype", OleDbType.SmallInt ,2, "valuetype")
+			OdbcParameter[] parms = {
+										 new OdbcParameter("@pid", OdbcType.VarChar,20, "pid"),
+										 new OdbcParameter("@pname", OdbcType.VarChar,255, "pname"),
+                                         new OdbcParameter("@pvalue", OdbcType.VarChar,255, "pvalue"),
+                                         new OdbcParameter("@valuetype", OdbcType.SmallInt ,2, "valuetype")
 									 };
 			return parms;
 		}

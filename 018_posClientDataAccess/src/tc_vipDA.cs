@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using System.Globalization;
 using pos.ClientConfig;
 using pos.ClientDataModel;
@@ -84,13 +84,13 @@ namespace pos.ClientDataAccess
             return "NULL";
         }
 		
-		protected override OleDbParameter[] GetParms()
+		protected override OdbcParameter[] GetParms()
 		{
-			OleDbParameter[] parms = {
-										 new OleDbParameter("@disc_type", OleDbType.Numeric,20, "disc_type"),
-										 new OleDbParameter("@type_name", OleDbType.Integer,20, "type_name"),
-										 new OleDbParameter("@up_amount", OleDbType.Decimal,16, "up_amount"),
-										 new OleDbParameter("@abolished", OleDbType.TinyInt, 1, "abolished")
+			OdbcParameter[] parms = {
+										 new OdbcParameter("@disc_type", OdbcType.Numeric,20, "disc_type"),
+										 new OdbcParameter("@type_name", OdbcType.Int,20, "type_name"),
+										 new OdbcParameter("@up_amount", OdbcType.Decimal,16, "up_amount"),
+										 new OdbcParameter("@abolished", OdbcType.TinyInt, 1, "abolished")
 									 };
 			return parms;
 		

@@ -4,7 +4,7 @@ using System.Data;
 using pos.ClientConfig;
 using pos.ClientDataModel;
 
-using System.Data.OleDb;
+using System.Data.Odbc;
 using pos.ClientDataAccess.DABase;
 using EldaLor.CommonItfs;
 

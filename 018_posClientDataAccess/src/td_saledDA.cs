@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 
 using pos.ClientConfig;
 using pos.ClientDataModel;
@@ -109,7 +109,7 @@ namespace pos.ClientDataAccess
 		/// </summary>
 		public td_saledData GetVipData(string vip)
 		{
-            string sql = "select op_data,ref_no,store,t_qty,t_amount from td_saled where vipno= '"+EscapeSql(vip)+"'";
+            string sql = "select op_date,ref_no,store,t_qty,t_amount from td_saled where vipno= '"+EscapeSql(vip)+"'";
 			return (td_saledData)FillDataSet(new td_saledData(),sql,"td_saled");
 		}
 
@@ -206,7 +206,7 @@ namespace pos.ClientDataAccess
 			string Ext4 = EscapeSql(row["Ext4"].ToString());
 			string Ext5 = EscapeSql(row["Ext5"].ToString());
 
-            // An empty check date falls back to the operation date, so the #...# date literal
+            // An empty check date falls back to the operation date, so the date literal
             // below is never left empty.
             if (check_date.Length == 0)
                 check_date = op_date;
@@ -226,16 +226,16 @@ namespace pos.ClientDataAccess
 				+"checker,check_date,charger,post_date,state,remark,flag,ref_box,transstate,t_preqty,payway,payamount,ticketamount,MyHour,MyMinute,MySecond,Manager,Ext1,Ext2,Ext3,Ext4,Ext5)"
 				+" values('"
                 + ticketfamount + "','"
-                + ref_no + "',#"
-                + op_date + "#,'"
+                + ref_no + "','"
+                + op_date + "','"
                 + store + "','"
                 + vipno + "','"
                 + disc_type + "','"
                 + t_qty + "','"
                 + t_amount + "','"
                 + opr + "','"
-                + checker + "',#"
-                + check_date + "#,'"
+                + checker + "','"
+                + check_date + "','"
                 + charger + "','"
                 + post_date + "','"
                 + state + "','"
@@ -384,7 +384,7 @@ namespace pos.ClientDataAccess
             }
 
             string sql = "select ref_no from td_saled WHERE ref_no between '" + EscapeSql(sprefix) + sOrgRefNo + "' and '" + EscapeSql(sprefix) + sDstRefNo + "' ";
-            OleDbDataReader dr = OleDbHelp.ExecuteReader(sql);
+            OdbcDataReader dr = OleDbHelp.ExecuteReader(sql);
 
             bool bHasRow = false;
 
@@ -427,7 +427,7 @@ namespace pos.ClientDataAccess
             }
 
             string sql = "select max(ref_no) as max_ref_no from td_saled WHERE ref_no between '" + EscapeSql(sprefix) + sOrgRefNo + "' and '" + EscapeSql(sprefix) + sDstRefNo + "' ";
-            OleDbDataReader dr = OleDbHelp.ExecuteReader(sql);
+            OdbcDataReader dr = OleDbHelp.ExecuteReader(sql);
 
             string sMaxRefNo = string.Empty;
 
@@ -459,33 +459,33 @@ namespace pos.ClientDataAccess
 		/// <summary>
 		/// 获取参数数组
 		/// </summary>
-		protected override OleDbParameter[] GetParms()
+		protected override OdbcParameter[] GetParms()
 		{
-			OleDbParameter[] parms =new OleDbParameter[]
+			OdbcParameter[] parms =new OdbcParameter[]
 				{
-					new OleDbParameter("@ref_no",	 OleDbType.VarChar,20,"ref_no"),
-					new OleDbParameter("@op_date",	 OleDbType.DBDate,64,"op_date"),
-					new OleDbParameter("@store",	 OleDbType.VarChar,20,"store"),
-					new OleDbParameter("@vipno",	 OleDbType.VarChar,20,"vipno"),
-					new OleDbParameter("@disc_type", OleDbType.BigInt,64,"disc_type"),
-					new OleDbParameter("@t_qty",	 OleDbType.BigInt,64,"t_qty"),
-					new OleDbParameter("@t_amount",	 OleDbType.Decimal,64,"t_amount"),
-					new OleDbParameter("@opr",		 OleDbType.VarChar,16,"opr"),
-					new OleDbParameter("@checker",	 OleDbType.VarChar,16,"checker"),
-					new OleDbParameter("@check_date",OleDbType.DBDate,16,"check_date"),
-					new OleDbParameter("@charger",	 OleDbType.VarChar,20,"charger"),
-					new OleDbParameter("@post_date", OleDbType.DBDate,20,"post_date"),
-					new OleDbParameter("@state",     OleDbType.BigInt,64,"state"),
-					new OleDbParameter("@remark",	 OleDbType.VarChar,20,"remark"),
-					new OleDbParameter("@flag",		 OleDbType.BigInt,64,"flag"),
-                    new OleDbParameter("@ref_box",	 OleDbType.VarChar,20,"ref_box"),
-                    new OleDbParameter("@transstate",	 OleDbType.BigInt,20,"transstate"),
-                    new OleDbParameter("@t_preqty",	 OleDbType.BigInt,20,"t_preqty"),
-                    new OleDbParameter("@payway",	 OleDbType.VarChar,20,"payway"),
-                    new OleDbParameter("@payamount",	 OleDbType.Decimal,64,"payamount"),
-                    new OleDbParameter("@ticketamount",	 OleDbType.Decimal,16,"ticketamount"),
-                    new OleDbParameter("@tickeftamount",	 OleDbType.Decimal,16,"tickeftamount"),
-                    new OleDbParameter("@DisModified",	 OleDbType.BigInt,64,"DisModified")
+					new OdbcParameter("@ref_no",	 OdbcType.VarChar,20,"ref_no"),
+					new OdbcParameter("@op_date",	 OdbcType.Date,64,"op_date"),
+					new OdbcParameter("@store",	 OdbcType.VarChar,20,"store"),
+					new OdbcParameter("@vipno",	 OdbcType.VarChar,20,"vipno"),
+					new OdbcParameter("@disc_type", OdbcType.BigInt,64,"disc_type"),
+					new OdbcParameter("@t_qty",	 OdbcType.BigInt,64,"t_qty"),
+					new OdbcParameter("@t_amount",	 OdbcType.Decimal,64,"t_amount"),
+					new OdbcParameter("@opr",		 OdbcType.VarChar,16,"opr"),
+					new OdbcParameter("@checker",	 OdbcType.VarChar,16,"checker"),
+					new OdbcParameter("@check_date",OdbcType.Date,16,"check_date"),
+					new OdbcParameter("@charger",	 OdbcType.VarChar,20,"charger"),
+					new OdbcParameter("@post_date", OdbcType.Date,20,"post_date"),
+					new OdbcParameter("@state",     OdbcType.BigInt,64,"state"),
+					new OdbcParameter("@remark",	 OdbcType.VarChar,20,"remark"),
+					new OdbcParameter("@flag",		 OdbcType.BigInt,64,"flag"),
+                    new OdbcParameter("@ref_box",	 OdbcType.VarChar,20,"ref_box"),
+                    new OdbcParameter("@transstate",	 OdbcType.BigInt,20,"transstate"),
+                    new OdbcParameter("@t_preqty",	 OdbcType.BigInt,20,"t_preqty"),
+                    new OdbcParameter("@payway",	 OdbcType.VarChar,20,"payway"),
+                    new OdbcParameter("@payamount",	 OdbcType.Decimal,64,"payamount"),
+                    new OdbcParameter("@ticketamount",	 OdbcType.Decimal,16,"ticketamount"),
+                    new OdbcParameter("@tickeftamount",	 OdbcType.Decimal,16,"tickeftamount"),
+                    new OdbcParameter("@DisModified",	 OdbcType.BigInt,64,"DisModified")
                                   };
 
 			return parms;

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 
 using pos.ClientConfig;
 using pos.ClientDataModel;
@@ -104,11 +104,11 @@ namespace pos.ClientDataAccess
             return iExec >= 0;
         }
 
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
               
             // The source column names here differ from the parameter names.
-            OleDbParameter[] parms = { new OleDbParameter("@ref_no", OleDbType.VarChar , 20,  "store"), 		new OleDbParameter("@line", OleDbType.BigInt , 64,  "style"), 		new OleDbParameter("@payway", OleDbType.VarChar , 4,  "fprice"), 		new OleDbParameter("@paynum", OleDbType.Decimal , 16,  "abolished")}; 
+            OdbcParameter[] parms = { new OdbcParameter("@ref_no", OdbcType.VarChar , 20,  "store"), 		new OdbcParameter("@line", OdbcType.BigInt , 64,  "style"), 		new OdbcParameter("@payway", OdbcType.VarChar , 4,  "fprice"), 		new OdbcParameter("@paynum", OdbcType.Decimal , 16,  "abolished")}; 
 		    
             return parms;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using pos.ClientDataAccess.DABase;
 using pos.ClientDataModel;
 using pos.ClientConfig;
@@ -181,23 +181,23 @@ namespace pos.ClientDataAccess
             return (j >= 0);
         }
 
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
-            OleDbParameter[] _p = new OleDbParameter[] 
+            OdbcParameter[] _p = new OdbcParameter[] 
 			{
-				new OleDbParameter("@ref_no",OleDbType.VarChar, 20,"ref_no"),
-				new OleDbParameter("@line",OleDbType.BigInt,64,"line"),
-				new OleDbParameter("@sku",OleDbType.VarChar, 20,"sku"),
-				new OleDbParameter("@style",OleDbType.VarChar,20,"style"),
-				new OleDbParameter("@clr",OleDbType.VarChar, 20,"clr"),
-				new OleDbParameter("@size",OleDbType.VarChar, 20,"[size]"),
-				new OleDbParameter("@qty",OleDbType.BigInt, 64,"qty"),
-				new OleDbParameter("@price",OleDbType.Decimal,16,"price"),
-				new OleDbParameter("@discount",OleDbType.Decimal, 16,"discount"),
-				new OleDbParameter("@fprice",OleDbType.Decimal, 16,"fprice"),
-				new OleDbParameter("@amount",OleDbType.Decimal, 16,"amount"),
-				new OleDbParameter("@sales",OleDbType.VarChar, 10,"sales"),
-                new OleDbParameter("@skustatus",OleDbType.Numeric,20,"skustatus")
+				new OdbcParameter("@ref_no",OdbcType.VarChar, 20,"ref_no"),
+				new OdbcParameter("@line",OdbcType.BigInt,64,"line"),
+				new OdbcParameter("@sku",OdbcType.VarChar, 20,"sku"),
+				new OdbcParameter("@style",OdbcType.VarChar,20,"style"),
+				new OdbcParameter("@clr",OdbcType.VarChar, 20,"clr"),
+				new OdbcParameter("@size",OdbcType.VarChar, 20,"[size]"),
+				new OdbcParameter("@qty",OdbcType.BigInt, 64,"qty"),
+				new OdbcParameter("@price",OdbcType.Decimal,16,"price"),
+				new OdbcParameter("@discount",OdbcType.Decimal, 16,"discount"),
+				new OdbcParameter("@fprice",OdbcType.Decimal, 16,"fprice"),
+				new OdbcParameter("@amount",OdbcType.Decimal, 16,"amount"),
+				new OdbcParameter("@sales",OdbcType.VarChar, 10,"sales"),
+                new OdbcParameter("@skustatus",OdbcType.Numeric,20,"skustatus")
 			};
             return _p;
         }

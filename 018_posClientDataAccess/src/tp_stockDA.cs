@@ -1,5 +1,5 @@
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 
 using pos.ClientConfig;
 using pos.ClientDataModel;
@@ -80,10 +80,10 @@ namespace pos.ClientDataAccess
         /// <summary>
         /// qty is declared as a 64-bit integer; the other columns are text of up to 20 characters.
         /// </summary>
-        protected override OleDbParameter[] GetParms()
+        protected override OdbcParameter[] GetParms()
         {
               
-            OleDbParameter[] parms = { new OleDbParameter("@store", OleDbType.VarChar , 20,  "store"), 		new OleDbParameter("@sku", OleDbType.VarChar , 20,  "sku"), 		new OleDbParameter("@style", OleDbType.VarChar , 20,  "style"), 		new OleDbParameter("@clr", OleDbType.VarChar , 20,  "clr"), 		new OleDbParameter("@size", OleDbType.VarChar , 20,  "size"), 		new OleDbParameter("@qty", OleDbType.BigInt , 64,  "qty")}; 
+            OdbcParameter[] parms = { new OdbcParameter("@store", OdbcType.VarChar , 20,  "store"), 		new OdbcParameter("@sku", OdbcType.VarChar , 20,  "sku"), 		new OdbcParameter("@style", OdbcType.VarChar , 20,  "style"), 		new OdbcParameter("@clr", OdbcType.VarChar , 20,  "clr"), 		new OdbcParameter("@size", OdbcType.VarChar , 20,  "size"), 		new OdbcParameter("@qty", OdbcType.BigInt , 64,  "qty")}; 
 		    
             return parms;
 

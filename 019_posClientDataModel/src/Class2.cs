@@ -105,6 +105,12 @@ namespace pos.ClientDataModel
             Tables.Add(__tTcStyle);
         }
 
+        /// <summary>表 tc_style</summary>
+        public System.Data.DataTable tc_style
+        {
+            get { return this.Tables[mTableTcStyle]; }
+        }
+
 
    }
 

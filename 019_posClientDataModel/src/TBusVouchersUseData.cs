@@ -75,5 +75,11 @@ namespace pos.ClientDataModel
 
             Tables.Add(__tTBusVochers);
         }
+
+        /// <summary>表 TBusVouchersUse</summary>
+        public System.Data.DataTable TBusVouchersUse
+        {
+            get { return this.Tables[TBusVouchersUseData.TableName]; }
+        }
     }
 }

@@ -248,6 +248,12 @@ namespace pos.ClientDataModel {
             
             #endregion
         }
+
+        /// <summary>表 tc_sku</summary>
+        public DataTable tc_sku
+        {
+            get { return this.Tables[mTableTcSku]; }
+        }
     }
 
 }

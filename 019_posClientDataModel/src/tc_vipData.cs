@@ -39,5 +39,11 @@ namespace pos.ClientDataModel
             __tTcVip.Columns.Add(m_abolished, typeof(System.Int32));
             Tables.Add(__tTcVip);
         }
+
+        /// <summary>表 tc_vip</summary>
+        public System.Data.DataTable tc_vip
+        {
+            get { return this.Tables[mTableTcVip]; }
+        }
     }
 }

@@ -7,10 +7,6 @@ using System.Data;
 using GarvaLix.WinControls;
 
 using pos.ClientDataModel;
-using pos.ClientDataModel.OffEntity;
-using pos.ClientDataModel.OnEntity;
-using pos.ClientConfigManager.Login;
-using pos.ClientDataModel.Model.CustomerModel;
 using pos.ClientLogic;	
 
 namespace pos.ClientEntity.MultiPolicy
@@ -194,14 +190,8 @@ namespace pos.ClientEntity.MultiPolicy
             this.skuGrid.Name = "skuGrid";
             this.skuGrid.Size = new System.Drawing.Size(264, 352);
             this.skuGrid.TabIndex = 5;
+            this.skuGrid.TableStyles.Clear();
             this.skuGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle15,
-            this.dataGridTableStyle13,
-            this.dataGridTableStyle11,
-            this.dataGridTableStyle9,
-            this.dataGridTableStyle7,
-            this.dataGridTableStyle5,
-            this.dataGridTableStyle3,
             this.dataGridTableStyle1});
             this.skuGrid.CurrentCellChanged += new System.EventHandler(this.skuGrid_CurrentCellChanged);
             // 
@@ -272,14 +262,8 @@ namespace pos.ClientEntity.MultiPolicy
             this.policyGrid.Name = "policyGrid";
             this.policyGrid.Size = new System.Drawing.Size(360, 352);
             this.policyGrid.TabIndex = 6;
+            this.policyGrid.TableStyles.Clear();
             this.policyGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle16,
-            this.dataGridTableStyle14,
-            this.dataGridTableStyle12,
-            this.dataGridTableStyle10,
-            this.dataGridTableStyle8,
-            this.dataGridTableStyle6,
-            this.dataGridTableStyle4,
             this.dataGridTableStyle2});
             // 
             // dataGridTableStyle14
@@ -585,7 +569,7 @@ namespace pos.ClientEntity.MultiPolicy
 		}
 
 		//显示的销售策略
-		public pos.ClientDataModel.OffEntity.MPolicyRecInfo[] RetValidMps
+		public MPolicyRecInfo[] RetValidMps
 		{
 			get{return _retvalidmps;}
 		}

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using pos.ClientDataModel;
-using pos.ClientDataModel.OffEntity;
-using pos.ClientDataModel.OnEntity;	
 namespace pos.ClientEntity.MultiPolicy
 {
     public class MPSkuCondition

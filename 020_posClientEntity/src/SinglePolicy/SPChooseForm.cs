@@ -256,8 +256,8 @@ namespace pos.ClientEntity.SinglePolicy
             this.spGrid.SingleSelect = false;
             this.spGrid.Size = new System.Drawing.Size(680, 376);
             this.spGrid.TabIndex = 4;
+            this.spGrid.TableStyles.Clear();
             this.spGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle2,
             this.dataGridTableStyle1});
             // 
             // dataGridTableStyle2

@@ -138,6 +138,7 @@ namespace pos.ClientEntity.TotalPolicy
             this.tpGrid.SingleSelect = false;
             this.tpGrid.Size = new System.Drawing.Size(600, 352);
             this.tpGrid.TabIndex = 4;
+            this.tpGrid.TableStyles.Clear();
             this.tpGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
             this.dataGridTableStyle1});
             // 

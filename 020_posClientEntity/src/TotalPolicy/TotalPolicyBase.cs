@@ -1,6 +1,4 @@
 using pos.ClientDataModel;
-using pos.ClientDataModel.OffEntity;
-using pos.ClientDataModel.OnEntity;
 
 namespace pos.ClientEntity.TotalPolicy
 {

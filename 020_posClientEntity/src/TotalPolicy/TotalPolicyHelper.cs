@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using pos.ClientDataModel;
-using pos.ClientDataModel.OffEntity;
-using pos.ClientDataModel.OnEntity;
 using System.Collections;
 
 namespace pos.ClientEntity.TotalPolicy

@@ -45,7 +45,42 @@ namespace pos.Win32UICommon
         MenuSH = 19,
 
         SCLO = 20,
-        G5 = 21
+        G5 = 21,
+
+        ContrabandCash = 22,
+        CT_POS = 23,
+        BackClient = 24,
+        HPOS = 25,
+        传统模式 = 26,
+        Client = 27,
+        ClientPeople = 28,
+        ClientStandard = 29,
+        SaleClient = 30,
+        Store = 31,
+        Check = 32,
+        Retail = 33,
+        PAD_CLIENT = 34,
+        POS_CLIENT = 35,
+        SalesTerminal = 36,
+        pos = 37,
+        posmovePlus = 38,
+        ShopGuideClient = 39,
+        WinFormClient = 40,
+        DRAVIRO = 41,
+        EVVELIN = 42,
+        LANMETEC = 43,
+        LC = 44,
+        SYRERIA = 45,
+        TRY_CLOTHES = 46,
+        WF_Guanfang = 47,
+        clSynelia = 48,
+        BRIVEMEX = 49,
+        CYNEREL = 50,
+        ELNELOR = 51,
+        IxretorTry = 52,
+        Ixvonia = 53,
+        JXS = 54,
+        Synelia = 55
     }
 
     /// <summary>

@@ -8,8 +8,6 @@ namespace pos.WinWSProxy.TDefStoreMTargetWS {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Messaging;
-    using Microsoft.Web.Services3.Security;
     using Microsoft.Web.Services3.Design;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]

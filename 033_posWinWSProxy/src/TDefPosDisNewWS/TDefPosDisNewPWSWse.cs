@@ -1,0 +1,36 @@
+// Generated-style SOAP client of head office's TDefPosDisNewPWS.asmx (document/literal, wrapped), with the web
+// methods its Proxy* wrapper calls; the first commit lacks it. SOAP namespace http://tempuri.org/.
+namespace pos.WinWSProxy.TDefPosDisNewWS {
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="TDefPosDisNewPWSSoap", Namespace="http://tempuri.org/")]
+    public class TDefPosDisNewPWSWse : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetData_Store", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetData_Store(string store) {
+            object[] results = this.Invoke("GetData_Store", new object[] {
+                        store});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetData_StoreIncre", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetData_StoreIncre(string store) {
+            object[] results = this.Invoke("GetData_StoreIncre", new object[] {
+                        store});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+    }
+}

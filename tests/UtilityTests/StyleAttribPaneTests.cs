@@ -1,0 +1,64 @@
+using System.Windows.Forms;
+using pos.ClientDataModel;
+using pos.WinCommonContrls;
+using Xunit;
+
+namespace UtilityTests
+{
+    /// <summary>The style query's attribute pane: one frame per attribute, ticked values made into a filter.</summary>
+    public class StyleAttribPaneTests
+    {
+        private static StyleAttribTaskPanePos MakePane()
+        {
+            MyAttribData data = new MyAttribData();
+            data.TDefAttribDef.Rows.Add(1, "品类");
+            data.TDefAttribDef.Rows.Add(2, "季节");
+            data.TDefAttrib.Rows.Add(1, "01", "大衣");
+            data.TDefAttrib.Rows.Add(1, "O'K", "衬衫");
+            data.TDefAttrib.Rows.Add(2, "W", "秋冬");
+            StyleAttribTaskPanePos pane = new StyleAttribTaskPanePos();
+            pane.InitData(data);
+            return pane;
+        }
+
+        private static CheckedListBox List(StyleAttribTaskPanePos pane, int frame)
+        {
+            return (CheckedListBox)pane.TaskFrames[frame].Controls[0];
+        }
+
+        [Fact]
+        public void TickedValuesOfEachAttributeMakeOneFilter()
+        {
+            StyleAttribTaskPanePos pane = MakePane();
+            Assert.Equal(2, pane.TaskFrames.Count);
+            Assert.Equal("季节", pane.TaskFrames[1].Text);
+            Assert.True(pane.TaskFrames[0].IsExpanded);
+            Assert.False(pane.TaskFrames[1].IsExpanded);
+            CheckedListBox kinds = List(pane, 0);
+            Assert.Equal("[O'K]衬衫", kinds.Items[1]);
+            kinds.SetItemChecked(0, true);
+            kinds.SetItemChecked(1, true);
+            kinds.SelectedIndex = 1;
+            CheckedListBox seasons = List(pane, 1);
+            seasons.SetItemChecked(0, true);
+            seasons.SelectedIndex = 0;
+
+            pane.MakeResult();
+
+            Assert.False(pane.IsNoneSelection);
+            Assert.Equal("Attrib1 in ( '01'  , 'O''K'  )  and Attrib2 in ( 'W'  ) ", pane.ResultString);
+        }
+
+        [Fact]
+        public void AListWithoutASelectedItemCountsAsNoChoice()
+        {
+            StyleAttribTaskPanePos pane = MakePane();
+            List(pane, 1).SetItemChecked(0, true);
+
+            pane.MakeResult();
+
+            Assert.True(pane.IsNoneSelection);
+            Assert.Equal(string.Empty, pane.ResultString);
+        }
+    }
+}
