@@ -1,10 +1,12 @@
 // Stand-in for Microsoft.Office.Interop.Excel (Excel COM automation, which has no Linux/Mono
-// counterpart). Only the members that 013 DataGridViewExcel calls: an application with a
-// workbook collection, a workbook with worksheets, ranges whose Value2 takes a value or an array,
+// counterpart). Only the members that 013 DataGridViewExcel and 028 DataGridToExcel call: an
+// application with a caption and a workbook collection, a workbook with worksheets, cells set one
+// by one, ranges whose Value2 takes a value or an array and whose NumberFormatLocal takes a format,
 // and SaveCopyAs, which writes a real workbook through NPOI (.xls as BIFF8, .xlsx as OOXML).
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.CompilerServices;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
@@ -29,6 +31,9 @@ namespace Microsoft.Office.Interop.Excel
         public bool Visible { get; set; }
 
         public bool UserControl { get; set; }
+
+        /// <summary>The title Excel's window would show; no window exists here, so it is only kept.</summary>
+        public string Caption { get; set; }
 
         public Workbooks Workbooks
         {
@@ -55,9 +60,9 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>A new workbook with one empty worksheet, as xlWBATWorksheet gives.</summary>
-        public _Workbook Add(object template)
+        public Workbook Add(object template)
         {
-            _Workbook wb = new _Workbook();
+            Workbook wb = new Workbook();
             _items.Add(wb);
             return wb;
         }
@@ -74,7 +79,7 @@ namespace Microsoft.Office.Interop.Excel
 
         internal _Workbook()
         {
-            _sheets.Add(new _Worksheet("Sheet1"));
+            _sheets.Add(new Worksheet("Sheet1"));
         }
 
         public Sheets Worksheets
@@ -104,6 +109,13 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
+    public class Workbook : _Workbook
+    {
+        internal Workbook()
+        {
+        }
+    }
+
     public class Sheets
     {
         private readonly List<_Worksheet> _items = new List<_Worksheet>();
@@ -119,15 +131,23 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>1-based, as in Excel.</summary>
+        [IndexerName("_Default")]
         public object this[object index]
         {
-            get { return _items[Convert.ToInt32(index) - 1]; }
+            get { return get_Item(index); }
+        }
+
+        public object get_Item(object index)
+        {
+            return _items[Convert.ToInt32(index) - 1];
         }
     }
 
     public class _Worksheet
     {
         private readonly Dictionary<long, object> _cells = new Dictionary<long, object>();
+        // Number formats in the order they were set; a later one wins where two overlap.
+        private readonly List<KeyValuePair<int[], string>> _formats = new List<KeyValuePair<int[], string>>();
         private int _maxRow;
 
         internal _Worksheet(string name)
@@ -137,11 +157,20 @@ namespace Microsoft.Office.Interop.Excel
 
         internal string Name { get; private set; }
 
-        /// <summary>The rectangle between two cells given as "A1"-style references, in either order.</summary>
+        /// <summary>Every cell of the sheet; Cells[row, column] is one cell (both 1-based).</summary>
+        public Range Cells
+        {
+            get { return new Range(this, 1, 1, 1048576, 16384); }
+        }
+
+        /// <summary>
+        /// The rectangle between two cells, each given as an "A1"-style reference or a Range (its
+        /// top-left cell), in either order.
+        /// </summary>
         public Range get_Range(object cell1, object cell2)
         {
             int r1, c1, r2, c2;
-            ParseCell(Convert.ToString(cell1), out r1, out c1);
+            ParseCell(cell1, out r1, out c1);
             if (cell2 == null)
             {
                 r2 = r1;
@@ -149,9 +178,28 @@ namespace Microsoft.Office.Interop.Excel
             }
             else
             {
-                ParseCell(Convert.ToString(cell2), out r2, out c2);
+                ParseCell(cell2, out r2, out c2);
             }
             return new Range(this, Math.Min(r1, r2), Math.Min(c1, c2), Math.Max(r1, r2), Math.Max(c1, c2));
+        }
+
+        private static void ParseCell(object cell, out int row, out int col)
+        {
+            Range range = cell as Range;
+            if (range != null)
+            {
+                row = range.Row;
+                col = range.Column;
+            }
+            else
+            {
+                ParseCell(Convert.ToString(cell), out row, out col);
+            }
+        }
+
+        internal void SetFormat(int row1, int col1, int row2, int col2, string format)
+        {
+            _formats.Add(new KeyValuePair<int[], string>(new[] { row1, col1, row2, col2 }, format));
         }
 
         internal object GetCell(int row, int col)
@@ -211,6 +259,35 @@ namespace Microsoft.Office.Interop.Excel
                     c.SetCellValue(Convert.ToDouble(v));
                 else c.SetCellValue(v.ToString());
             }
+            // Formatted cells carry their format even while empty, so what is typed later keeps it.
+            Dictionary<string, ICellStyle> styles = new Dictionary<string, ICellStyle>();
+            foreach (KeyValuePair<int[], string> f in _formats)
+            {
+                ICellStyle style;
+                if (!styles.TryGetValue(f.Value, out style))
+                {
+                    style = book.CreateCellStyle();
+                    style.DataFormat = book.CreateDataFormat().GetFormat(f.Value);
+                    styles.Add(f.Value, style);
+                }
+                for (int row = f.Key[0]; row <= f.Key[2]; row++)
+                {
+                    IRow r = sheet.GetRow(row - 1) ?? sheet.CreateRow(row - 1);
+                    for (int col = f.Key[1]; col <= f.Key[3]; col++)
+                    {
+                        ICell c = r.GetCell(col - 1) ?? r.CreateCell(col - 1);
+                        c.CellStyle = style;
+                    }
+                }
+            }
+        }
+    }
+
+    public class Worksheet : _Worksheet
+    {
+        internal Worksheet(string name)
+            : base(name)
+        {
         }
     }
 
@@ -226,6 +303,40 @@ namespace Microsoft.Office.Interop.Excel
             _col1 = col1;
             _row2 = row2;
             _col2 = col2;
+        }
+
+        internal int Row
+        {
+            get { return _row1; }
+        }
+
+        internal int Column
+        {
+            get { return _col1; }
+        }
+
+        /// <summary>
+        /// The cell at the row and column counted from the range's top-left cell (both 1-based).
+        /// Setting it sets that cell's value.
+        /// </summary>
+        [IndexerName("_Default")]
+        public object this[object rowIndex, object columnIndex]
+        {
+            get
+            {
+                int r = _row1 + Convert.ToInt32(rowIndex) - 1, c = _col1 + Convert.ToInt32(columnIndex) - 1;
+                return new Range(_sheet, r, c, r, c);
+            }
+            set
+            {
+                _sheet.SetCell(_row1 + Convert.ToInt32(rowIndex) - 1, _col1 + Convert.ToInt32(columnIndex) - 1, value);
+            }
+        }
+
+        /// <summary>The number format of every cell of the range ("@" is text), kept for the saved workbook.</summary>
+        public object NumberFormatLocal
+        {
+            set { _sheet.SetFormat(_row1, _col1, _row2, _col2, Convert.ToString(value)); }
         }
 
         /// <summary>
