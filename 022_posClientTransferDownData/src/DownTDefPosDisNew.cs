@@ -196,6 +196,12 @@ namespace pos.ClientTransfer.DownData
                     clirow["VouchBatchId"] = row["VouchBatchId"];
                     clirow["VouchParValue"] = row["VouchParValue"];
                     clirow["SendAmt"] = row["SendAmt"];
+                    clirow["TypeNew"] = row["DisTypeForCustomer"];
+                    clirow["ExeTypeNew"] = row["ExeTypeNew"];
+                    clirow["MonthDay"] = row["MonthDay"];
+                    clirow["Weeks"] = row["Weeks"];
+                    clirow["KouMaxAmt"] = row["KouMaxAmt"];
+                    clirow["IsOneVouch"] = row["IsOneVouch"];
 
                     clidt.Rows.Add(clirow);     
                 }

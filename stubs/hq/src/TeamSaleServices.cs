@@ -1,0 +1,276 @@
+// 总部替身 (head-office stand-in): stands in for head office's team-sale web services that 031
+// calls: TSpecCustDeliverPWS (delivery bills, special cards and their payments) and
+// TSpecTranMstrInPWS (special transfers in), on the statements of 025's TSpecCustDeliverDA and
+// TSpecTranMstrInDA. Of head office's procedures only GetNewId (bill numbers from TSysBillIdGen)
+// and PACPSpecTran (accept a transfer) are written here; the card procedures RunProc is also
+// asked for (PJoinCard, PAccessCard_PosUseDis, PChgSpecCust_PosUseDis, PPosCard_UseDis,
+// PMakeCard_Store) are not in the tree, and RunProc answers them with nothing.
+using System;
+using System.Data;
+using System.Web.Services;
+using Mono.Data.Sqlite;
+
+namespace HqStandIn
+{
+    /// <summary>团购发货与特殊卡</summary>
+    [WebService(Namespace = HqNs.Default)]
+    public class TSpecCustDeliverPWS : HqService
+    {
+        private const string DsName = "TSpecCustDeliverData";
+
+        private static DataSet Fill(Func<SqliteConnection, DataSet, bool> work)
+        {
+            try
+            {
+                return HqDb.Run(c =>
+                {
+                    DataSet ds = new DataSet(DsName);
+                    work(c, ds);
+                    return ds;
+                });
+            }
+            catch (Exception ex)
+            {
+                Log(ex);
+                return null;
+            }
+        }
+
+        /// <summary>卡号的合同明细、团购订单与尺码、客户及各代码表（GetAllByCardNo 等共用）。</summary>
+        private static void CardDetails(SqliteConnection c, DataSet ds, string cardNo, bool consumers)
+        {
+            HqDb.Fill(c, ds, "TSpecPactDet", "select * from TSpecPactDet where PactNo=(select PactNo from TSpecCard where CardNo=@CardNo)", "@CardNo", cardNo);
+            HqDb.Fill(c, ds, "TSpecGrpOrderStyle", "select b.* from TSpecGrpOrder_Mstr a,TSpecGrpOrderStyle b where a.GrpOrderNo=b.GrpOrderNo and a.Status='100' and b.CardNo=@CardNo", "@CardNo", cardNo);
+            HqDb.Fill(c, ds, "TSpecOrdSize", "select a.GrpOrderNo,a.CardSku,a.RowNo,a.SizeGId,'[' || a.SpecNo || ']' || b.SpecName as SpecNo,a.Size,a.OffSet from TSpecOrdSize a,TSpecSpec b,TSpecGrpOrderStyle c" +
+                " where a.SizeGId=b.SizeGId and a.SpecNo=b.SpecNo and a.GrpOrderNo=c.GrpOrderNo and a.CardSku=c.CardSku and c.CardNo=@CardNo", "@CardNo", cardNo);
+            if (consumers) HqDb.Fill(c, ds, "TSpecConsumer", "select * from TSpecConsumer");
+            Codes(c, ds);
+        }
+
+        private static void Codes(SqliteConnection c, DataSet ds)
+        {
+            HqDb.Fill(c, ds, "TSysBillIdGen", "select * from TSysBillIdGen");
+            HqDb.Fill(c, ds, "TSysGeneralCode", "select * from TSysGeneralCode where GrpCode='sex'");
+            HqDb.Fill(c, ds, "VSpecCard_type", "select * from VSpecCard_type");
+            HqDb.Fill(c, ds, "VSpecCard_status", "select * from VSpecCard_status");
+        }
+
+        private static void Deliver(SqliteConnection c, DataSet ds, string custNo)
+        {
+            HqDb.Fill(c, ds, "T_Cust_Deliver_Mstr", "select * from T_Cust_Deliver_Mstr where CustDlvNo=@CustDlvNo", "@CustDlvNo", custNo);
+            HqDb.Fill(c, ds, "T_Cust_Deliver_Det", "select * from T_Cust_Deliver_Det where CustDlvNo=@CustDlvNo", "@CustDlvNo", custNo);
+        }
+
+        private const string CardOfBill = "(select CardNo from T_Cust_Deliver_Det where CustDlvNo=@CustDlvNo limit 1)";
+
+        [WebMethod]
+        public DataSet GetDataAll_TDefPayWay()
+        {
+            return Query(DsName, "TDefPayWay", "select * from TDefPayWay");
+        }
+
+        [WebMethod]
+        public DataSet GetCardPayByCardNo_TSpecCardPay(string cardNo, string custNo)
+        {
+            return Query(DsName, "TSpecCardPay", "select * from TSpecCardPay where CardNo=@CardNo and CustNo=@CustNo", "@CardNo", cardNo, "@CustNo", custNo);
+        }
+
+        [WebMethod]
+        public bool SaveData_CardPay(DataSet data)
+        {
+            return InTransaction((c, tx) => { HqDb.SaveTable(c, tx, TableOf(data, "TSpecCardPay"), "TSpecCardPay"); return true; });
+        }
+
+        [WebMethod]
+        public DataSet GetCardBySQL_TSpecCard(string sqltext)
+        {
+            return Query(DsName, "TSpecCard", sqltext);
+        }
+
+        /// <summary>客户端条件查出的卡，连同代码表、合同与客户。</summary>
+        [WebMethod]
+        public DataSet GetCardAllBySql(string sqltext)
+        {
+            return Fill((c, ds) =>
+            {
+                HqDb.Fill(c, ds, "TSysBillIdGen", "select * from TSysBillIdGen");
+                HqDb.Fill(c, ds, "VSpecCard_type", "select * from VSpecCard_type");
+                HqDb.Fill(c, ds, "VSpecCard_status", "select * from VSpecCard_status");
+                HqDb.Fill(c, ds, "TSpecPact", "select * from TSpecPact");
+                HqDb.Fill(c, ds, "TSpecConsumer", "select * from TSpecConsumer");
+                HqDb.Fill(c, ds, "TSpecCard", HqDb.TSql(sqltext));
+                return true;
+            });
+        }
+
+        [WebMethod]
+        public bool SaveData_Card(DataSet data)
+        {
+            return InTransaction((c, tx) => { HqDb.SaveTable(c, tx, TableOf(data, "TSpecCard"), "TSpecCard"); return true; });
+        }
+
+        [WebMethod]
+        public DataSet GetAllByCardNo(string cardNo)
+        {
+            return Fill((c, ds) =>
+            {
+                if (HqDb.Fill(c, ds, "TSpecCard", "select * from TSpecCard where CardNo=@CardNo", "@CardNo", cardNo).Rows.Count > 0)
+                    CardDetails(c, ds, cardNo, true);
+                return true;
+            });
+        }
+
+        [WebMethod]
+        public DataSet GetAllByCustNo(string custNo)
+        {
+            return Fill((c, ds) =>
+            {
+                DataTable card = HqDb.Fill(c, ds, "TSpecCard", "select * from TSpecCard where CardNo=" + CardOfBill, "@CustDlvNo", custNo);
+                if (card.Rows.Count == 0) return true;
+                CardDetails(c, ds, card.Rows[0]["CardNo"].ToString(), true);
+                Deliver(c, ds, custNo);
+                return true;
+            });
+        }
+
+        /// <summary>打印用：卡的折扣与加价取本发货单的特殊零售记录（没有时取卡上的），另带单上的款号。</summary>
+        [WebMethod]
+        public DataSet GetAllByCustNo4Print(string custNo)
+        {
+            return Fill((c, ds) =>
+            {
+                DataTable card = HqDb.Fill(c, ds, "TSpecCard",
+                    "select a.ConsumerNo,a.PactNo,a.CardNo,a.CardName,a.Mobil,a.Dept,a.CardType,a.CardInfo,a.TotalAmount,a.Expenditure,ifnull(b.Discount,a.SupDis) as SupDis,a.CanSaleProm,a.CanChange,a.IsSurvey,a.IsPrint," +
+                    "a.ReadMe,a.Addr,a.EndDate,a.MakeCard,a.MakeDate,a.Status,a.RemainAmount,a.Discount,a.ReceiveAmount,a.PayAmount,a.MarkDis,ifnull(b.DisAmount,0) as PlusAmount" +
+                    " from TSpecCard a left join TSpecRetail b on a.CardNo=b.CardNo and b.CustNo=@CustDlvNo where a.CardNo=" + CardOfBill, "@CustDlvNo", custNo);
+                if (card.Rows.Count == 0) return true;
+                CardDetails(c, ds, card.Rows[0]["CardNo"].ToString(), false);
+                Deliver(c, ds, custNo);
+                HqDb.Fill(c, ds, "TDefStyle", "select a.* from TDefStyle a where a.Style in (select distinct Style from T_Cust_Deliver_Det where CustDlvNo=@CustDlvNo)", "@CustDlvNo", custNo);
+                return true;
+            });
+        }
+
+        [WebMethod]
+        public bool SaveData_CustDeliverMstrAndDet(DataSet data)
+        {
+            return InTransaction((c, tx) =>
+            {
+                HqDb.SaveTable(c, tx, TableOf(data, "T_Cust_Deliver_Mstr"), "T_Cust_Deliver_Mstr");
+                if (data != null && data.Tables.Contains("T_Cust_Deliver_Det"))
+                    HqDb.SaveTable(c, tx, data.Tables["T_Cust_Deliver_Det"], "T_Cust_Deliver_Det");
+                return true;
+            });
+        }
+
+        /// <summary>
+        /// 新单号（GetNewId）：idTbl 的 TSysBillIdGen 中 billType 一行给出单号列、所在表、前缀、日期格式
+        /// 和流水位数；单号为 前缀 + 今天的日期 + 流水，流水接着表中同前缀的最大号。whereStr 非空时
+        /// 只在满足它的行中找最大号。billType 不在 idTbl 中时为空串。
+        /// </summary>
+        [WebMethod]
+        public string Proc_GetNewId(DataSet idTbl, string billType, string whereStr, string externStr, int curFlg)
+        {
+            DataTable gen = TableOf(idTbl, "TSysBillIdGen");
+            if (gen == null) return "";
+            DataRow[] rows = gen.Select("BillType='" + (billType ?? "").Replace("'", "''") + "'");
+            if (rows.Length == 0) return "";
+            DataRow r = rows[0];
+            try
+            {
+                return HqDb.Run(c => GetNewId(c, r["IdCol"].ToString(), r["InTbl"].ToString(), r["Format"].ToString(), r["DateFormat"].ToString(),
+                    Convert.ToInt32(r["NumLen"]), whereStr));
+            }
+            catch (Exception ex)
+            {
+                Log(ex);
+                return null;
+            }
+        }
+
+        internal static string GetNewId(SqliteConnection c, string idCol, string inTbl, string format, string dateFormat, int numLen, string whereStr)
+        {
+            string prefix = format + (dateFormat.Length > 0 ? DateTime.Now.ToString(dateFormat) : "");
+            string where = "[" + idCol.Replace("]", "]]") + "] like @p || '%' and length([" + idCol.Replace("]", "]]") + "]) = length(@p) + " + numLen;
+            if (!string.IsNullOrEmpty(whereStr)) where += " and (" + whereStr + ")";
+            object max = HqDb.Scalar(c, HqDb.TSql("select max([" + idCol.Replace("]", "]]") + "]) from [" + inTbl.Replace("]", "]]") + "] where " + where), "@p", prefix);
+            long next = 1, last;
+            if (max != null && long.TryParse(max.ToString().Substring(prefix.Length), out last)) next = last + 1;
+            return prefix + next.ToString(new string('0', numLen));
+        }
+
+        /// <summary>
+        /// 执行总部的存储过程。替身只有 GetNewId（参数：单号列、表、前缀、日期格式、流水位数、条件），
+        /// 答复一张一行一列的表 "Default"；别的过程不在替身中，答复为空。
+        /// </summary>
+        [WebMethod]
+        public DataSet RunProc(string procName, object[] values)
+        {
+            if (!string.Equals(procName, "GetNewId", StringComparison.OrdinalIgnoreCase) || values == null || values.Length < 5)
+            {
+                Log(new InvalidOperationException("总部替身没有存储过程 " + procName));
+                return null;
+            }
+            try
+            {
+                string id = HqDb.Run(c => GetNewId(c, Convert.ToString(values[0]), Convert.ToString(values[1]), Convert.ToString(values[2]), Convert.ToString(values[3]),
+                    Convert.ToInt32(values[4]), values.Length > 5 ? Convert.ToString(values[5]) : null));
+                DataSet ds = new DataSet();
+                ds.Tables.Add("Default").Columns.Add("NewId", typeof(string));
+                ds.Tables[0].Rows.Add(id);
+                return ds;
+            }
+            catch (Exception ex)
+            {
+                Log(ex);
+                return null;
+            }
+        }
+
+        /// <summary>用户（员工）可给的最低折扣 TDefEmp.PosDis；没有时为空串。</summary>
+        [WebMethod]
+        public string GetPosDiscountByUser(string userId)
+        {
+            object o = Value("select PosDis from TDefEmp where EmpId=@EmpId", "@EmpId", userId);
+            return o == null ? string.Empty : o.ToString();
+        }
+    }
+
+    /// <summary>特殊调拨（调入）</summary>
+    [WebService(Namespace = HqNs.Default)]
+    public class TSpecTranMstrInPWS : HqService
+    {
+        [WebMethod]
+        public DataSet GetDataDtByBillId_TSpecTranDet(string billno)
+        {
+            return Query("TSpecTranMstrInData", "TSpecTranDet", "select * from TSpecTranDet where BillNo=@BillNo", "@BillNo", billno);
+        }
+
+        [WebMethod]
+        public bool SaveData_TSpecTranMstrAndDet(DataSet data)
+        {
+            return InTransaction((c, tx) =>
+            {
+                HqDb.SaveTable(c, tx, TableOf(data, "TSpecTranMstr"), "TSpecTranMstr");
+                if (data != null && data.Tables.Contains("TSpecTranDet"))
+                    HqDb.SaveTable(c, tx, data.Tables["TSpecTranDet"], "TSpecTranDet");
+                return true;
+            });
+        }
+
+        /// <summary>
+        /// 调入确认（PACPSpecTran）：未确认的单记下确认人、时间和调入日期，没有调入数的行按调出数调入。
+        /// </summary>
+        [WebMethod]
+        public bool AcceptBill(string billno, string userid)
+        {
+            return InTransaction((c, tx) =>
+            {
+                if (HqDb.Exec(c, "update TSpecTranMstr set Accepter=@User,AcceptDate=getdate(),InDate=substr(getdate(),1,10) where BillNo=@BillNo and ifnull(Accepter,'')=''",
+                    "@User", userid, "@BillNo", billno) == 0) return false;
+                HqDb.Exec(c, "update TSpecTranDet set QtyIn=QtyOut where BillNo=@BillNo and ifnull(QtyIn,0)=0", "@BillNo", billno);
+                return true;
+            });
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Data;
+using System.Data.Odbc;
+using System.IO;
+using pos.ClientConfig;
+using pos.ClientTransfer.DownData;
+using pos.WinWSProxy.TBusRetailWS;
+using Xunit;
+
+namespace HqTests
+{
+    /// <summary>
+    /// The client's own download (022 DownAll) and proxies (033) against the stand-in, into a
+    /// fresh local database made by the program's database step (DSN PosLocal, odbc.ini beside
+    /// the tests).
+    /// </summary>
+    [Collection("hq")]
+    public class ClientDownloadTests
+    {
+        public ClientDownloadTests(HqFixture hq)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            Environment.CurrentDirectory = dir;
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("ODBCSYSINI")))
+                Environment.SetEnvironmentVariable("ODBCSYSINI", dir);
+            File.WriteAllText(Path.Combine(dir, "AppConfig.xml"),
+                "<?xml version=\"1.0\" encoding=\"utf-8\"?><AppConfig>" +
+                "<Item><varName>MyDSN</varName><varValue>PosLocal</varValue></Item>" +
+                "<Item><varName>ServerURL</varName><varValue>http://127.0.0.1:" + HqFixture.Port + "/PosWebServices/</varValue></Item></AppConfig>");
+            Assert.True(XmlAppConfig.LoadXmlConfig());
+        }
+
+        private static object Local(string sql)
+        {
+            using (OdbcConnection c = new OdbcConnection("DSN=" + XmlAppConfig.MyDSN))
+            using (OdbcCommand cmd = new OdbcCommand(sql, c))
+            {
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static DownAll FreshDownAll()
+        {
+            if (File.Exists("pos.db")) File.Delete("pos.db");
+            Assert.True(DbUpdateManager.RunSql());
+            return new DownAll("S001");
+        }
+
+        [Fact]
+        public void DownAllFillsAFreshLocalDatabase()
+        {
+            DownAll down = FreshDownAll();
+            Assert.True(down.GetTDefStore(), "店铺");
+            Assert.True(down.GetTDefEmp(), "员工");
+            Assert.True(down.GetTSysUser(), "用户");
+            Assert.True(down.GetTDefStyle(), "款号");
+            Assert.True(down.GetTDefSku(), "货号");
+            Assert.True(down.GetTAccStylePrice(), "款号价格");
+            Assert.True(down.GetTDefVip(), "VIP资料");
+            Assert.True(down.GetTDefVipType(), "VIP类型");
+            Assert.True(down.GetTDefVipDis(), "VIP折扣");
+            Assert.True(down.GetTDefPayWay(), "付款方式");
+            Assert.True(down.GetTSysParm(), "系统参数");
+            Assert.True(down.GetTDefClr(), "颜色");
+            Assert.True(down.GetTDefSize(), "尺码");
+            Assert.True(down.GetTDefAttrib(), "属性");
+            Assert.True(down.GetTDefVouchers(), "代金券");
+            Assert.True(down.UpdateRowVersAfterDown(true));
+
+            Assert.Equal("上海南京路店", Local("select st_name from tc_store where store='S001'"));
+            Assert.Equal(3L, Convert.ToInt64(Local("select count(*) from sys_user")));
+            Assert.Equal(8L, Convert.ToInt64(Local("select count(*) from tc_sku")));
+            Assert.Equal(0.9m, Convert.ToDecimal(Local("select pot from tc_styleprice where style='ST1001'")));
+            Assert.Equal("陈静", Local("select vip_name from tc_customer where card_no='C0001'"));
+            Assert.Equal("现金", Local("select describ from tc_payway where payway='1'"));
+            Assert.Equal("VB2026001", Local("select BatchID from TDefVouchers"));
+        }
+
+        [Fact]
+        public void DownAllBringsTheStoresDiscountPolicies()
+        {
+            Assert.True(FreshDownAll().GetTDefPosDisNew(), "POS折扣政策");
+            Assert.Equal(2L, Convert.ToInt64(Local("select count(*) from tc_posdiscount")));
+        }
+
+        [Fact]
+        public void SaleUploadedThroughTheProxyIsReadBack()
+        {
+            TBusRetailPWS ws = new TBusRetailPWS();
+            ws.Url = XmlAppConfig.ServerURL + "TBusRetailPWS.asmx";
+            string id = ws.GetRetialNewId("S002");
+            DataSet bill = new DataSet();
+            DataTable t = bill.Tables.Add("TBusRetail");
+            t.Columns.Add("MasterId"); t.Columns.Add("BillDate"); t.Columns.Add("Store"); t.Columns.Add("Opr");
+            t.Columns.Add("PayAmount", typeof(double));
+            t.Rows.Add(id, "2026-12-11", "S002", "E004", 299.0);
+            DataSet dt = new DataSet();
+            DataTable d = dt.Tables.Add("TBusRetailDt");
+            d.Columns.Add("MasterId"); d.Columns.Add("Sku"); d.Columns.Add("Qty", typeof(int)); d.Columns.Add("FAmount", typeof(double));
+            d.Rows.Add(id, "ST100101L", 1, 299.0);
+            Assert.True(ws.SaveDataAllNew2(bill, dt, new DataSet(), new DataSet(), new DataSet()));
+
+            TBusRetailData back = ws.GetDataByMasterId(id);
+            Assert.Equal("S002", back.Tables["TBusRetail"].Rows[0]["Store"]);
+            Assert.Equal(1, Convert.ToInt32(back.Tables["TBusRetail"].Rows[0]["Charged"]));
+            Assert.Equal("ST100101L", back.Tables["TBusRetailDt"].Rows[0]["Sku"]);
+        }
+    }
+}
