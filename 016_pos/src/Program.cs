@@ -14,17 +14,13 @@ using EldaLor.CommonItfs;
 using EldaLor.CommonConfig;
 
 using pos.ClientConfig ;
-using pos.WinFacadeInterface ;
 
 using pos.WinFacade ;
 using pos.WinFacade.posForms;
-using posReport;
-using pos.LicenseExpire ;
-using PosVersionLibrary;
+using pos.PosVersionLibrary;
 
 using pos.WinFacade.WFForms;
 using pos.WinWSProxy;
-using pos.Win32DexReport;
 
 namespace POS
 {

@@ -2,7 +2,7 @@ using System;
 
 namespace pos.PosVersionLibrary
 {
-    class Helper
+    public class Helper
     {
         //如果cliver < server 则返回true 说明 客户端需要升级   如果 >= 则返回false
         public static bool IsNewVersion(Version cliver, Version server)

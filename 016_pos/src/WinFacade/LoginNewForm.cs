@@ -180,7 +180,7 @@ namespace pos.WinFacade
                     string ver = assembly.GetName().Version.ToString();//版本
                     assembly = null;
                   
-                    if (updater.VersionCheck.Helper.IsNewVersion(new Version(ver)
+                    if (pos.PosVersionLibrary.Helper.IsNewVersion(new Version(ver)
                         , new Version(dr["fullversion"].ToString())))
                     {
                         return true;
@@ -412,10 +412,7 @@ namespace pos.WinFacade
 			}
 
             ShowText("正在检测数据库完整性......");
-            if (GlobalVars.CurrentClient == ClientType.CT_POS)
-            {
-                pos.ClientConfig.TableExistChecker.DoCheck();
-            }
+            pos.ClientConfig.TableExistChecker.DoCheck();
 			
             ShowText("正在初始化并打开主窗口.....");
 
@@ -714,6 +711,7 @@ namespace pos.WinFacade
             this.tbPassword.PasswordChar = '*';
             this.tbPassword.Size = new System.Drawing.Size(165, 23);
             this.tbPassword.TabIndex = 1;
+            this.tbPassword.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbPassword_KeyPress);
             // 
             // cbUserId
             // 
@@ -724,6 +722,7 @@ namespace pos.WinFacade
             this.cbUserId.Name = "cbUserId";
             this.cbUserId.Size = new System.Drawing.Size(166, 28);
             this.cbUserId.TabIndex = 0;
+            this.cbUserId.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbUserId_KeyPress);
             // 
             // menuItem2
             // 
@@ -914,7 +913,6 @@ namespace pos.WinFacade
             // 
             // LoginNewForm
             // 
-            this.AcceptButton = this.btnLogin;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = global::POS.Properties.Resources.bg;
