@@ -93,7 +93,7 @@ insert into TSysParm (ParmId,ParmName,ParmValue,ValueType,IsSystem,ParmType) val
  ('P005','会员生日折扣','0.8',1,1,'会员'),
  ('P006','会员卡有效月数','12',1,1,'会员'),
  ('P011','发送短信','NO',0,1,'系统'),
- ('1801','零售日结时间','23:00',0,1,'零售');
+ ('1801','进销存移动月','2026-12',0,1,'进销存');
 
 insert into TDefVouchers (BatchID,StartNo,EndNo,VouchName,VouchType,StartDate,EndDate,ParValue,Store,IsLimit,Status,Remark,Creator,CreateDate,Enabler,EnableDate,prefix,flowlen,LimitType,AmtLimit,Discount,Ext1,Ext2,Ext3,IsStoreSent) values
  ('VB2026001','0001','0500','五十元代金券',1,'2026-01-01','2099-12-31',50,'$ALL',0,'1','满200可用','E001','2026-01-01','E001','2026-01-01','VB',4,1,200,1,'','','',0),

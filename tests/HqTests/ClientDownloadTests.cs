@@ -2,8 +2,11 @@ using System;
 using System.Data;
 using System.Data.Odbc;
 using System.IO;
+using System.Linq;
+using System.Net;
 using pos.ClientConfig;
 using pos.ClientTransfer.DownData;
+using pos.WinWSProxy;
 using pos.WinWSProxy.TBusRetailWS;
 using Xunit;
 
@@ -75,6 +78,26 @@ namespace HqTests
             Assert.Equal("陈静", Local("select vip_name from tc_customer where card_no='C0001'"));
             Assert.Equal("现金", Local("select describ from tc_payway where payway='1'"));
             Assert.Equal("VB2026001", Local("select BatchID from TDefVouchers"));
+            // parameter 1801 is the stock month that the login reads (OnLineGlobals, through 033)
+            Assert.Equal("2026-12", Local("select pvalue from sys_parm where pid='1801'"));
+            Assert.Equal("2026-12", new ProxyCommonQuery().GetDataSysParm1801());
+        }
+
+        [Fact]
+        public void StylePicturesAreListedDatedAndServed()
+        {
+            ProxyFileUploadDown proxy = new ProxyFileUploadDown();
+            string[] paths = proxy.GetServerStyleImagesPath();
+            Assert.Contains("StyleImages/ST1001.jpg", paths);
+            DateTime date;
+            Assert.Equal("true", proxy.IfFileExists("ST1001.jpg", out date));
+            Assert.True(date > DateTime.MinValue && date <= DateTime.Now);
+            Assert.Equal("false", proxy.IfFileExists("NOSTYLE.jpg", out date));
+            using (WebClient wc = new WebClient())
+            {
+                byte[] jpg = wc.DownloadData(XmlAppConfig.ServerURL + paths[0]);
+                Assert.Equal(new byte[] { 0xFF, 0xD8 }, jpg.Take(2).ToArray());
+            }
         }
 
         [Fact]

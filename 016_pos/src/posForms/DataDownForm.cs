@@ -15,8 +15,8 @@ namespace pos.WinFacade.posForms
         /// 下载项目(界面上的顺序)
         /// </summary>
         public static readonly string[] ItemNames = new string[] {
-            "货号", "款号", "颜色", "尺码", "属性", "款号价格", "库存",
-            "店铺", "员工", "用户", "系统参数", "付款方式", "描述",
+            "货号", "款号", "颜色", "尺码", "属性", "款号价格",
+            "店铺", "员工", "用户", "系统参数", "付款方式",
             "POS折扣政策", "VIP资料", "VIP类型", "VIP折扣", "代金券" };
 
         private Label lblStore;
@@ -52,13 +52,11 @@ namespace pos.WinFacade.posForms
                 case "尺码": return down.GetTDefSize();
                 case "属性": return down.GetTDefAttrib();
                 case "款号价格": return down.GetTAccStylePrice();
-                case "库存": return down.GetTAccStock();
                 case "店铺": return down.GetTDefStore();
                 case "员工": return down.GetTDefEmp();
                 case "用户": return down.GetTSysUser();
                 case "系统参数": return down.GetTSysParm();
                 case "付款方式": return down.GetTDefPayWay();
-                case "描述": return down.GetTDefDescrib();
                 case "POS折扣政策": return down.GetTDefPosDisNew();
                 case "VIP资料": return down.GetTDefVip();
                 case "VIP类型": return down.GetTDefVipType();

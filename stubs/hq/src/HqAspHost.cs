@@ -95,6 +95,20 @@ namespace HqStandIn
         public override void SendKnownResponseHeader(int index, string value) { OutNames.Add(GetKnownResponseHeaderName(index)); OutValues.Add(value); }
         public override void SendUnknownResponseHeader(string name, string value) { OutNames.Add(name); OutValues.Add(value); }
         public override void SendResponseFromMemory(byte[] data, int length) { Output.Write(data, 0, length); }
+
+        // Static files (the style pictures under StyleImages/) are sent from their file.
+        public override void SendResponseFromFile(string filename, long offset, long length)
+        {
+            using (FileStream fs = File.OpenRead(filename))
+            {
+                if (length < 0) length = fs.Length - offset;
+                fs.Seek(offset, SeekOrigin.Begin);
+                byte[] buf = new byte[length];
+                int n = 0, r;
+                while (n < length && (r = fs.Read(buf, n, (int)length - n)) > 0) n += r;
+                Output.Write(buf, 0, n);
+            }
+        }
         public override void FlushResponse(bool finalFlush) { }
         public override void EndOfRequest() { Done.Set(); }
     }

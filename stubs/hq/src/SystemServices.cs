@@ -1,6 +1,6 @@
 // 总部替身 (head-office stand-in): stands in for head office's system web services: TSysTransPWS
 // (the per-store download window), TTDbHelperPWS (the client's own SQL, run on the stand-in's
-// store), QueryData/CommonQueryPWS (server date, online queries) and OnLineSOS/TSysParmPWS.
+// store), QueryData/CommonQueryPWS (server date, stock month, online queries) and OnLineSOS/TSysParmPWS.
 using System;
 using System.Data;
 using System.Globalization;
@@ -107,6 +107,14 @@ namespace HqStandIn
         public string GetServerDateString()
         {
             return DateTime.Now.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>进销存移动月：系统参数 1801 的值（登录时读作 yyyy-MM 或日期）；没有该参数时为空。</summary>
+        [WebMethod]
+        public string GetDataSysParm1801()
+        {
+            object o = Value("select ParmValue from tsysparm where ParmId='1801'");
+            return o == null ? null : o.ToString();
         }
 
         /// <summary>一天内各时段（单据时间）的已记账零售数量与金额。</summary>
