@@ -26,6 +26,11 @@ namespace pos.WinFacade
         public static DateTime SysStockMonthDate = DateTime.Today;
 
         /// <summary>
+        /// 当前用户可操作的店铺(调拨、单据查询的店铺条件)
+        /// </summary>
+        public static UserStoreHelper MyUserStore = new UserStoreHelper();
+
+        /// <summary>
         /// 从总部读取在线参数: 进销存移动月(系统参数 1801)
         /// </summary>
         public static void InitOnLineParm()

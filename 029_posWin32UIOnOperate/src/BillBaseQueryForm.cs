@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zendevia.UtilityLibrary;
 using pos.WinFacade;
 using pos.Win32UICommon;
 

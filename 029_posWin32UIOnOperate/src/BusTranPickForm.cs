@@ -9,6 +9,7 @@ using pos.WinWSProxy;
 using pos.Win32UICommon;
 using pos.Win32UIOnOperate.ServerAccessEntity;
 using pos.Win32UIOnOperate.SosFroms;
+using pos.WinFacade;
 
 namespace pos.Win32UIOnOperate
 {
@@ -456,22 +457,10 @@ namespace pos.Win32UIOnOperate
             this.BoxGrid.SingleSelect = false;
             this.BoxGrid.Size = new System.Drawing.Size(130, 80);
             this.BoxGrid.TabIndex = 1;
-            this.BoxGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle29,
-            this.dataGridTableStyle27,
-            this.dataGridTableStyle25,
-            this.dataGridTableStyle23,
-            this.dataGridTableStyle21,
-            this.dataGridTableStyle19,
-            this.dataGridTableStyle17,
-            this.dataGridTableStyle15,
-            this.dataGridTableStyle13,
-            this.dataGridTableStyle11,
-            this.dataGridTableStyle9,
-            this.dataGridTableStyle7,
-            this.dataGridTableStyle5,
-            this.dataGridTableStyle3,
-            this.dataGridTableStyle2});
+            // Mono refuses a second table style with the same (empty) mapping name, so only the grid's
+            // current style is kept.
+            this.BoxGrid.TableStyles.Clear();
+            this.BoxGrid.TableStyles.Add(this.dataGridTableStyle2);
             this.BoxGrid.TRowTextForeColorEvent += new pos.PSWinControls.CellColorEventHandler(this.BoxGrid_TRowTextForeColorEvent);
             // 
             // dataGridTableStyle29
@@ -582,22 +571,10 @@ namespace pos.Win32UIOnOperate
             this.SkuGrid.SingleSelect = false;
             this.SkuGrid.Size = new System.Drawing.Size(130, 80);
             this.SkuGrid.TabIndex = 0;
-            this.SkuGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle30,
-            this.dataGridTableStyle28,
-            this.dataGridTableStyle26,
-            this.dataGridTableStyle24,
-            this.dataGridTableStyle22,
-            this.dataGridTableStyle20,
-            this.dataGridTableStyle18,
-            this.dataGridTableStyle16,
-            this.dataGridTableStyle14,
-            this.dataGridTableStyle12,
-            this.dataGridTableStyle10,
-            this.dataGridTableStyle8,
-            this.dataGridTableStyle6,
-            this.dataGridTableStyle4,
-            this.dataGridTableStyle1});
+            // Mono refuses a second table style with the same (empty) mapping name, so only the grid's
+            // current style is kept.
+            this.SkuGrid.TableStyles.Clear();
+            this.SkuGrid.TableStyles.Add(this.dataGridTableStyle1);
             this.SkuGrid.TRowTextForeColorEvent += new pos.PSWinControls.CellColorEventHandler(this.SkuGrid_TRowTextForeColorEvent);
             // 
             // dataGridTableStyle30

@@ -224,13 +224,10 @@ namespace pos.Win32UIOnOperate
 			this.styleGrid.SingleSelect = false;
 			this.styleGrid.Size = new System.Drawing.Size(568, 408);
 			this.styleGrid.TabIndex = 0;
-			this.styleGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-																								   this.dataGridTableStyle6,
-																								   this.dataGridTableStyle5,
-																								   this.dataGridTableStyle4,
-																								   this.dataGridTableStyle3,
-																								   this.dataGridTableStyle2,
-																								   this.dataGridTableStyle1});
+			// Mono refuses a second table style with the same (empty) mapping name, so only the grid's
+			// current style is kept.
+			this.styleGrid.TableStyles.Clear();
+			this.styleGrid.TableStyles.Add(this.dataGridTableStyle1);
 			// 
 			// dataGridTableStyle1
 			// 

@@ -144,22 +144,10 @@ namespace pos.Win32UIOnOperate
 			this.skuGrid.SingleSelect = false;
 			this.skuGrid.Size = new System.Drawing.Size(752, 576);
 			this.skuGrid.TabIndex = 0;
-			this.skuGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-																								 this.dataGridTableStyle15,
-																								 this.dataGridTableStyle14,
-																								 this.dataGridTableStyle13,
-																								 this.dataGridTableStyle12,
-																								 this.dataGridTableStyle11,
-																								 this.dataGridTableStyle10,
-																								 this.dataGridTableStyle9,
-																								 this.dataGridTableStyle8,
-																								 this.dataGridTableStyle7,
-																								 this.dataGridTableStyle6,
-																								 this.dataGridTableStyle5,
-																								 this.dataGridTableStyle4,
-																								 this.dataGridTableStyle3,
-																								 this.dataGridTableStyle2,
-																								 this.dataGridTableStyle1});
+			// Mono refuses a second table style with the same (empty) mapping name, so only the grid's
+			// current style is kept.
+			this.skuGrid.TableStyles.Clear();
+			this.skuGrid.TableStyles.Add(this.dataGridTableStyle1);
 			this.skuGrid.TRowTextForeColorEvent += new pos.PSWinControls.CellColorEventHandler(this.skuGrid_TRowTextForeColorEvent);
 			this.skuGrid.TRowTextBackColorEvent += new pos.PSWinControls.CellColorEventHandler(this.skuGrid_TRowTextBackColorEvent);
 			// 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zendevia.UtilityLibrary;
 using pos.WinFacade;
 using pos.WinWSProxy;
 using pos.Win32UICommon;

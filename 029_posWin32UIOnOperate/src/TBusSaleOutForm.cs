@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using pos.WinWSProxy;
-using pos.DefFrmType;
 using pos.Win32Print.PrintForms;
 
 namespace pos.Win32UIOnOperate

@@ -7,7 +7,6 @@ using System.Data;
 using pos.ServerDataModel;
 using pos.Win32UIOnOperate;
 using pos.ClientLogic;
-using Win32Print;
 
 namespace pos.Win32UITeamSale
 {

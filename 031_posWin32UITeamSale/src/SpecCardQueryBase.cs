@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using pc = pos.Client;
-using PDO = pos.DataObject;
 using pos.ClientLogic;
 
 namespace pos.Win32UITeamSale

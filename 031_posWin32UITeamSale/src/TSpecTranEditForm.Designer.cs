@@ -35,9 +35,9 @@ namespace pos.Win32UITeamSale {
 
         /// <summary>
         /// 当前表头状态。
-        /// 取值 <c> pos.Win32UIOnOperate.BillOperateState.View </c> 和<c> pos.Win32UIOnOperate.BillOperateState.Accept </c>。
+        /// 取值 <c> pos.Win32UITeamSale.BillOperateState.View </c> 和<c> pos.Win32UITeamSale.BillOperateState.Accept </c>。
         /// </summary>
-        public pos.Win32UIOnOperate.BillOperateState CurrentState = pos.Win32UIOnOperate.BillOperateState.View;
+        public pos.Win32UITeamSale.BillOperateState CurrentState = pos.Win32UITeamSale.BillOperateState.View;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -50,7 +50,7 @@ namespace pos.Win32UITeamSale {
         #region FORM Event Handlers
 
         private void TSpecTranEditForm_Load(object sender, System.EventArgs e) {
-            bool canAccept = pos.Win32UIOnOperate.BillOperateState.Accept == CurrentState;
+            bool canAccept = pos.Win32UITeamSale.BillOperateState.Accept == CurrentState;
             this.buttonAutoFill.Enabled = canAccept;
             this.buttonSave.Enabled = canAccept;
             this.buttonAccept.Enabled = canAccept;
@@ -109,7 +109,7 @@ namespace pos.Win32UITeamSale {
             myDataGridView1.AddTextBoxColumn(ndata.TSpecTranDet.CardnoColumn.ColumnName,"卡号",100);
             myDataGridView1.AddTextBoxColumn(ndata.TSpecTranDet.SkuColumn.ColumnName,"条码",100);
             myDataGridView1.AddTextBoxColumn(ndata.TSpecTranDet.QtyOutColumn.ColumnName,"出库数",70);
-            bool canAccept = pos.Win32UIOnOperate.BillOperateState.Accept == CurrentState;
+            bool canAccept = pos.Win32UITeamSale.BillOperateState.Accept == CurrentState;
 
             DataGridViewTextBoxColumn dc = myDataGridView1.AddTextBoxColumn( ndata.TSpecTranDet.QtyInColumn.ColumnName, "入库数", 70, (!canAccept));
             dc.HeaderCell.Style.ForeColor = System.Drawing.Color.Blue;
@@ -151,7 +151,7 @@ namespace pos.Win32UITeamSale {
 
         //保存
         private void buttonSave_Click(object sender, System.EventArgs e) {
-            if(pos.Win32UIOnOperate.BillOperateState.Accept != this.CurrentState) {
+            if(pos.Win32UITeamSale.BillOperateState.Accept != this.CurrentState) {
                 return;
             }
             if(0 == ndata.TSpecTranMstr.Count) {
@@ -179,7 +179,7 @@ namespace pos.Win32UITeamSale {
 
         //验收入库
         private void buttonAccept_Click(object sender, System.EventArgs e) {
-            if(pos.Win32UIOnOperate.BillOperateState.Accept != this.CurrentState) {
+            if(pos.Win32UITeamSale.BillOperateState.Accept != this.CurrentState) {
                 return;
             }
             if(0 == ndata.TSpecTranMstr.Count) {

@@ -141,16 +141,10 @@ namespace pos.Win32UIOnOperate.MatrixGen
             this.styleGrid.SingleSelect = false;
             this.styleGrid.Size = new System.Drawing.Size(560, 344);
             this.styleGrid.TabIndex = 3;
-            this.styleGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle9,
-            this.dataGridTableStyle8,
-            this.dataGridTableStyle7,
-            this.dataGridTableStyle6,
-            this.dataGridTableStyle5,
-            this.dataGridTableStyle4,
-            this.dataGridTableStyle3,
-            this.dataGridTableStyle2,
-            this.dataGridTableStyle1});
+            // Mono refuses a second table style with the same (empty) mapping name, so only the grid's
+            // current style is kept.
+            this.styleGrid.TableStyles.Clear();
+            this.styleGrid.TableStyles.Add(this.dataGridTableStyle1);
             // 
             // dataGridTableStyle8
             // 

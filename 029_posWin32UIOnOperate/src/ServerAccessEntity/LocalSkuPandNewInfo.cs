@@ -1,7 +1,6 @@
 using System.Data;
 using pos.ServerDataModel;
 using pos.ClientDataModel;
-using Zendevia.UtilityLibrary;
 
 namespace pos.Win32UIOnOperate.ServerAccessEntity
 {

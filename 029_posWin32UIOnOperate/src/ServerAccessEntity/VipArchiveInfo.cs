@@ -1,6 +1,5 @@
 using pos.ServerDataModel;
 using pos.ClientDataModel;
-using Zendevia.UtilityLibrary;
 
 namespace pos.Win32UIOnOperate.ServerAccessEntity
 {

@@ -133,20 +133,10 @@ namespace pos.Win32UIOnOperate.SosFroms
             this.UserGrid.SingleSelect = false;
             this.UserGrid.Size = new System.Drawing.Size(368, 328);
             this.UserGrid.TabIndex = 0;
-            this.UserGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle13,
-            this.dataGridTableStyle12,
-            this.dataGridTableStyle11,
-            this.dataGridTableStyle10,
-            this.dataGridTableStyle9,
-            this.dataGridTableStyle8,
-            this.dataGridTableStyle7,
-            this.dataGridTableStyle6,
-            this.dataGridTableStyle5,
-            this.dataGridTableStyle4,
-            this.dataGridTableStyle3,
-            this.dataGridTableStyle2,
-            this.dataGridTableStyle1});
+            // Mono refuses a second table style with the same (empty) mapping name, so only the grid's
+            // current style is kept.
+            this.UserGrid.TableStyles.Clear();
+            this.UserGrid.TableStyles.Add(this.dataGridTableStyle1);
             this.UserGrid.CurrentCellChanged += new System.EventHandler(this.UserGrid_CurrentCellChanged);
             // 
             // dataGridTableStyle12

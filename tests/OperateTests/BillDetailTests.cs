@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using pos.Win32UIOnOperate;
+using pos.Win32UIOnOperate.SosFroms;
+using pos.ServerDataModel;
+using pos.WinFacade;
+using Xunit;
+
+namespace OperateTests
+{
+    public class BillDetailTests
+    {
+        private static DataTable SaleDt(params int[][] lines)
+        {
+            DataTable dt = new TBusSaleData().Tables["TBusSaleDt"];
+            int n = 0;
+            foreach (int[] l in lines)
+            {
+                DataRow r = dt.NewRow();
+                r["Sku"] = "S" + (n++).ToString();
+                r["PreQty"] = l[0]; r["QtyOut"] = l[1]; r["QtyIn"] = l[2];
+                dt.Rows.Add(r);
+            }
+            return dt;
+        }
+
+        [Fact]
+        public void ChargeTakesBillQuantityThenAcceptTakesShipped()
+        {
+            DataTable dt = SaleDt(new[] { 3, 0, 0 }, new[] { 2, 0, 0 });
+            TBusSaleDtForm.FillQty(dt, BillOpState.Charge);
+            Assert.Equal(5, TBusSaleDtForm.SumColumn(dt, "QtyOut"));
+            Assert.Equal("", TBusSaleDtForm.CheckQty(dt, BillOpState.Charge));
+            dt.Rows[1]["QtyOut"] = 1;
+            TBusSaleDtForm.FillQty(dt, BillOpState.Accept);
+            Assert.Equal(4, TBusSaleDtForm.SumColumn(dt, "QtyIn"));
+            Assert.Equal("", TBusSaleDtForm.CheckQty(dt, BillOpState.Accept));
+        }
+
+        [Theory]
+        [InlineData(BillOpState.Charge, 3, 4, 0)]   // more shipped than on the bill
+        [InlineData(BillOpState.Charge, 3, -1, 0)]  // negative
+        [InlineData(BillOpState.Charge, 3, 0, 0)]   // nothing shipped
+        [InlineData(BillOpState.Accept, 3, 2, 3)]   // more received than shipped
+        [InlineData(BillOpState.Accept, 3, 2, 0)]   // nothing received
+        public void WrongQuantityIsRefused(BillOpState state, int pre, int qout, int qin)
+        {
+            Assert.NotEqual("", TBusSaleDtForm.CheckQty(SaleDt(new[] { pre, qout, qin }), state));
+        }
+
+        [Fact]
+        public void AdjustmentAddsToExistingSkuAndSkipsDeletedRows()
+        {
+            DataTable dt = new TBusAdjData().Tables["TBusAdjDt"];
+            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "SKU1", "ST", "款", "01", "M", 2));
+            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "sku1", "ST", "款", "01", "M", -1));
+            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "SKU2", "ST", "款", "02", "L", 5));
+            Assert.False(TBusAdjDtForm.AddSku(dt, "A1", "SKU3", "ST", "款", "02", "L", 0));
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(dt.Rows[0]["Qty"]));
+            dt.AcceptChanges();
+            dt.Rows[1].Delete();
+            Assert.Equal(1, TBusAdjDtForm.GetTotalQty(dt));
+        }
+
+        private static DataTable Stores()
+        {
+            DataTable t = new DataTable("FGetStoreByUser");
+            t.Columns.Add("Store"); t.Columns.Add("StoreName");
+            foreach (string c in new[] { "Self", "CanVisit", "CanEdit", "Orig", "Dest" }) t.Columns.Add(c, typeof(byte));
+            t.Rows.Add("S01", "B", 1, 1, 1, 1, 1);
+            t.Rows.Add("S02", "A", 0, 1, 1, 1, 1);
+            t.Rows.Add("S03", "C", 0, 1, 0, 1, 1);
+            return t;
+        }
+
+        [Fact]
+        public void TransferInStoresAreOtherStoresWithOwnRights()
+        {
+            DataSet ds = UserStoreHelper.SelectByCon(Stores(), "S01",
+                new[] { ConSel.Different, ConSel.Same, ConSel.Same, ConSel.Same, ConSel.Same });
+            DataTable t = ds.Tables["FGetStoreByUser"];
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal("S02", t.Rows[0]["Store"]);
+        }
+
+        [Fact]
+        public void QueryStoresAreAllByName()
+        {
+            DataTable t = UserStoreHelper.SelectByCon(Stores(), "S01",
+                new[] { ConSel.NAME, ConSel.INVALID, ConSel.INVALID, ConSel.INVALID, ConSel.INVALID }).Tables["FGetStoreByUser"];
+            Assert.Equal(3, t.Rows.Count);
+            Assert.Equal("S02", t.Rows[0]["Store"]);
+            Assert.Equal("S03", t.Rows[2]["Store"]);
+        }
+    }
+}
