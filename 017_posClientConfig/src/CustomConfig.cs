@@ -161,10 +161,13 @@ namespace pos.ClientConfig
             Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             if (config.HasFile)
             {
-                // Removing first avoids a duplicate-name error from Add when the section already
-                // exists.
-                config.Sections.Remove(cfg.ToString());
-                config.Sections.Add(cfg.ToString(), cfg);
+                // An existing section takes the new values in place (Mono leaves a removed section
+                // in its group, so Remove and Add would fail with a duplicate name).
+                ConfigurationSection old = config.GetSection(cfg.ToString());
+                if (old != null)
+                    foreach (PropertyInformation p in cfg.ElementInformation.Properties) old.ElementInformation.Properties[p.Name].Value = p.Value;
+                else
+                    config.Sections.Add(cfg.ToString(), cfg);
                 // Full mode writes every property, including values equal to defaults, so
                 // IsRequired attributes are always present.
                 config.Save(ConfigurationSaveMode.Full);

@@ -77,6 +77,7 @@ namespace pos.ClientConfig
         public static bool IsApplySC
         {
             get { return SCListConfig._IsApplySC; }
+            set { WriteXmlConfig(m_IsApplySC, value.ToString()); _IsApplySC = value; }
         }
 
         /// <summary>

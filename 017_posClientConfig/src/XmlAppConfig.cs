@@ -261,10 +261,12 @@ namespace pos.ClientConfig
 		public static string BillPrinterName
 		{
 			get { return _billPrinterName; }
+			set { WriteXmlConfig(m_BillPrinterName, value); _billPrinterName = value; }
 		}
 		public static string RetailPrinterName
 		{
 			get { return _retailPrinterName; }
+			set { WriteXmlConfig(m_RetailPrinterName, value); _retailPrinterName = value; }
 		}
 		/// <summary>
 		/// 海鼎传输方式(0不传)
