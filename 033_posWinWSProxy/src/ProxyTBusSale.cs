@@ -31,5 +31,23 @@ namespace pos.WinWSProxy
         {
             return obj.GetDataDtByBillId(billid);
         }
+
+        //保存配货单(表头的入库日期, 明细的出库、入库数量)
+        public bool SaveData(DataSet maindata, DataSet tmpdata)
+        {
+            return obj.SaveData(maindata, tmpdata);
+        }
+
+        //发货记账
+        public bool ChargeSaleBill(string masterId, string chargerId)
+        {
+            return obj.ChargeSaleBill(masterId, chargerId);
+        }
+
+        //收货验收
+        public bool AcceptBill(string masterId, string accepterId)
+        {
+            return obj.AcceptBill(masterId, accepterId);
+        }
     }
 }

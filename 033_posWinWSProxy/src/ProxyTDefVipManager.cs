@@ -39,5 +39,11 @@ namespace pos.WinWSProxy
         {
             return obj.GetTDefVipTypeIncre(store);
         }
+
+        //保存会员资料(TDefVip)与会员账户(TAccVip)
+        public bool SaveData(DataSet defdata, DataSet accdata)
+        {
+            return obj.SaveData(defdata, accdata);
+        }
     }
 }

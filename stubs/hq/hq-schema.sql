@@ -45,10 +45,10 @@ create table [TBusAdj] (
   [AcceptDate] datetime,
   [Charger] varchar(50),
   [ChargeDate] datetime,
-  [Checked] tinyint,
-  [Accepted] tinyint,
-  [Charged] tinyint,
-  [Abolished] tinyint,
+  [Checked] tinyint default 0,
+  [Accepted] tinyint default 0,
+  [Charged] tinyint default 0,
+  [Abolished] tinyint default 0,
   [Remark] varchar(50),
   [TransState] smallint,
   [RefNo] varchar(50),
@@ -80,10 +80,10 @@ create table [TBusSale] (
   [AcceptDate] datetime,
   [Charger] varchar(50),
   [ChargeDate] datetime,
-  [Checked] tinyint,
-  [Accepted] tinyint,
-  [Charged] tinyint,
-  [Abolished] tinyint,
+  [Checked] tinyint default 0,
+  [Accepted] tinyint default 0,
+  [Charged] tinyint default 0,
+  [Abolished] tinyint default 0,
   [Remark] varchar(50),
   [TransState] smallint,
   [Picker] varchar(50),
@@ -94,6 +94,31 @@ create table [TBusSale] (
   [Carrier] varchar(50),
   [Carrier_Services] varchar(50),
   [Carrier_No] varchar(50),
+  [ModBillDate] varchar(50),
+  [otheramount] decimal(18,4),
+  [Alloter] varchar(50),
+  [AllotDate] datetime,
+  [Alloted] tinyint,
+  [Tasked] tinyint,
+  [Tasker] varchar(50),
+  [Taskdate] datetime,
+  [Auto_calc] tinyint,
+  [preqty] int,
+  [qtyout] int,
+  [qtyin] int,
+  [prefamount] decimal(18,4),
+  [famountout] decimal(18,4),
+  [famountin] decimal(18,4),
+  [Status] int,
+  [printed] tinyint,
+  [printer] varchar(50),
+  [printdate] datetime,
+  [printQty] int,
+  [BoxID] varchar(50),
+  [FinaChker] varchar(50),
+  [FinaChkDate] datetime,
+  [FinaChk] tinyint,
+  [Currbalance] decimal(18,4),
   primary key ([MasterId])
 );
 create table [TBusSaleDt] (
@@ -353,10 +378,10 @@ create table [TBusPand] (
   [AcceptDate] datetime,
   [Charger] varchar(50),
   [ChargeDate] datetime,
-  [Checked] tinyint,
-  [Accepted] tinyint,
-  [Charged] tinyint,
-  [Abolished] tinyint,
+  [Checked] tinyint default 0,
+  [Accepted] tinyint default 0,
+  [Charged] tinyint default 0,
+  [Abolished] tinyint default 0,
   [Remark] varchar(50),
   [TransState] smallint,
   [RefNo] varchar(50),
@@ -369,14 +394,12 @@ create table [TBusPandDt] (
   [DetailId] decimal(18,4),
   [MasterId] varchar(50),
   [Sku] varchar(50),
+  [Style] varchar(50),
   [PreQty] int,
   [DocQty] int,
   [AdjQty] int,
   [Qty] int,
-  [Price] float,
-  [Fob] float,
-  [MarginPrice] float,
-  [fprice] float
+  [Fob] float
 );
 create table [VDefSaleRetType] (
   [RetType] int,
@@ -945,8 +968,8 @@ create table [TBusDeposit] ([CustomerNo] varchar(50) primary key,[CustomerName] 
 create table [TBusDepositLog] ([CardNo] varchar(50),[LogDate] datetime,[Active] varchar(50),[Creater] varchar(50),[CreateDate] datetime,[Memo] varchar(500),[Amt] decimal(18,4));
 create table [TDefCard] ([CardNo] varchar(50) primary key,[BaseAmt] decimal(18,4),[status] int,[StartDate] datetime,[EndDate] datetime);
 create table [TDefCardLog] ([CardNo] varchar(50),[LogDate] datetime,[Active] varchar(50),[Creater] varchar(50),[CreateDate] datetime,[Memo] varchar(500));
-create table [TDefCustEx] ([ExId] int,[CustType] int,[ExName] varchar(50),[ShowOrder] int);
-create table [TDefCustExTxt] ([ExId] int,[CustType] int,[ExText] varchar(50));
+create table [TDefCustEx] ([ExId] int,[CustType] int,[ExName] varchar(50),[ValueType] int,[ShowOrder] int);
+create table [TDefCustExTxt] ([ExId] int,[CustType] int,[TxtId] varchar(20),[TxtName] varchar(50));
 create table [tdefbrand] ([BrandNO] varchar(20) primary key,[BrandName] varchar(50));
 create table [VDefPandType] ([PandType] int,[PandTypeName] varchar(50));
 create table [VDefSaleType] ([SaleType] int,[SaleTypeName] varchar(50),[IsSystem] int);
@@ -968,7 +991,7 @@ create table [TSpecPact] ([PactNo] varchar(50) primary key,[PactDate] datetime,[
 create table [TSpecPactDet] ([FlowNo] int,[PactNo] varchar(50),[Style] varchar(50),[StyleName] varchar(100),[Qty] int,[RetailPrice] decimal(18,4),[FactPrice] decimal(18,4),[Discount] decimal(18,4),[StartDate] datetime,[EndDate] datetime);
 create table [TSpecGrpOrder_Mstr] ([GrpOrderNo] varchar(50) primary key,[Status] varchar(10));
 create table [TSpecGrpOrderStyle] ([GrpOrderNo] varchar(50),[CardNo] varchar(50),[CardSku] varchar(50),[OrigNo] varchar(50),[ConsumerName] varchar(50),[Sex] tinyint,[DeptName] varchar(50),[Require] varchar(200),[DeliveDate] varchar(20),[Surveyor] varchar(50),[Creator] varchar(50),[Sku] varchar(50),[Style] varchar(50),[Clr] varchar(50),[Size] varchar(50),[Price] decimal(18,4),[Qty] int,[Amount] decimal(18,4),[PlanQty] int,[InQty] int,[OutQty] int,[AccQty] int,[DeliverQty] int,[Status] int,[Design] varchar(200),[Memo] varchar(200),primary key ([GrpOrderNo],[CardSku]));
-create table [TSpecOrdSize] ([GrpOrderNo] varchar(50),[CardSku] varchar(50),[RowNo] int,[SizeGId] varchar(50),[SpecNo] varchar(50),[Size] varchar(50),[OffSet] decimal(18,4));
+create table [TSpecOrdSize] ([GrpOrderNo] varchar(50),[CardSku] varchar(50),[RowNo] int,[SizeGId] varchar(50),[SpecNo] varchar(50),[Size] float,[OffSet] float);
 create table [TSpecSpec] ([SizeGId] varchar(50),[SpecNo] varchar(50),[SpecName] varchar(50));
 create table [TSysBillIdGen] ([BillType] varchar(20) primary key,[TypeName] varchar(50),[IdCol] varchar(50),[InTbl] varchar(50),[Format] varchar(20),[DateFormat] varchar(20),[NumLen] int,[memo] varchar(200));
 create table [TSysGeneralCode] ([GrpCode] varchar(20),[CodeId] tinyint,[CodeDesc] varchar(50),[IsView] bit,[CanModify] bit,[Memo] varchar(200));

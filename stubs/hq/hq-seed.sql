@@ -99,8 +99,8 @@ insert into TDefVouchers (BatchID,StartNo,EndNo,VouchName,VouchType,StartDate,En
  ('VB2026001','0001','0500','五十元代金券',1,'2026-01-01','2099-12-31',50,'$ALL',0,'1','满200可用','E001','2026-01-01','E001','2026-01-01','VB',4,1,200,1,'','','',0),
  ('VB2025009','0001','0100','过期券',1,'2025-01-01','2025-06-30',20,'$ALL',0,'1','','E001','2025-01-01','E001','2025-01-01','VX',4,1,0,1,'','','',0);
 insert into TPersnWorkClass (ClassID,ClassName,StoreID,BeginTime,EndTime) values ('1','早班','S001','09:00','15:00'),('2','晚班','S001','15:00','22:00');
-insert into TDefCustEx (ExId,CustType,ExName,ShowOrder) values (1,1,'职业',1),(2,1,'喜好风格',2);
-insert into TDefCustExTxt (ExId,CustType,ExText) values (1,1,'教师'),(1,1,'工程师'),(2,1,'休闲');
+insert into TDefCustEx (ExId,CustType,ExName,ValueType,ShowOrder) values (1,1,'职业',1,1),(2,1,'喜好风格',1,2),(3,1,'备注',0,3);
+insert into TDefCustExTxt (ExId,CustType,TxtId,TxtName) values (1,1,'01','教师'),(1,1,'02','工程师'),(2,1,'01','休闲');
 
 -- 几张单据：一张已记账的零售单，一张调整单，一张调拨单，一张配货单，一张盘点单，一张装箱单，一条消息。
 insert into TBusRetail (MasterId,BillDate,Store,VipNo,PayWay,PayAmount,TicketAmount,TPayAmount,HangUp,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState,RefNo,TicketFAmount,DisModified,MyHour,MyMinute,MySecond,Manager,flag,CardNO,Ext1) values
@@ -121,13 +121,14 @@ insert into TBusTran (MasterId,NewDate,BillDate,TranType,Orig,Dest,Opr,OpDate,Ch
  ('S009T00000001','2026-12-03','2026-12-03',1,'S009','S001','E001','2026-12-03 14:00:00',1,0,1,0,'补货调拨',0);
 insert into TBusTranDt (DetailId,MasterId,Sku,QtyTran,QtyOut,QtyIn,Fob) values (1,'S009T00000001','ST100303M',10,10,0,150);
 
-insert into TBusSale (MasterId,NewDate,BillDate,SaleType,Orig,Dest,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
- ('S009S00000001','2026-12-04','2026-12-04',1,'S009','S001','E001','2026-12-04 11:00:00',1,0,0,0,'春季新品配货',0);
-insert into TBusSaleDt (DetailId,MasterId,Sku,PreQty) values (1,'S009S00000001','ST100204M',6);
+insert into TBusSale (MasterId,NewDate,BillDate,SaleType,Orig,Dest,Opr,OpDate,Checker,CheckDate,Charger,ChargeDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
+ ('S009S00000001','2026-12-04','2026-12-04',1,'S009','S001','E001','2026-12-04 11:00:00','E001','2026-12-04 11:30:00','E001','2026-12-04 16:00:00',1,0,1,0,'春季新品配货',0),
+ ('S001S00000001','2026-12-07','2026-12-07',2,'S001','S002','E001','2026-12-07 10:00:00','E001','2026-12-07 10:30:00',null,null,1,0,0,0,'北京店补货',0);
+insert into TBusSaleDt (DetailId,MasterId,Sku,PreQty,QtyOut,QtyIn,DPrice) values (1,'S009S00000001','ST100204M',6,6,0,359),(2,'S001S00000001','ST100101M',3,0,0,299);
 
 insert into TBusPand (MasterId,BillDate,Store,PandType,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
  ('S001P00000001','2026-12-05','S001',1,'E001','2026-12-05 20:00:00',0,0,0,0,'月末盘点',0);
-insert into TBusPandDt (DetailId,MasterId,Sku,PreQty,Qty) values (1,'S001P00000001','ST100101S',10,9),(2,'S001P00000001','ST100101M',12,12);
+insert into TBusPandDt (DetailId,MasterId,Sku,PreQty,DocQty,AdjQty,Qty) values (1,'S001P00000001','ST100101S',9,10,0,-1),(2,'S001P00000001','ST100101M',12,12,0,0);
 
 insert into TBusBox (MasterId,BoxId,SendAddress,BoxCount,Opr,OpDate,Remark) values ('S009T00000001','BX0001','上海南京路店',1,'E001','2026-12-03 15:00:00','');
 insert into TBusBoxDt (DetailId,MasterId,BoxNo,Sku,Qty,QtyIn) values (1,'S009T00000001',1,'ST100303M',10,0);
@@ -138,15 +139,15 @@ insert into TDefMsgTran (FlowNo,MessageId,Receiver,Received) values (1,'1','E001
 
 -- 团购：一个团购客户、合同、一张特殊卡及其订单，一张发货单，一张特殊调拨单。
 insert into TSpecConsumer (ConsumerNo,ConsumerName,CorpPerson,TelNo,Address,Area) values ('K001','上海银行黄浦支行','吴行长','021-55556666','上海市黄浦区中山东一路12号','华东');
-insert into TSpecPact (PactNo,PactDate,CurrYear,CurrSea,ConsumerNo,ConsumerName,Discount,PrePay,IsPay,Dept,EmpNo,EmpName) values ('HT2026001','2026-03-01','2026','1','K001','上海银行黄浦支行',0.7,10000,1,'团购部','E001','李店长');
+insert into TSpecPact (PactNo,PactDate,CurrYear,CurrSea,SelfCorp,ConsumerNo,ConsumerName,TaxRate,RetailAmt,FactAmt,Discount,PrePay,IsPay,Dept,EmpNo,EmpName) values ('HT2026001','2026-03-01','2026','1','上海直营公司','K001','上海银行黄浦支行',0.13,29900,20930,0.7,10000,1,'团购部','E001','李店长');
 insert into TSpecPactDet (FlowNo,PactNo,Style,StyleName,Qty,RetailPrice,FactPrice,Discount,StartDate,EndDate) values (1,'HT2026001','ST1001','男式纯棉衬衫',100,299,209.3,0.7,'2026-03-01','2026-12-31');
-insert into TSpecCard (ConsumerNo,PactNo,CardNo,CardName,Mobil,Dept,CardType,TotalAmount,Expenditure,SupDis,CanSaleProm,CanChange,IsSurvey,IsPrint,EndDate,MakeCard,MakeDate,Status,RemainAmount,Discount,ReceiveAmount,PayAmount,MarkDis) values
- ('K001','HT2026001','TK0001','赵敏','13700000001','营业部',1,1000,0,0.7,0,1,1,0,'2026-12-31','E001','2026-03-05',2,1000,0.7,1000,0,1);
+insert into TSpecCard (ConsumerNo,PactNo,CardNo,CardName,Mobil,Dept,CardType,CardInfo,TotalAmount,Expenditure,SupDis,CanSaleProm,CanChange,IsSurvey,IsPrint,EndDate,MakeCard,MakeDate,Status,RemainAmount,Discount,ReceiveAmount,PayAmount,MarkDis) values
+ ('K001','HT2026001','TK0001','赵敏','13700000001','营业部',1,'团购卡',1000,0,0.7,0,1,1,0,'2026-12-31','E001','2026-03-05',2,1000,0.7,1000,0,1);
 insert into TSpecGrpOrder_Mstr (GrpOrderNo,Status) values ('GO2026001','100');
-insert into TSpecGrpOrderStyle (GrpOrderNo,CardNo,CardSku,ConsumerName,Sex,DeptName,Sku,Style,Clr,Size,Price,Qty,Amount,PlanQty,InQty,OutQty,AccQty,DeliverQty,Status) values
- ('GO2026001','TK0001','TK0001-1','赵敏',2,'营业部','ST100101M','ST1001','01','M',209.3,2,418.6,2,2,0,0,0,100);
-insert into TSpecSpec (SizeGId,SpecNo,SpecName) values ('G1','01','标准');
-insert into TSpecOrdSize (GrpOrderNo,CardSku,RowNo,SizeGId,SpecNo,Size,OffSet) values ('GO2026001','TK0001-1',1,'G1','01','M',0);
+insert into TSpecGrpOrderStyle (GrpOrderNo,CardNo,CardSku,ConsumerName,Sex,DeptName,Surveyor,Creator,Sku,Style,Clr,Size,Price,Qty,Amount,PlanQty,InQty,OutQty,AccQty,DeliverQty,Status) values
+ ('GO2026001','TK0001','TK0001-1','赵敏',2,'营业部','E001','E001','ST100101M','ST1001','01','M',209.3,2,418.6,2,2,0,0,0,100);
+insert into TSpecSpec (SizeGId,SpecNo,SpecName) values ('G1','01','身高');
+insert into TSpecOrdSize (GrpOrderNo,CardSku,RowNo,SizeGId,SpecNo,Size,OffSet) values ('GO2026001','TK0001-1',1,'G1','01',175,0);
 insert into TSysBillIdGen (BillType,TypeName,IdCol,InTbl,Format,DateFormat,NumLen,memo) values
  ('CUST','团购发货单','CustDlvNo','T_Cust_Deliver_Mstr','FH','yyMMdd',4,''),
  ('CARD','特殊卡','CardNo','TSpecCard','TK','',4,'');

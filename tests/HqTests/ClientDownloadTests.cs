@@ -22,15 +22,7 @@ namespace HqTests
     {
         public ClientDownloadTests(HqFixture hq)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            Environment.CurrentDirectory = dir;
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("ODBCSYSINI")))
-                Environment.SetEnvironmentVariable("ODBCSYSINI", dir);
-            File.WriteAllText(Path.Combine(dir, "AppConfig.xml"),
-                "<?xml version=\"1.0\" encoding=\"utf-8\"?><AppConfig>" +
-                "<Item><varName>MyDSN</varName><varValue>PosLocal</varValue></Item>" +
-                "<Item><varName>ServerURL</varName><varValue>http://127.0.0.1:" + HqFixture.Port + "/PosWebServices/</varValue></Item></AppConfig>");
-            Assert.True(XmlAppConfig.LoadXmlConfig());
+            HqFixture.UseClientSettings();
         }
 
         private static object Local(string sql)

@@ -31,6 +31,23 @@ namespace HqTests
 
         public string DbFile { get { return Path.Combine(_tmp, "hq.db"); } }
 
+        /// <summary>
+        /// The client's settings beside the tests: the local database (DSN PosLocal, odbc.ini beside
+        /// the tests) and ServerURL at this stand-in, read by the proxies (033) when made.
+        /// </summary>
+        public static void UseClientSettings()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            Environment.CurrentDirectory = dir;
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("ODBCSYSINI")))
+                Environment.SetEnvironmentVariable("ODBCSYSINI", dir);
+            File.WriteAllText(Path.Combine(dir, "AppConfig.xml"),
+                "<?xml version=\"1.0\" encoding=\"utf-8\"?><AppConfig>" +
+                "<Item><varName>MyDSN</varName><varValue>PosLocal</varValue></Item>" +
+                "<Item><varName>ServerURL</varName><varValue>http://127.0.0.1:" + Port + "/PosWebServices/</varValue></Item></AppConfig>");
+            Assert.True(pos.ClientConfig.XmlAppConfig.LoadXmlConfig());
+        }
+
         private int Shell(string script, string args)
         {
             ProcessStartInfo psi = new ProcessStartInfo("sh", Path.Combine(_dir, script) + " " + args);

@@ -32,5 +32,32 @@ namespace pos.WinWSProxy.TBusSaleWS {
             return ((System.Data.DataSet)(results[0]));
         }
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveData(System.Data.DataSet maindata, System.Data.DataSet tmpdata) {
+            object[] results = this.Invoke("SaveData", new object[] {
+                        maindata,
+                        tmpdata});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChargeSaleBill", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ChargeSaleBill(string masterId, string chargerId) {
+            object[] results = this.Invoke("ChargeSaleBill", new object[] {
+                        masterId,
+                        chargerId});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AcceptBill", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool AcceptBill(string masterId, string accepterId) {
+            object[] results = this.Invoke("AcceptBill", new object[] {
+                        masterId,
+                        accepterId});
+            return ((bool)(results[0]));
+        }
+        
     }
 }

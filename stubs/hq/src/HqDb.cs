@@ -54,6 +54,7 @@ namespace HqStandIn
                     SqliteFunction.RegisterFunction(typeof(YearFunction));
                     SqliteFunction.RegisterFunction(typeof(MonthFunction));
                     SqliteFunction.RegisterFunction(typeof(DayFunction));
+                    SqliteFunction.RegisterFunction(typeof(HourFunction));
                     _functionsRegistered = true;
                 }
                 bool isNew = !File.Exists(DbFile);
@@ -198,13 +199,16 @@ namespace HqStandIn
 
         /// <summary>
         /// 按行状态保存客户端送来的表（同 SqlDataAdapter.Update）：新增行插入，修改行按主键更新
-        /// （无主键的表按新行插入），删除行按主键删除。只写库表里有的列。返回写入的行数。
+        /// （无主键的表按新行插入），删除行按主键删除。只写库表里有的列；插入时空值不写，列取库表的
+        /// 缺省值。identity 为总部自增的明细号列（如 DetailId）时按它更新、删除，新行没有号时取表中
+        /// 最大号加一。返回写入的行数。
         /// </summary>
-        public static int SaveTable(SqliteConnection conn, SqliteTransaction tx, DataTable data, string table)
+        public static int SaveTable(SqliteConnection conn, SqliteTransaction tx, DataTable data, string table, string identity = null)
         {
             if (data == null) return 0;
             List<string> cols, keys;
             TableInfo(conn, table, out cols, out keys);
+            if (identity != null) keys = new List<string> { identity };
             List<DataColumn> use = new List<DataColumn>();
             foreach (DataColumn dc in data.Columns)
             {
@@ -242,10 +246,17 @@ namespace HqStandIn
                         StringBuilder vals = new StringBuilder();
                         for (int i = 0; i < use.Count; i++)
                         {
-                            if (i > 0) { sb.Append(","); vals.Append(","); }
+                            if (row[use[i]] == DBNull.Value) continue;
+                            if (vals.Length > 0) { sb.Append(","); vals.Append(","); }
                             sb.Append("[" + use[i].ColumnName + "]");
                             vals.Append("@v" + i);
                             cmd.Parameters.Add(new SqliteParameter("@v" + i, ToDb(row[use[i]])));
+                        }
+                        if (identity != null && (!data.Columns.Contains(identity) || row[identity] == DBNull.Value))
+                        {
+                            if (vals.Length > 0) { sb.Append(","); vals.Append(","); }
+                            sb.Append("[" + identity + "]");
+                            vals.Append("(select ifnull(max([" + identity + "]),0)+1 from [" + table + "])");
                         }
                         sb.Append(") values (" + vals + ")");
                     }
@@ -292,10 +303,12 @@ namespace HqStandIn
         private static readonly Regex _nolock = new Regex(@"with\s*\(\s*nolock\s*\)", RegexOptions.IgnoreCase);
         private static readonly Regex _top = new Regex(@"^(\s*select\s+(?:distinct\s+)?)top\s+(\d+)\s+", RegexOptions.IgnoreCase);
         private static readonly Regex _convert = new Regex(@"\bconvert\s*\(", RegexOptions.IgnoreCase);
+        private static readonly Regex _datepartHour = new Regex(@"\bdatepart\s*\(\s*hour\s*,", RegexOptions.IgnoreCase);
 
         /// <summary>
         /// SQL Server 写法改为 SQLite 写法：dbo. 前缀、isnull、len、with(nolock)、开头的 select top N、
-        /// convert(类型, 值[, 样式])。getdate()、year()、month()、day() 由注册的函数执行。
+        /// convert(类型, 值[, 样式])、datepart(hour, 值)。getdate()、year()、month()、day() 与
+        /// datepart(hour, ...) 改成的 hourpart() 由注册的函数执行。
         /// </summary>
         public static string TSql(string sql)
         {
@@ -304,6 +317,7 @@ namespace HqStandIn
             s = _isnull.Replace(s, "ifnull(");
             s = _len.Replace(s, "length(");
             s = _nolock.Replace(s, "");
+            s = _datepartHour.Replace(s, "hourpart(");
             s = ReplaceConvert(s);
             Match m = _top.Match(s);
             if (m.Success)
@@ -381,6 +395,17 @@ namespace HqStandIn
             {
                 DateTime? d = AsDate(args[0]);
                 return d.HasValue ? (object)d.Value.Month : DBNull.Value;
+            }
+        }
+
+        /// <summary>datepart(hour, 值)：日期时间或 "HH:mm" 时刻中的小时。</summary>
+        [SqliteFunction(Name = "hourpart", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class HourFunction : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                DateTime? d = AsDate(args[0]);
+                return d.HasValue ? (object)d.Value.Hour : DBNull.Value;
             }
         }
 

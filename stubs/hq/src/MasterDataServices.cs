@@ -127,6 +127,19 @@ namespace HqStandIn
             object o = Value("select ifnull(max(VipNo),0) from TDefVip where VipNo like @Store || '%'", "@Store", S(store));
             return o == null ? null : o.ToString();
         }
+
+        /// <summary>保存会员资料 (TDefVip) 与会员账户 (TAccVip)，按会员号，在一个事务里。</summary>
+        [WebMethod]
+        public bool SaveData(DataSet defdata, DataSet accdata)
+        {
+            if (defdata == null || accdata == null) return false;
+            return InTransaction((c, tx) =>
+            {
+                HqDb.SaveTable(c, tx, TableOf(defdata, "TDefVip"), "TDefVip");
+                HqDb.SaveTable(c, tx, TableOf(accdata, "TAccVip"), "TAccVip");
+                return true;
+            });
+        }
     }
 
     /// <summary>促销方案：'$ALL' 的方案加上经 TDefPosDisRel 关联到本店的方案，只取已审核 (status 2) 的。</summary>

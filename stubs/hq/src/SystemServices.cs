@@ -126,6 +126,57 @@ namespace HqStandIn
                 " where a.Charged=1 and a.BillDate = @BillDate and a.Store=@Store group by a.BillDate,a.OpDate order by a.BillDate",
                 "@BillDate", S(date), "@Store", S(storeid));
         }
+
+        /// <summary>本店按日汇总的已记账零售数量与金额。</summary>
+        [WebMethod]
+        public DataSet GetDataRetialStoreTotal(string datebeg, string dateend, string storeid)
+        {
+            return Query("NewDataSet", "QueryTable",
+                "select a.BillDate,sum(b.Qty) as Qty,sum(b.FAmount) as FAmount from TBusRetail a inner join TBusRetailDt b on a.MasterId = b.MasterId" +
+                " where a.Charged=1 and a.BillDate>=@DateBeg and a.BillDate<=@DateEnd and a.Store=@Store group by a.BillDate order by a.BillDate",
+                "@DateBeg", S(datebeg), "@DateEnd", S(dateend), "@Store", S(storeid));
+        }
+
+        /// <summary>本店一天的已记账零售明细。</summary>
+        [WebMethod]
+        public DataSet GetDataRetialTotalDt(string billdate, string storeid)
+        {
+            return Query("NewDataSet", "QueryTable",
+                "select b.* from TBusRetail a inner join TBusRetailDt b on a.MasterId = b.MasterId where a.Charged=1 and a.BillDate=@BillDate and a.Store=@Store order by b.MasterId",
+                "@BillDate", S(billdate), "@Store", S(storeid));
+        }
+
+        /// <summary>本店一天中一个时段（只比较小时）的已记账零售明细。</summary>
+        [WebMethod]
+        public DataSet GetDataRetailQuarterTotalDt(string begintime, string endtime, string storeid, string billdate)
+        {
+            return Query("NewDataSet", "QueryTable",
+                "select b.* from TBusRetail a inner join TBusRetailDt b on a.MasterId = b.MasterId" +
+                " where a.Charged=1 and datepart(hour,a.OpDate) >= datepart(hour,@BeginTime) and datepart(hour,a.OpDate) <= datepart(hour,@EndTime)" +
+                " and a.Store=@Store and a.BillDate = @BillDate order by b.MasterId",
+                "@BeginTime", S(begintime), "@EndTime", S(endtime), "@Store", S(storeid), "@BillDate", S(billdate));
+        }
+    }
+
+    /// <summary>用户可用的店仓</summary>
+    [WebService(Namespace = HqNs.Default)]
+    public class FGetStoreByUserPWS : HqService
+    {
+        /// <summary>
+        /// 总部的 FGetStoreByUser(@UserId)：未关闭的各店仓，Self 为用户（员工）所在的店，同一客户
+        /// (BuyerId) 的店可编辑 (CanEdit) 且同级 (Egality)，Orig、Dest 为店仓可否发货、收货，
+        /// Filiale 取店仓的分公司标志；都可查看 (CanVisit)，没有上下级 (Up、Down 为 0)。
+        /// </summary>
+        [WebMethod]
+        public DataSet GetDataAll(string userid)
+        {
+            return Query("FGetStoreByUserData", "FGetStoreByUser",
+                "select a.Store,a.StoreName,case when a.Store=s.Store then 1 else 0 end as Self,0 as Up,0 as Down,1 as CanVisit," +
+                "case when a.BuyerId=s.BuyerId then 1 else 0 end as CanEdit,ifnull(a.CanOrig,0) as Orig,ifnull(a.CanDest,0) as Dest,ifnull(a.Filiale,0) as Filiale," +
+                "case when a.BuyerId=s.BuyerId then 1 else 0 end as Egality" +
+                " from TDefStore a,TDefEmp e inner join TDefStore s on s.Store=e.Store where e.EmpId=@UserId and ifnull(a.Closed,0)=0 order by a.Store",
+                "@UserId", S(userid));
+        }
     }
 
     /// <summary>系统参数</summary>

@@ -1,0 +1,150 @@
+using System;
+using System.Data;
+using System.Linq;
+using pos.WinWSProxy;
+using Xunit;
+
+namespace HqTests
+{
+    /// <summary>
+    /// The store-operation forms' head-office work (029, 030) through the client's own proxies (033):
+    /// bills saved, read back and moved through their states, and the online queries.
+    /// </summary>
+    [Collection("hq")]
+    public class StoreOperationTests
+    {
+        public StoreOperationTests(HqFixture hq)
+        {
+            HqFixture.UseClientSettings();
+        }
+
+        private static int Sum(DataTable t, string col)
+        {
+            return t.Rows.Cast<DataRow>().Sum(r => Convert.ToInt32(r[col]));
+        }
+
+        [Fact]
+        public void StockTakeBillIsAnalysedAgainstStockThenCheckedAndCharged()
+        {
+            ProxyTBusPand pand = new ProxyTBusPand();
+            string id = pand.GetNewMasterId("S001");
+            Assert.Equal("S001P00000002", id);
+            string today = DateTime.Now.ToString("yyyy-MM-dd");
+            DataSet main = pand.GetDataByBillId(id);
+            main.Tables["TBusPand"].Rows.Add(main.Tables["TBusPand"].NewRow());
+            DataRow h = main.Tables["TBusPand"].Rows[0];
+            h["MasterId"] = id; h["BillDate"] = today; h["Store"] = "S001"; h["Opr"] = "E001";
+            DataSet dt = pand.GetDataDtByBillId(id);
+            DataRow d = dt.Tables["TBusPandDt"].NewRow();
+            d["MasterId"] = id; d["Sku"] = "ST100101S"; d["PreQty"] = 7;
+            dt.Tables["TBusPandDt"].Rows.Add(d);
+            Assert.True(pand.SaveData(main, dt));
+
+            // the analysis takes the book figures of the chosen style from the store's stock
+            Assert.True(pand.ServerAnalyseData(id, "S001", 2, "ST1001,"));
+            int preqty, docqty, qty;
+            Assert.True(pand.GetSumBillData(id, out preqty, out docqty, out qty));
+            // counted 7 of ST100101S; the style's four SKUs hold 10 + 12 + 8 + 5 in stock
+            Assert.Equal(new[] { 7, 35, -28 }, new[] { preqty, docqty, qty });
+            DataTable margin = pand.GetDataDtForMargin(id).Tables["TBusPandDt"];
+            Assert.Equal(4, margin.Rows.Count);
+            Assert.Equal(-28 * 269.0, margin.Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["MarginPrice"])));
+
+            Func<bool> listed = () => pand.GetDataByStoreDateBE("S001", today, today).Tables["TBusPand"].Select("MasterId='" + id + "'").Length == 1;
+            Assert.True(listed());
+            Assert.False(pand.ChargeBill(id, "E001"));
+            Assert.True(pand.CheckBill(id, "E001"));
+            Assert.False(listed());
+            Assert.False(pand.CheckBill(id, "E001"));
+            Assert.False(pand.AbolishBill(id));
+            Assert.True(pand.UncheckBill(id));
+            Assert.True(pand.CheckBill(id, "E001"));
+            Assert.True(pand.ChargeBill(id, "E001"));
+            Assert.False(pand.UncheckBill(id));
+            Assert.Equal(1, Convert.ToInt32(pand.GetDataByBillId(id).Tables["TBusPand"].Rows[0]["Charged"]));
+        }
+
+        [Fact]
+        public void ReceivingBillSavesItsQuantitiesAndIsAcceptedOnce()
+        {
+            const string id = "S009S00000001";
+            ProxyTBusSale sale = new ProxyTBusSale();
+            Assert.False(sale.ChargeSaleBill(id, "E001"));
+            DataSet head = sale.GetDataBySql("select a.* from TBusSale a where a.MasterId='" + id + "'");
+            DataSet dt = sale.GetDataDtByBillId(id);
+            head.Tables["TBusSale"].Rows[0]["InDate"] = "2026-12-13";
+            dt.Tables["TBusSaleDt"].Rows[0]["QtyIn"] = 5;
+            Assert.True(sale.SaveData(head.GetChanges(), dt.GetChanges()));
+            Assert.True(sale.AcceptBill(id, "E002"));
+            Assert.False(sale.AcceptBill(id, "E002"));
+
+            DataRow back = sale.GetDataBySql("select a.* from TBusSale a where a.MasterId='" + id + "'").Tables["TBusSale"].Rows[0];
+            Assert.Equal("E002", back["Accepter"]);
+            Assert.Equal("2026-12-13", back["InDate"]);
+            DataRow line = sale.GetDataDtByBillId(id).Tables["TBusSaleDt"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 6, 6, 5 }, new[] { Convert.ToInt32(line["PreQty"]), Convert.ToInt32(line["QtyOut"]), Convert.ToInt32(line["QtyIn"]) });
+        }
+
+        [Fact]
+        public void AdjustmentBillLinesAreEditedAndDeletedByTheirDetailId()
+        {
+            ProxyTBusAdj adj = new ProxyTBusAdj();
+            string id = adj.GetNewMasterId("S002");
+            DataSet main = adj.GetDataByBillId(id);
+            main.Tables["TBusAdj"].Rows.Add(main.Tables["TBusAdj"].NewRow());
+            DataRow h = main.Tables["TBusAdj"].Rows[0];
+            h["MasterId"] = id; h["BillDate"] = "2026-12-12"; h["Store"] = "S002"; h["AdjType"] = 1; h["Opr"] = "E004";
+            DataSet dt = adj.GetListDtByBillId(id);
+            dt.Tables["TBusAdjDt"].Rows.Add(dt.Tables["TBusAdjDt"].NewRow());
+            dt.Tables["TBusAdjDt"].Rows.Add(dt.Tables["TBusAdjDt"].NewRow());
+            foreach (DataRow r in dt.Tables["TBusAdjDt"].Rows) r["MasterId"] = id;
+            dt.Tables["TBusAdjDt"].Rows[0]["Sku"] = "ST100101M"; dt.Tables["TBusAdjDt"].Rows[0]["Qty"] = 2;
+            dt.Tables["TBusAdjDt"].Rows[1]["Sku"] = "ST100101L"; dt.Tables["TBusAdjDt"].Rows[1]["Qty"] = -1;
+            Assert.True(adj.SaveData(main, dt));
+
+            Assert.Equal("盘盈调整", adj.GetDataByBillId(id).Tables["TBusAdj"].Rows[0]["AdjTypeName"]);
+            DataSet lines = adj.GetListDtByBillId(id);
+            Assert.Equal(2, lines.Tables["TBusAdjDt"].Rows.Cast<DataRow>().Select(r => r["DetailId"]).Distinct().Count());
+            DataRow keep = lines.Tables["TBusAdjDt"].Select("Sku='ST100101M'")[0];
+            keep["Qty"] = 3;
+            lines.Tables["TBusAdjDt"].Select("Sku='ST100101L'")[0].Delete();
+            Assert.True(adj.SaveData(new DataSet(), lines.GetChanges()));
+            DataRow only = adj.GetListDtByBillId(id).Tables["TBusAdjDt"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(3, Convert.ToInt32(only["Qty"]));
+            Assert.Equal(keep["DetailId"], only["DetailId"]);
+        }
+
+        [Fact]
+        public void TimeSlotSalesCompareOnlyTheHour()
+        {
+            ProxyCommonQuery q = new ProxyCommonQuery();
+            // the seeded sale was made at 10:15 on 2026-12-01
+            DataTable inSlot = q.GetDataRetailQuarterTotalDt("2026-12-01 10:00:00.000", "2026-12-01 10:59:59.999", "S001", "2026-12-01").Tables[0];
+            Assert.Equal("ST100101M", inSlot.Rows.Cast<DataRow>().Single()["Sku"]);
+            Assert.Empty(q.GetDataRetailQuarterTotalDt("11:00:00.000", "11:59:59.999", "S001", "2026-12-01").Tables[0].Rows);
+            DataTable days = q.GetDataRetialStoreTotal("2026-12-01", "2026-12-01", "S001").Tables[0];
+            Assert.Equal(538.0, Convert.ToDouble(days.Rows.Cast<DataRow>().Single()["FAmount"]));
+        }
+
+        [Fact]
+        public void NewVipIsSavedWithItsAccount()
+        {
+            ProxyTDefVipManager vip = new ProxyTDefVipManager();
+            DataSet def = new DataSet();
+            DataTable t = def.Tables.Add("TDefVip");
+            foreach (string c in new[] { "VipNo", "CardNo", "VipName", "Store" }) t.Columns.Add(c);
+            t.Columns.Add("VipType", typeof(short));
+            t.Rows.Add("S0029001", "C9001", "孙丽", "S002", (short)1);
+            DataSet acc = new DataSet();
+            DataTable a = acc.Tables.Add("TAccVip");
+            a.Columns.Add("VipNo"); a.Columns.Add("EnterDate", typeof(DateTime));
+            a.Rows.Add("S0029001", DateTime.Now);
+            Assert.True(vip.SaveData(def, acc));
+            ProxyTTDbHelper db = new ProxyTTDbHelper();
+            Assert.Equal("孙丽", db.ExecuteScalar("select VipName from TDefVip where VipNo='S0029001'").ToString());
+            Assert.Equal("1", db.ExecuteScalar("select count(*) from TAccVip where VipNo='S0029001'").ToString());
+            // the same VIP again is refused as a whole
+            Assert.False(vip.SaveData(def, acc));
+        }
+    }
+}
