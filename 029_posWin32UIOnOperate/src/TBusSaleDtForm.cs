@@ -315,7 +315,8 @@ namespace pos.Win32UIOnOperate
 
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
-			dtGrid.EndEdit(null, dtGrid.CurrentRowIndex, false);
+			if(dtGrid.CurrentRowIndex >= 0 && dtGrid.CurrentCell.ColumnNumber < dtGrid.CurTableStyle.GridColumnStyles.Count)
+				dtGrid.EndEdit(dtGrid.CurTableStyle.GridColumnStyles[dtGrid.CurrentCell.ColumnNumber], dtGrid.CurrentRowIndex, false);
 			BindingContext[dtData.Tables["TBusSaleDt"].DefaultView].EndCurrentEdit();
 			string msg = CheckQty(dtData.Tables["TBusSaleDt"], _opstate);
 			if(msg.Length != 0)
