@@ -19,10 +19,6 @@ namespace pos.ClientDataModel {
 
         public const string m_size = "size";
 
-        /// <summary>
-        /// This name is declared but the constructor adds no fcode column, so reading row[m_fcode]
-        /// from this table throws an ArgumentException.
-        /// </summary>
         public const string m_fcode = "fcode";
 
         public const string m_qty = "qty";
@@ -58,8 +54,8 @@ namespace pos.ClientDataModel {
         public const string m_MyStatus = "MyStatus";
 
         /// <summary>
-        /// Declared with no matching column in the table, like fcode; the same applies to
-        /// intdiscount, N_ClrName and N_SizeName.
+        /// Declared with no matching column in the table; the same applies to intdiscount,
+        /// N_ClrName and N_SizeName.
         /// </summary>
         public const string m_MyStatusText = "MyStatusText";
 
@@ -214,6 +210,9 @@ namespace pos.ClientDataModel {
             table.Columns.Add(Ext3, typeof(string));
             table.Columns.Add(Ext4, typeof(string));
             table.Columns.Add(Ext5, typeof(string));
+            table.Columns.Add(m_fcode, typeof(string));
+            table.Columns.Add("style_name", typeof(string));
+            table.Columns.Add("attrib20", typeof(string));
             this.Tables.Add(table);
         }
 

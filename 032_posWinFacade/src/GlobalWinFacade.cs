@@ -1,5 +1,4 @@
 using pos.ClientDataModel;
-using Interface;
 
 
 namespace pos.WinFacade

@@ -2,20 +2,14 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using EldaLor.Configuration;
-using EldaLor.Controls;
-using EldaLor.Collections;
 using EldaLor.UtilityLibrary;
 using EldaLor.CommonItfs;
 using pos.ClientEntity;
 using pos.ClientTransfer;
-using pos.WinDataReport;
-using pos.Win32DexReport;
 
 
 using System.IO.Ports;
 using System.Timers; 
-using System.ServiceProcess;
 using pos.Win32UITeamSale;
 using System.Security.Cryptography;
 

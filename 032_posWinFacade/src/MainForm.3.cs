@@ -11,7 +11,6 @@ using pos.WinFacade.Helper;
 
 using pos.Win32UICommon;
 using pos.Win32UIOnOperate;
-using pos.Win32UIOnReport;
 
 using pos.ServerDataModel;
 using pos.ClientDataModel;
@@ -22,7 +21,6 @@ using pos.ClientTransfer;
 
 using pos.Win32Print;
 using pos.Win32Print.PrintForms;
-using pos.Interface;
 
 using pos.WinWSProxy;
 //webservice connection
@@ -63,6 +61,8 @@ namespace pos.WinFacade {
             this.rtGrid.SingleSelect = false;
             this.rtGrid.Size = new System.Drawing.Size(588, 183);
             this.rtGrid.TabIndex = 9;
+            // The grid's constructor already holds a style with the same empty mapping name, which Mono refuses to add twice.
+            this.rtGrid.TableStyles.Clear();
             this.rtGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
                                                                                                 this.dataGridTableStyle1});
             
@@ -100,6 +100,8 @@ namespace pos.WinFacade {
             this.vGrid.SingleSelect = false;
             this.vGrid.Size = new System.Drawing.Size(588, 183);
             this.vGrid.TabIndex = 9;
+            // The grid's constructor already holds a style with the same empty mapping name, which Mono refuses to add twice.
+            this.vGrid.TableStyles.Clear();
             this.vGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
                                                                                                this.dataGridTableStyle2});
             this.vGrid.BringToFront();
@@ -661,7 +663,8 @@ namespace pos.WinFacade {
             catch { }
 
             int iPos;
-            if (this.rtGrid.CurrentRowIndex > -1)
+            // Mono's DataGrid reports row 0 as current before its rows exist; only a shown row is unselected.
+            if (this.rtGrid.CurrentRowIndex > -1 && this.rtGrid.CurrentRowIndex < this.rtGrid.VisibleRowCount)
                 this.rtGrid.UnSelect(this.rtGrid.CurrentRowIndex);
 
             iPos = line;

@@ -9,7 +9,6 @@ using EldaLor.UtilityLibrary;
 using EldaLor.CommonItfs;
 
 using pos.Win32UIOnOperate;
-using pos.Win32UIOnReport;
 using pos.Win32UITeamSale;
 using pos.WinFacade.posForms;
 using pos.WinFacade.Helper;

@@ -6,27 +6,19 @@ using Microsoft.Win32;
 using pos.Win32UICommon;
 using System.IO;
 using System.Drawing.Printing;
-using pos.Win32LastPrint;
-using pos.Win32UIOnWholesale;
 using System.Diagnostics;
 using pos.WinFacade.posForms;
 using pos.Win32UITeamSale;
-using pos.Win32UIOnReturn;
-using pos.WinFacade.Delegate;
-using pos.Win32UIOnOperate.Logistics.Delegate;
 using System.Data;
 using System.Data.Odbc;
 using pos.ClientLogic;
 using pos.ClientConfig;
 using pos.WinWSProxy;
 using pos.ClientDataModel;
-using pos.WinLogin;
 using pos.ClientTransfer;
 using pos.ClientEntity;
 using pos.WinFacade.Helper;
-using pos.Win32VipDiscout;
 using pos.Win32Print.PrintForms;
-using Interface;
 namespace pos.WinFacade
 {
     public partial class MainForm : EldaLor.UtilityLibrary.DockFormBase
@@ -424,7 +416,7 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", SqlText(_formState.
                 }
             }
             lblTAmount.Text = "应付金额：" + tmpAmount.ToString("c");
-            BillPayForm bpf = new BillPayForm(tmpAmount);
+            var bpf = new posForms.BillPayForm(tmpAmount);
             bpf.CardNO = this._formState.VipCardNo;//读卡器屏蔽
             bpf.MSCommDisplay += new EventHandler<DisplayEventArgs>(bpf_MSCommDisplay);
             bpf.OwnerMainForm = this;
@@ -826,6 +818,7 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                             printPreview.Document = myDoc;
                             printdata.Clear();
                             _printcount = 0;
+                            _printfive = 0; _printpageno = 0; _printonepagelines = 5;
                             DataTable dt = printdata.Tables["td_saled_dt"];
                             foreach (DataRow dr in _skuDtData.Tables[0].Rows)
                             {

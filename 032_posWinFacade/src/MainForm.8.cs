@@ -4,8 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using EldaLor.CommonItfs;
 using pos.WinWSProxy;
-using pos.Win32UIOnReport;
-using EldaLor.SmpLicense;
 using pos.WinFacade.OnLineQuery ;
 using pos.WinFacade.WFForms ;
 using pos.ClientConfig;
@@ -17,9 +15,7 @@ using EldaLor.UtilityLibrary;
 using System.Diagnostics;
 using pos.ClientEntity;
 using pos.ClientDataModel;
-using pos.WinFacade.NewPOS;
 using pos.Win32Print.PrintForms;
-using pos.Win32DexReport;
 
 namespace pos.WinFacade
 {

@@ -6,7 +6,6 @@ namespace pos.WinFacade
     using System.Windows.Forms;
     using System.Data;
     using System.Data.OleDb;
-    using System.Deployment.Application;
     using System.Security.Permissions;
     using System.Security.Policy;
 
@@ -20,15 +19,12 @@ namespace pos.WinFacade
     using GarvaLix.WinControls;
     using pos.ClientLogic;
     using pos.WinFacade.posForms;
-    using pos.WinFacade.CxForms;
     using pos.ServerDataModel;
     using pos.ClientEntity;
     using pos.ClientConfig;
     using pos.Win32UICommon;
     using pos.Win32UIOnOperate;
     using pos.Win32UIOnOperate.SosFroms;
-    using pos.Win32UIOnReport;
-    using pos.Win32DexReport;
     using pos.Win32Print.PrintForms;
     using pos.WinFacade.OnLineQuery;
     #endregion // 引用
@@ -277,7 +273,8 @@ namespace pos.WinFacade
             }
             catch { }
             int iline = line;
-            if (rtGrid.CurrentRowIndex > -1) rtGrid.UnSelect(rtGrid.CurrentRowIndex);
+            // Mono's DataGrid reports row 0 as current before its rows exist; only a shown row is unselected.
+            if (rtGrid.CurrentRowIndex > -1 && rtGrid.CurrentRowIndex < rtGrid.VisibleRowCount) rtGrid.UnSelect(rtGrid.CurrentRowIndex);
             if (isAdd)
             {
                 for (int i = 0; i < icount; i++)

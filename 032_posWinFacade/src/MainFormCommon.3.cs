@@ -3,21 +3,16 @@ using System.Data;
 using System.Windows.Forms;
 using pos.Win32UICommon;
 using System.Diagnostics;
-using pos.Win32UIOnReport;
 using System.IO;
 using System.Collections.Generic;
-using Win32.PRINT;
+using pos.Win32Print;
 using pos.ClientEntity;
 using pos.ClientLogic;
 using pos.ClientDataModel;
 using pos.WinFacade.posForms;
-using Win32UI.Report;
 using pos.ClientConfig;
 using System.Xml.XPath;
 using GarvaLix.WinControls;
-using pos.WinFacade.POSSalesControls;
-using pos.WinFacade.POSControls;
-using pos.Win32UIOnOperate.Controls;
 using pos.Win32UIOnOperate;
 
 namespace pos.WinFacade

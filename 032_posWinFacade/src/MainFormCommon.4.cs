@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using EldaLor.CommonItfs;
 using EldaLor.UtilityLibrary;
-using EldaLor.UtilityLibrary.AppFontSet;
 using pos.ClientConfig;
 using pos.ClientDataModel;
 using pos.ClientEntity;
@@ -18,15 +17,11 @@ using pos.ClientLogic;
 using pos.ClientTransfer;
 using pos.Win32UICommon;
 using pos.Win32UIOnOperate;
-using pos.Win32UIOnOperate.Forms;
 using pos.WinFacade.posForms;
 using pos.Win32Print.PrintForms;
 using System.Net.Sockets;
 using pos.WinWSProxy;
 using EldaLor.BaseModule;
-using Interface;
-using Microsoft.Office.Interop.Access.Dao;
-using pos.Win32UICommon.ReportForms;
 #endregion
 
 namespace pos.WinFacade
@@ -638,6 +633,7 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
 
                             this.printdata.Clear();
                             this._printcount = 0;
+                            this._printfive = 0; this._printpageno = 0; this._printonepagelines = 5;
                             DataTable printtab = printdata.Tables["td_saled_dt"];
                             foreach (DataRow dr in this._skuDtData.Tables[0].Rows)
                             {

@@ -11,7 +11,6 @@ using pos.ClientLogic;
 using pos.WinFacade.posForms;
 using pos.Win32UICommon;
 using pos.ClientEntity.VipInfo;
-using pos.ClientEntity.ScStyle;
 using pos.ClientDataModel;
 using pos.ClientEntity;
 

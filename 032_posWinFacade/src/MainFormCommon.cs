@@ -8,7 +8,6 @@ using System.Media;
 using System.Reflection;
 using EldaLor.UtilityLibrary;
 using pos.Win32UIOnOperate;
-using pos.Win32UIOnReport;
 using pos.WinFacade;
 using pos.WinFacade.posForms;
 using pos.ClientConfig;
@@ -19,14 +18,8 @@ using pos.ClientEntity;
 using pos.Win32Print;
 using pos.Win32Print.PrintForms;
 using pos.Win32UICommon;
-using pos.Win32UICommon.WFForms;
-using VbPowerControl;
-using VbPowerControl.Control;
 using EldaLor.CommonItfs;
 using System.IO.Ports;
-using pos.Win32UICommon.WFPublicForms;
-using pos.WinFacade.WCFForms;
-using PosVersionLibrary;
 namespace pos.WinFacade
 {
 	/// <summary>
@@ -320,6 +313,8 @@ namespace pos.WinFacade
             this.rtGrid.SingleSelect = false;
             this.rtGrid.Size = new System.Drawing.Size(588, 183);
             this.rtGrid.TabIndex = 9;
+            // The grid's constructor already holds a style with the same empty mapping name, which Mono refuses to add twice.
+            this.rtGrid.TableStyles.Clear();
             this.rtGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] { this.dataGridTableStyle1 });
             // BringToFront puts the grid at the front of the z-order, so it is docked last and
             // fills only the space the other docked controls leave.
@@ -357,6 +352,8 @@ namespace pos.WinFacade
             this.vGrid.SingleSelect = false;
             this.vGrid.Size = new System.Drawing.Size(588, 183);
             this.vGrid.TabIndex = 9;
+            // The grid's constructor already holds a style with the same empty mapping name, which Mono refuses to add twice.
+            this.vGrid.TableStyles.Clear();
             this.vGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] { this.dataGridTableStyle2 });
             this.vGrid.BringToFront();
             // 

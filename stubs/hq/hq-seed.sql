@@ -37,7 +37,7 @@ insert into TDefSizeRel (FlowNo,SizeGId,Size,MatrixCol,RalTimes) values
 
 insert into tdefbrand (BrandNO,BrandName) values ('01','雅衣'),('02','蓝湾');
 insert into TDefAttribDef (AttribDefId,AttribDefName,Length,FreeCode,Level,Extend,BrandNO,TreeLevel,SuperAttr,IsFlow,FlowBuild) values
- (1,'年份',4,1,1,0,'',1,0,0,''),(2,'季节',2,2,1,0,'',1,0,0,''),(3,'品类',2,3,1,0,'',1,0,0,'');
+ (1,'年份',4,1,1,0,'',1,0,0,''),(2,'季节',2,2,1,0,'',1,0,0,''),(3,'品类',2,0,1,0,'',1,0,0,'');
 insert into TDefAttrib (FlowNo,AttribDefId,AttribCode,AttribName,BrandNO,AssNo) values
  (1,1,'2026','2026年','',''),(2,2,'1','春季','',''),(3,2,'3','秋季','',''),(4,3,'01','衬衫','',''),(5,3,'02','连衣裙','',''),(6,3,'03','牛仔裤','','');
 

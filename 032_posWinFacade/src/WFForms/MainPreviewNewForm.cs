@@ -1,7 +1,6 @@
 using System;
 using GarvaLix.WinControls;
 using System.Data;
-using GarvaLix.WinControls.DataGrid;
 using System.ComponentModel;
 using pos.ClientDataModel;
 

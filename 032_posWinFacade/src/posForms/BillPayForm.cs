@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using pos.WinFacade.Helper;
-using pos.WinFacade.Comm;
 using pos.ClientConfig;
 using pos.Win32UICommon;
 using pos.Win32UIOnOperate;

@@ -131,15 +131,10 @@ namespace pos.WinFacade.posForms
 			this.RetailDtGrid.SingleSelect = false;
 			this.RetailDtGrid.Size = new System.Drawing.Size(680, 368);
 			this.RetailDtGrid.TabIndex = 3;
+			// Mono refuses a second table style with the same (empty) mapping name; only the grid's current style is kept.
+			this.RetailDtGrid.TableStyles.Clear();
 			this.RetailDtGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-																									   this.dataGridTableStyle8,
-																									   this.dataGridTableStyle7,
-																									   this.dataGridTableStyle6,
-																									   this.dataGridTableStyle5,
-																									   this.dataGridTableStyle4,
-																									   this.dataGridTableStyle3,
-																									   this.dataGridTableStyle2,
-																									   this.dataGridTableStyle1});
+																					   this.dataGridTableStyle1});
 			// 
 			// dataGridTableStyle7
 			// 

@@ -270,6 +270,13 @@ namespace HqStandIn
         {
             return Query("TSysUserData", "TSysUser", FullInfo + " inner join TSysTrans d on d.Store=b.Store where (a.RowVers >= d.MinRow or b.RowVers >= d.MinRow) and d.Store=@Store", "@Store", store);
         }
+
+        /// <summary>改用户的密码；改到行时为 true。</summary>
+        [WebMethod]
+        public bool ChangePassword(string userid, string password)
+        {
+            return Update("update TSysUser set Password=@Password where UserId=@UserId", "@Password", password, "@UserId", userid);
+        }
     }
 
     /// <summary>付款方式</summary>

@@ -1,6 +1,7 @@
 // 总部替身 (head-office stand-in): stands in for head office's system web services: TSysTransPWS
 // (the per-store download window), TTDbHelperPWS (the client's own SQL, run on the stand-in's
-// store), QueryData/CommonQueryPWS (server date, stock month, online queries) and OnLineSOS/TSysParmPWS.
+// store), QueryData/CommonQueryPWS (server date, stock month, online queries), QueryData/
+// BusinessDailyQueryPWS (the day's business by SKU) and OnLineSOS/TSysParmPWS.
 using System;
 using System.Data;
 using System.Globalization;
@@ -155,6 +156,124 @@ namespace HqStandIn
                 " where a.Charged=1 and datepart(hour,a.OpDate) >= datepart(hour,@BeginTime) and datepart(hour,a.OpDate) <= datepart(hour,@EndTime)" +
                 " and a.Store=@Store and a.BillDate = @BillDate order by b.MasterId",
                 "@BeginTime", S(begintime), "@EndTime", S(endtime), "@Store", S(storeid), "@BillDate", S(billdate));
+        }
+
+        private const string SkuFrom = " from TDefSku k inner join TDefStyle y on y.Style=k.Style";
+
+        /// <summary>
+        /// 款号报表 (PRptPos020)：该款各色码在本店库存账上的累计进货、零售与库存数量。
+        /// </summary>
+        [WebMethod]
+        public DataSet GetDataByPRptPos020(string store, string style)
+        {
+            return Query("NewDataSet", "QueryTable",
+                "select k.Style,y.StyleName,k.Sku,k.Clr,c.ClrName,k.Size,y.DPrice,ifnull(sum(s.QtyIn),0) as QtyIn,ifnull(sum(s.Retail),0) as RetailQty,ifnull(sum(s.Qty),0) as Qty" +
+                SkuFrom + " left join TDefClr c on c.Clr=k.Clr left join TAccStock s on s.Sku=k.Sku and s.Store=@Store where k.Style=@Style" +
+                " group by k.Style,y.StyleName,k.Sku,k.Clr,c.ClrName,k.Size,y.DPrice order by k.Clr,k.Size",
+                "@Store", S(store), "@Style", S(style));
+        }
+
+        /// <summary>门店库存 (PRptPosStoc009)：本店库存账上条码或款号以 likesku 开头的各条码。</summary>
+        [WebMethod]
+        public DataSet GetDataByRptStoc009(string likesku, string storeid)
+        {
+            return Query("NewDataSet", "QueryTable",
+                "select s.Store,k.Sku,k.Style,y.StyleName,k.Clr,c.ClrName,k.Size,y.DPrice,s.Qty from TAccStock s inner join TDefSku k on k.Sku=s.Sku" +
+                " inner join TDefStyle y on y.Style=k.Style left join TDefClr c on c.Clr=k.Clr" +
+                " where s.Store=@Store and (k.Sku like @Sku || '%' or k.Style like @Sku || '%') order by k.Sku",
+                "@Store", S(storeid), "@Sku", S(likesku));
+        }
+
+        /// <summary>
+        /// 商品进出 (PRptStoc009)：款号、条码以所给开头的各条码在日期内的进货、出货、零售数量与现有库存，
+        /// 四者都为 0 的不列。
+        /// </summary>
+        [WebMethod]
+        public DataSet GetDataByRptStoc009New(string datebeg, string dateend, string likestyle, string likesku, string storeid)
+        {
+            return Query("NewDataSet", "QueryTable",
+                "select * from (select k.Sku,k.Style,y.StyleName,k.Clr,k.Size," + StockSql.QtyIn + " as QtyIn," + StockSql.QtyOut + " as QtyOut," +
+                StockSql.Retail("substr(m.BillDate,1,10) between @DateBeg and @DateEnd") + " as RetailQty," + StockSql.Stock + " as Qty" +
+                SkuFrom + " where k.Style like @Style || '%' and k.Sku like @Sku || '%') where QtyIn<>0 or QtyOut<>0 or RetailQty<>0 or Qty<>0 order by Sku",
+                "@DateBeg", S(datebeg), "@DateEnd", S(dateend), "@Style", S(likestyle), "@Sku", S(likesku), "@Store", S(storeid));
+        }
+
+        /// <summary>库存明细账 (PPOSstock_detail)：本店各条码的库存与在途（发往本店、已记账未验收的单）。</summary>
+        [WebMethod]
+        public DataSet GetDataPPOSStock_Detail(string storeid)
+        {
+            return Query("NewDataSet", "QueryTable",
+                "select * from (select k.Sku,k.Style,y.StyleName,k.Clr,k.Size," + StockSql.Stock + " as Qty," + StockSql.OnWay + " as OnWayQty" +
+                SkuFrom + ") where Qty<>0 or OnWayQty<>0 order by Sku",
+                "@Store", S(storeid));
+        }
+
+        /// <summary>
+        /// 调货建议 (PStoreTranSuggestion)：日期内卖过的各条码，列出该段、当天、本月、上月的零售数量、库存、
+        /// 在途，建议调入数 TranQty 为该段销量超出库存加在途的部分。
+        /// </summary>
+        [WebMethod]
+        public DataSet GetDataByStoreTranSuggestion(string store, string startdate, string enddate, string thisday, string thismonth, string lastmonth)
+        {
+            return Query("NewDataSet", "QueryTable",
+                "select *,case when RetailQty>Qty+OnWayQty then RetailQty-Qty-OnWayQty else 0 end as TranQty from (select k.Sku,k.Style,y.StyleName,k.Clr,k.Size," +
+                StockSql.Retail("substr(m.BillDate,1,10) between @DateBeg and @DateEnd") + " as RetailQty," +
+                StockSql.Retail("substr(m.BillDate,1,10)=@ThisDay") + " as DayQty," +
+                StockSql.Retail("substr(m.BillDate,1,7)=@ThisMonth") + " as MonthQty," +
+                StockSql.Retail("substr(m.BillDate,1,7)=@LastMonth") + " as LastMonthQty," +
+                StockSql.Stock + " as Qty," + StockSql.OnWay + " as OnWayQty" + SkuFrom + ") where RetailQty<>0 order by Sku",
+                "@Store", S(store), "@DateBeg", S(startdate), "@DateEnd", S(enddate), "@ThisDay", S(thisday), "@ThisMonth", S(thismonth), "@LastMonth", S(lastmonth));
+        }
+    }
+
+    /// <summary>
+    /// 查询共用的数量子查询，对 TDefSku k 的一个条码与店 @Store：单据明细数量的合计。
+    /// </summary>
+    internal static class StockSql
+    {
+        private static string Sum(string bill, string qty, string store, string where)
+        {
+            return "ifnull((select sum(d." + qty + ") from " + bill + "Dt d inner join " + bill + " m on m.MasterId=d.MasterId where d.Sku=k.Sku and m." + store + "=@Store and " + where + "),0)";
+        }
+
+        private const string Received = "m.Accepted=1 and substr(m.InDate,1,10) between @DateBeg and @DateEnd";
+        private const string Sent = "m.Charged=1 and m.Abolished=0 and substr(m.BillDate,1,10) between @DateBeg and @DateEnd";
+        private const string Coming = "m.Charged=1 and m.Accepted=0 and m.Abolished=0";
+
+        /// <summary>@DateBeg..@DateEnd 验收入库的配货、调拨数量</summary>
+        public static readonly string QtyIn = Sum("TBusSale", "QtyIn", "Dest", Received) + "+" + Sum("TBusTran", "QtyIn", "Dest", Received);
+
+        /// <summary>单据日期在 @DateBeg..@DateEnd 的已记账发出的配货、调拨数量</summary>
+        public static readonly string QtyOut = Sum("TBusSale", "QtyOut", "Orig", Sent) + "+" + Sum("TBusTran", "QtyOut", "Orig", Sent);
+
+        /// <summary>发往本店、已记账未验收的配货、调拨数量</summary>
+        public static readonly string OnWay = Sum("TBusSale", "QtyOut", "Dest", Coming) + "+" + Sum("TBusTran", "QtyOut", "Dest", Coming);
+
+        /// <summary>库存账上的数量</summary>
+        public const string Stock = "ifnull((select sum(s.Qty) from TAccStock s where s.Store=@Store and s.Sku=k.Sku),0)";
+
+        /// <summary>单据合乎 when 的已记账零售数量</summary>
+        public static string Retail(string when)
+        {
+            return Sum("TBusRetail", "Qty", "Store", "m.Charged=1 and " + when);
+        }
+    }
+
+    /// <summary>日营业情况</summary>
+    [WebService(Namespace = HqNs.Default)]
+    public class BusinessDailyQueryPWS : HqService
+    {
+        /// <summary>
+        /// 日营业情况表 (PRptPos008)：本店各款色码当天验收的进货数量、当天的零售数量与库存，三者都为 0 的不列。
+        /// </summary>
+        [WebMethod]
+        public DataSet GetDataByPos008(string date, string store)
+        {
+            return Query("BusinessDailyQueryData", "TableBusinessDaily",
+                "select Style,StyleName,Clr,Size,QtyIn,RetailQty,Qty from (select k.Style,y.StyleName,k.Clr,k.Size," + StockSql.QtyIn + " as QtyIn," +
+                StockSql.Retail("substr(m.BillDate,1,10) between @DateBeg and @DateEnd") + " as RetailQty," + StockSql.Stock + " as Qty" +
+                " from TDefSku k inner join TDefStyle y on y.Style=k.Style) where QtyIn<>0 or RetailQty<>0 or Qty<>0 order by Style,Clr,Size",
+                "@DateBeg", S(date), "@DateEnd", S(date), "@Store", S(store));
         }
     }
 

@@ -1,0 +1,182 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using pos.WinFacade;
+using pos.WinFacade.posForms;
+using Xunit;
+
+namespace SaleTests
+{
+    [Collection("Sale")]
+    public class SaleScreenTests
+    {
+        /// <summary>
+        /// Answers the sale screen's dialogs while it waits on them: no member card, and the given
+        /// action for the bill discount dialog.
+        /// </summary>
+        private static Timer Answer(Action<PayDiscount> discount)
+        {
+            Timer t = new Timer();
+            t.Interval = 100;
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f is VIPCardForm)
+                        f.DialogResult = DialogResult.Cancel;
+                    else if (f is PayDiscount && f.Visible && discount != null)
+                        discount((PayDiscount)f);
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        private static MainForm Open()
+        {
+            MainForm form = new MainForm();
+            form.Size = new System.Drawing.Size(1024, 900);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Scan(MainForm form, string sku)
+        {
+            ((TextBox)SaleFixture.Field(form, "tbSku")).Text = sku;
+            SaleFixture.Call(form, "opAddsku");
+            Application.DoEvents();
+        }
+
+        private static DataRow[] Lines(MainForm form)
+        {
+            return form._skuDtData.Tables["td_saled_dt"].Select("", "line");
+        }
+
+        [Fact]
+        public void ScannedSkusMakeTheBillTotals()
+        {
+            using (Timer t = Answer(null))
+            using (MainForm form = Open())
+            {
+                Scan(form, "ST100101M");
+                Scan(form, "ST100204S");
+                // the same SKU at the same price raises the quantity of its line
+                Scan(form, "st100101m");
+                // an unknown SKU is refused with the screen's message and adds nothing
+                Scan(form, "NOSUCHSKU");
+                Assert.Contains("NOSUCHSKU", ((StatusBarPanel)SaleFixture.Field(form, "sbpShowText")).Text);
+
+                DataRow[] lines = Lines(form);
+                Assert.Equal(2, lines.Length);
+                Assert.Equal(2, Convert.ToInt32(lines[0]["qty"]));
+                Assert.Equal(3, form._formState.TotalQty);
+                Assert.Equal(299 * 2 + 459, form._formState.TotalAmount, 2);
+                Assert.Equal(299 * 2 + 459, form._formState.NormalTotalOldAmount, 2);
+            }
+        }
+
+        [Fact]
+        public void GiftLineCountsInQuantityButNotInAmountOrNormalTotals()
+        {
+            using (Timer t = Answer(null))
+            using (MainForm form = Open())
+            {
+                Scan(form, "ST100204S");
+                form._formState.MyStatus = 2;
+                Scan(form, "ST100101M");
+
+                Assert.Equal(2, Lines(form).Length);
+                Assert.Equal(0, Convert.ToDouble(Lines(form)[1]["fprice"]), 2);
+                Assert.Equal(2, form._formState.TotalQty);
+                Assert.Equal(459, form._formState.TotalAmount, 2);
+                Assert.Equal(459 + 299, form._formState.TotalOldAmount, 2);
+                Assert.Equal(1, form._formState.NormalRow);
+                Assert.Equal(459, form._formState.NormalTotalOldAmount, 2);
+                // the scan mode goes back to normal after one line
+                Assert.Equal(0, form._formState.MyStatus);
+            }
+        }
+
+        [Fact]
+        public void BillAmountOffIsSpreadInWholeYuanAndTheLastLineTakesTheRest()
+        {
+            Action<PayDiscount> amountOff = delegate (PayDiscount d)
+            {
+                ((RadioButton)SaleFixture.Field(d, "rb2")).Checked = true;
+                ((NumericUpDown)SaleFixture.Field(d, "ud2")).Value = 100;
+                d.DialogResult = DialogResult.OK;
+            };
+            using (Timer t = Answer(amountOff))
+            using (MainForm form = Open())
+            {
+                Scan(form, "ST100101M");
+                Scan(form, "ST100204S");
+                form.opDiscountBill();
+
+                DataRow[] lines = Lines(form);
+                // 299 * 100 / 758 = 39.4: the first line loses 39 whole yuan, the last one the other 61
+                Assert.Equal(260, Convert.ToDouble(lines[0]["amount"]), 2);
+                Assert.Equal(398, Convert.ToDouble(lines[1]["amount"]), 2);
+                Assert.Equal(398.0 / 459, Convert.ToDouble(lines[1]["discount"]), 4);
+                Assert.Equal(658, form._formState.TotalAmount, 2);
+                Assert.Equal(1, Convert.ToInt32(lines[0]["NorDis"]));
+            }
+        }
+
+        [Fact]
+        public void OnlyAHandedOutVoucherIsTakenAndOnlyOnce()
+        {
+            using (Timer t = Answer(null))
+            using (MainForm form = Open())
+            {
+                Scan(form, "ST100101M");
+                TextBox voucher = (TextBox)SaleFixture.Field(form, "txtVourch");
+                StatusBarPanel message = (StatusBarPanel)SaleFixture.Field(form, "sbpShowText");
+                DataTable used = form._voucherData.Tables["TBusVouchersUse"];
+
+                voucher.Text = "0002";
+                SaleFixture.Call(form, "opAddVoucher");
+                Assert.Equal(0, used.Rows.Count);
+                Assert.Contains("还没有领用", message.Text);
+
+                voucher.Text = "0001";
+                SaleFixture.Call(form, "opAddVoucher");
+                Assert.Equal(1, used.Rows.Count);
+                Assert.Equal(-1, Convert.ToInt32(used.Rows[0]["useType"]));
+                Assert.Equal(50, Convert.ToDouble(used.Rows[0]["UsedAmt"]), 2);
+
+                SaleFixture.Call(form, "opAddVoucher");
+                Assert.Equal(1, used.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void BillDiscountDialogKeepsTheOperatorsDiscountLimit()
+        {
+            bool limit = pos.ClientConfig.XmlPosConfig.DiscountLimit;
+            double count = pos.ClientConfig.XmlPosConfig.DiscountCount;
+            try
+            {
+                pos.ClientConfig.XmlPosConfig.DiscountLimit = true;
+                pos.ClientConfig.XmlPosConfig.DiscountCount = 0.8;
+                pos.ClientConfig.XmlPosConfig.LoadXmlConfig();
+                using (PayDiscount d = new PayDiscount(1000))
+                {
+                    SaleFixture.Call(d, "SetDiscountRule");
+                    Assert.Equal(0.8m, ((NumericUpDown)SaleFixture.Field(d, "ud1")).Minimum);
+                    Assert.Equal(200m, ((NumericUpDown)SaleFixture.Field(d, "ud2")).Maximum);
+                    Assert.Equal(800m, ((NumericUpDown)SaleFixture.Field(d, "udamt")).Minimum);
+                }
+            }
+            finally
+            {
+                pos.ClientConfig.XmlPosConfig.DiscountLimit = limit;
+                pos.ClientConfig.XmlPosConfig.DiscountCount = count;
+                pos.ClientConfig.XmlPosConfig.LoadXmlConfig();
+            }
+        }
+    }
+}
