@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build 016_pos/POS.csproj -nologo -v q
 stubs/hq/start.sh
-trap 'stubs/hq/stop.sh' EXIT
+trap "$PWD/stubs/hq/stop.sh" EXIT
 cd 016_pos/bin/Debug
 export MONO_IOMAP=all ODBCSYSINI="$PWD"
 if [ -n "${DISPLAY:-}" ]; then
