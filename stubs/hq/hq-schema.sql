@@ -202,7 +202,9 @@ create table [TDefDateWea] (
   [SysDate] varchar(50),
   [Store] varchar(50),
   [Weather] smallint,
-  [Tempera] smallint
+  [Tempera] smallint,
+  [LowTempera] smallint,
+  [HighTempera] smallint
 );
 create table [TBusBeSpeak] (
   [MasterId] varchar(50),
@@ -217,10 +219,10 @@ create table [TBusBeSpeak] (
   [AcceptDate] datetime,
   [Charger] varchar(50),
   [ChargeDate] datetime,
-  [Checked] tinyint,
-  [Accepted] tinyint,
-  [Charged] tinyint,
-  [Abolished] tinyint,
+  [Checked] tinyint default 0,
+  [Accepted] tinyint default 0,
+  [Charged] tinyint default 0,
+  [Abolished] tinyint default 0,
   [Remark] varchar(50),
   [TransState] smallint,
   [OutDate] datetime,
@@ -513,6 +515,16 @@ create table [TAccStock] (
 create table [TDefWeather] (
   [Weather] smallint,
   [Remark] varchar(50)
+);
+create table [TDefTempera] (
+  [Tempera] smallint,
+  [Remark] varchar(50)
+);
+-- 每日客流（025 TCntCustCnt 与 029 TCustCntListForm 的语句）：一店一天一条。
+create table [TCntCustCnt] (
+  [Store] varchar(50),
+  [SysDate] varchar(50),
+  [CustCnt] int
 );
 create table [TDefStoreMTarget] (
   [FlowNo] decimal(18,4),

@@ -158,3 +158,12 @@ insert into T_Cust_Deliver_Mstr (CustDlvNo,DlvDate,PactNo,Prepay,CarFee,Store,Cr
 insert into T_Cust_Deliver_Det (CustDlvNo,CardSku,Cardno,ConsumerName,Sex,DeptId,Sku,Style,Clr,Size,Fob,Price,Qty) values ('FH2603100001','TK0001-1','TK0001','赵敏',0,'营业部','ST100101M','ST1001','01','M',120,209.3,1);
 insert into TSpecTranMstr (BillNo,OutDate,Orig,Dest,Opr,OpDate,Status,Memo) values ('ZT2026001','2026-03-08','S009','S001','E001','2026-03-08',1,'团购货品调入');
 insert into TSpecTranDet (BillNo,CardNo,CardSku,QtyOut,QtyIn,Fob) values ('ZT2026001','TK0001','TK0001-1',2,0,120);
+
+-- 天气登记：天气种类、气温档次，本店登记过的一天；每日客流一天；一张发往本店的订货单。
+insert into TDefWeather (Weather,Remark) values (1,'晴'),(2,'多云'),(3,'阴'),(4,'小雨'),(5,'大雨'),(6,'雪');
+insert into TDefTempera (Tempera,Remark) values (1,'寒冷'),(2,'凉爽'),(3,'温暖'),(4,'炎热');
+insert into TDefDateWea (FlowNo,SysDate,Store,Weather,Tempera) values (1,'2026-12-01','S001',2,8);
+insert into TCntCustCnt (Store,SysDate,CustCnt) values ('S001','2026-12-01',326);
+insert into TBusBeSpeak (MasterId,BillDate,Orig,Dest,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
+ ('S001B00000001','2026-12-05','S009','S001','E001','2026-12-05 10:00:00',0,0,0,0,'补货',0);
+insert into TBusBeSpeakDt2 (DetailId,MasterId,Sku,Qty) values (1,'S001B00000001','ST100204M',4);
