@@ -50,6 +50,7 @@ namespace pos.ClientConfig
 		public const string m_RetailPrinterName = "RetailPrinterName";
 		public const string m_IsUserInterSCLO = "IsUserInterSCLO";
 		public const string m_InitPayTypeSCLO = "InitPayTypeSCLO";
+		public const string m_MallDbConString = "MallDbConString";
 		#endregion
 
 		#region 配置值
@@ -69,6 +70,7 @@ namespace pos.ClientConfig
 		private static string _retailPrinterName = string.Empty;
 		private static int _isUserInterSCLO = 0;
 		private static bool _initPayTypeSCLO = false;
+		private static string _mallDbConString = string.Empty;
 		#endregion
 
 		#region 加载配置文件
@@ -120,6 +122,7 @@ namespace pos.ClientConfig
 				case m_RetailPrinterName: _retailPrinterName = value; break;
 				case m_IsUserInterSCLO: _isUserInterSCLO = int.Parse(value); break;
 				case m_InitPayTypeSCLO: _initPayTypeSCLO = bool.Parse(value); break;
+				case m_MallDbConString: _mallDbConString = value; break;
 			}
 		}
 
@@ -282,6 +285,13 @@ namespace pos.ClientConfig
 		{
 			get { return _initPayTypeSCLO; }
 			set { WriteXmlConfig(m_InitPayTypeSCLO, value.ToString()); _initPayTypeSCLO = value; }
+		}
+		/// <summary>
+		/// 商场数据库(第三方传输, IsUserInterSCLO为2时)的ODBC连接串
+		/// </summary>
+		public static string MallDbConString
+		{
+			get { return _mallDbConString; }
 		}
 		#endregion
 

@@ -775,7 +775,7 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                         }
 
                         //构造关系数据源
-                        string relationString = "Driver={MySQL ODBC 5.1 Driver};Server=203.0.113.10;Database=posdata;Port=3306;User=YOUR_USER;Password=YOUR_PASSWORD;OPTION=3";
+                        string relationString = XmlAppConfig.MallDbConString;
                         OdbcConnection conn = null;
                         OdbcCommand cmd = null;
                         string sql = string.Empty;

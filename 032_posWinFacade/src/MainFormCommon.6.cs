@@ -449,6 +449,7 @@ namespace pos.WinFacade
             this.menuopdeletevouch.Index = 22;
             this.menuopdeletevouch.Shortcut = System.Windows.Forms.Shortcut.CtrlDel;
             this.menuopdeletevouch.Text = "删除券";
+            this.menuopdeletevouch.Click += new System.EventHandler(this.menuopdeletevouch_Click);
             // 
             // mnuOpBargain
             // 
@@ -1805,6 +1806,7 @@ namespace pos.WinFacade
             this.txtVourch.Name = "txtVourch";
             this.txtVourch.Size = new System.Drawing.Size(171, 24);
             this.txtVourch.TabIndex = 19;
+            this.txtVourch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVourch_KeyPress);
             // 
             // btnDeleteVouch
             // 
@@ -1814,6 +1816,7 @@ namespace pos.WinFacade
             this.btnDeleteVouch.TabIndex = 18;
             this.btnDeleteVouch.Text = "删除券(&Ctrl+Del)";
             this.btnDeleteVouch.UseVisualStyleBackColor = true;
+            this.btnDeleteVouch.Click += new System.EventHandler(this.btnDeleteVouch_Click);
             // 
             // lblErrorMessage
             // 
@@ -1939,6 +1942,58 @@ namespace pos.WinFacade
 
         private void rtGrid_Navigate(object sender, NavigateEventArgs ne)
         {
+        }
+
+        /// <summary>
+        /// 确认券的输入
+        /// </summary>
+        private void txtVourch_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            ShowSbMessage(string.Empty);
+            if (e.KeyChar != '\r') return;
+            lblErrorMessage.Text = string.Empty;
+            if (this.txtVourch.Text.Trim().Length == 0)
+            {
+                ShowSbMessage("券号或批次没有输入.");
+                return;
+            }
+            Cursor = Cursors.WaitCursor;
+            opAddVoucher();
+            this.txtVourch.Text = string.Empty;
+            this.txtVourch.Focus();
+            Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// 删除券grid中选定的券(第1列是券号); 赠送券(useType 1)不能删除
+        /// </summary>
+        private void btnDeleteVouch_Click(object sender, EventArgs e)
+        {
+            if (vGrid.VisibleRowCount == 0)
+            {
+                ShowSbMessage("没有选中的记录.");
+                return;
+            }
+            string vouchNo = vGrid[vGrid.CurrentRowIndex, 1].ToString();
+            if (MessageBox.Show(string.Format("确定删除券[{0}]吗？", vouchNo), "确认", MessageBoxButtons.YesNo) == DialogResult.No) return;
+            foreach (DataRow drTemp in _voucherData.Tables["TBusVouchersUse"].Rows)
+            {
+                if (drTemp.RowState == DataRowState.Deleted || drTemp["VouchNo"].ToString() != vouchNo) continue;
+                if (drTemp["useType"].ToString() == "1")
+                {
+                    ShowSbMessage("赠送券不能删除！");
+                    return;
+                }
+                ShowSbMessage("");
+                drTemp.Delete();
+                break;
+            }
+            BindVoucherDataSet(_voucherData);
+        }
+
+        private void menuopdeletevouch_Click(object sender, EventArgs e)
+        {
+            btnDeleteVouch_Click(null, null);
         }
 
         /// <summary>

@@ -430,7 +430,9 @@ namespace pos.WinFacade
         public void BindVoucherDataSet(DataSet data)
         {
             // The same rule applies to "TBusVouchersUse". Binding the DefaultView means sorting or
-            // filtering on that view shows up in the grid.
+            // filtering on that view shows up in the grid. Mono's DataGrid loses its rows when a
+            // row is added to the empty view it shows; unbinding first makes it build them anew.
+            vGrid.DataSource = null;
             vGrid.BindGrid(data.Tables["TBusVouchersUse"].DefaultView);
         }
 	

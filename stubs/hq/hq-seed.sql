@@ -82,7 +82,7 @@ insert into TBusDeposit (CustomerNo,CustomerName,Amount,UseAmount,Status) values
 
 -- 促销：全场（$ALL）九折，S001 另有满 500 减 50。
 insert into TDefPosDis (FlowNo,PosDisName,Describe,DisType,VipCondition,SkuCondition,ExeType,ExeContent,Message,DateBegin,DateEnd,Store,NoVipDisc,Creater,CreateTime,ConditionDes,Abolished,IsPrstVouch,VouchBatchId,VouchParValue,SendAmt,TimeBegin,TimeEnd,status,DisTypeForCustomer,IsManType,MonthDay,Weeks,KouMaxAmt,IsOneVouch) values
- (1,'春季全场九折','全场商品九折',1,'','select sku from tc_sku',1,'0.9','春季全场九折','2026-01-01','2026-12-31','$ALL',0,'E001','2026-01-01','全场',0,0,'',0,0,'2026-01-01','2026-12-31',2,0,0,'','',0,0),
+ (1,'春季全场九折','全场商品九折',1,'','select sku from tc_sku where 1=1',1,'0.9','春季全场九折','2026-01-01','2026-12-31','$ALL',0,'E001','2026-01-01','全场',0,0,'',0,0,'2026-01-01','2026-12-31',2,0,0,'','',0,0),
  (2,'满500减50','单票满500元减50元',3,'','td_saled.t_amount >= 500',3,'50','满500减50','2026-01-01','2026-12-31','S001',0,'E001','2026-01-01','单票金额满500',0,0,'',0,0,'2026-01-01','2026-12-31',2,0,0,'','',0,0),
  (3,'旧促销（已停用）','',1,'','',1,'0.5','','2025-01-01','2025-02-01','$ALL',0,'E001','2025-01-01','',1,0,'',0,0,'2025-01-01','2025-02-01',3,0,0,'','',0,0);
 insert into TDefPosDisRel (FlowNo,Store,Abolished) values (2,'S001',0);
@@ -98,6 +98,8 @@ insert into TSysParm (ParmId,ParmName,ParmValue,ValueType,IsSystem,ParmType) val
 insert into TDefVouchers (BatchID,StartNo,EndNo,VouchName,VouchType,StartDate,EndDate,ParValue,Store,IsLimit,Status,Remark,Creator,CreateDate,Enabler,EnableDate,prefix,flowlen,LimitType,AmtLimit,Discount,Ext1,Ext2,Ext3,IsStoreSent) values
  ('VB2026001','0001','0500','五十元代金券',1,'2026-01-01','2099-12-31',50,'$ALL',0,'1','满200可用','E001','2026-01-01','E001','2026-01-01','VB',4,1,200,1,'','','',0),
  ('VB2025009','0001','0100','过期券',1,'2025-01-01','2025-06-30',20,'$ALL',0,'1','','E001','2025-01-01','E001','2025-01-01','VX',4,1,0,1,'','','',0);
+-- 已向顾客发出(领用)的一张代金券, 可在销售中使用.
+insert into TBusVouchersUse (MasterId,VouchNo,BatchID,VouchName,ParValue,useType,useTypeName,UsedAmt,Creator,TranState,PosDisId) values ('K0000','0001','VB2026001','五十元代金券',50,1,'发送',0,'E001',1,0);
 insert into TPersnWorkClass (ClassID,ClassName,StoreID,BeginTime,EndTime) values ('1','早班','S001','09:00','15:00'),('2','晚班','S001','15:00','22:00');
 insert into TDefCustEx (ExId,CustType,ExName,ValueType,ShowOrder) values (1,1,'职业',1,1),(2,1,'喜好风格',1,2),(3,1,'备注',0,3);
 insert into TDefCustExTxt (ExId,CustType,TxtId,TxtName) values (1,1,'01','教师'),(1,1,'02','工程师'),(2,1,'01','休闲');

@@ -802,12 +802,9 @@ namespace pos.WinFacade.WFForms
             this.rtGrid.SingleSelect = false;
             this.rtGrid.Size = new System.Drawing.Size(584, 176);
             this.rtGrid.TabIndex = 9;
+            // Mono refuses a second table style with the same (empty) mapping name; only the grid's current style is kept.
+            this.rtGrid.TableStyles.Clear();
             this.rtGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle6,
-            this.dataGridTableStyle1,
-            this.dataGridTableStyle2,
-            this.dataGridTableStyle3,
-            this.dataGridTableStyle4,
             this.dataGridTableStyle5});
             // 
             // dataGridTableStyle5

@@ -734,26 +734,9 @@ namespace pos.WinFacade.WFForms
             this.rtGrid.SingleSelect = false;
             this.rtGrid.Size = new System.Drawing.Size(577, 271);
             this.rtGrid.TabIndex = 9;
+            // Mono refuses a second table style with the same (empty) mapping name; only the grid's current style is kept.
+            this.rtGrid.TableStyles.Clear();
             this.rtGrid.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
-            this.dataGridTableStyle20,
-            this.dataGridTableStyle19,
-            this.dataGridTableStyle18,
-            this.dataGridTableStyle17,
-            this.dataGridTableStyle1,
-            this.dataGridTableStyle15,
-            this.dataGridTableStyle14,
-            this.dataGridTableStyle13,
-            this.dataGridTableStyle12,
-            this.dataGridTableStyle11,
-            this.dataGridTableStyle10,
-            this.dataGridTableStyle9,
-            this.dataGridTableStyle8,
-            this.dataGridTableStyle7,
-            this.dataGridTableStyle6,
-            this.dataGridTableStyle5,
-            this.dataGridTableStyle4,
-            this.dataGridTableStyle3,
-            this.dataGridTableStyle16,
             this.dataGridTableStyle2});
             // 
             // dataGridTableStyle20
