@@ -74,6 +74,8 @@ namespace pos.Win32UIOnOperate
 		public BillBaseForm()
 		{
 			InitializeComponent();
+			// The list adds no rows; Mono's read-only DataGrid edits cell (0,0) of an empty list that allows new rows.
+			mainGrid.DataSourceChanged += delegate { DataView v = mainGrid.DataSource as DataView; if(v != null) v.AllowNew = false; };
 		}
 
 		protected override void Dispose( bool disposing )

@@ -1083,6 +1083,8 @@ namespace pos.Win32UIOnOperate
             newrow["famount"] = double.Parse(newrow["fprice"].ToString()) * int.Parse(newrow["Qty"].ToString());
             // A new outbound line starts with nothing received.
             newrow["QtyIn"] = 0;
+            // Mono's DataGrid moves to the first row of an empty list before its rows exist; the grid is rebound by SelectItem.
+            BoxGrid.DataSource = null;
             _boxDtData.Tables["TBusBoxDt"].Rows.Add(newrow);
         }
         private void UpdateNewSku(string sku, int qty)
@@ -1133,7 +1135,7 @@ namespace pos.Win32UIOnOperate
 		}
 		private void SkuLocation(string skutext)
 		{
-			if (SkuGrid.CurrentRowIndex >= 0)
+			if (SkuGrid.CurrentRowIndex >= 0 && SkuGrid.CurrentRowIndex < SkuGrid.VisibleRowCount)
 				SkuGrid.UnSelect(SkuGrid.CurrentRowIndex);
 			int i = SkuGrid.VisibleRowCount;
             try
@@ -1331,6 +1333,7 @@ namespace pos.Win32UIOnOperate
 		{
             // _boxsubdata is rebuilt from _boxDtData each time; it is only a filtered copy for
             // display, and edits must go to _boxDtData, which is what gets saved.
+            SkuGrid.DataSource = null;
             _boxsubdata.Clear();
             if (lbBox.SelectedIndex == 0)
             {

@@ -297,6 +297,8 @@ namespace pos.Win32UIOnOperate
             this.Text = "盘点分析";
             this.Load += new System.EventHandler(this.NewTBusPandLocalNewAnalyseForm_Load);
             this.Activated += new System.EventHandler(this.NewTBusPandLocalNewAnalyseForm_Activated);
+            // Mono raises Activated only through a window manager; Shown starts the same once-only load.
+            this.Shown += new System.EventHandler(this.NewTBusPandLocalNewAnalyseForm_Activated);
             this.groupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
 

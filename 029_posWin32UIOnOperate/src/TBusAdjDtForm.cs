@@ -359,7 +359,7 @@ namespace pos.Win32UIOnOperate
 				DateTime d;
 				if(DateTime.TryParse(Convert.ToString(row[TBusAdjData.m_BillDate]), out d)) dateBillDate.Value = d;
 				if(row[TBusAdjData.m_AdjType] != DBNull.Value && cbAdjType.DataSource != null)
-					cbAdjType.SelectedValue = row[TBusAdjData.m_AdjType];
+					cbAdjType.SelectedValue = Convert.ChangeType(row[TBusAdjData.m_AdjType], ((DataTable)cbAdjType.DataSource).Columns["AdjType"].DataType);
 				txtRemark.Text = Convert.ToString(row[TBusAdjData.m_Remark]);
 			}
 			// 明细只由条码添加
@@ -448,10 +448,13 @@ namespace pos.Win32UIOnOperate
 				return;
 			}
 			DataRow s = skuData.Tables[tc_skuData.mTableTcSku].Rows[0];
+			// Mono's DataGrid moves to the first row of an empty list before its rows exist, so the grid is rebound after the add.
+			dtGrid.DataSource = null;
 			AddSku(dtData.Tables[TBusAdjData.mTableBusAdjDt], txtMasterId.Text,
 				Convert.ToString(s[tc_skuData.m_sku]), Convert.ToString(s[tc_skuData.m_style]),
 				Convert.ToString(s[tc_skuData.m_pname]), Convert.ToString(s[tc_skuData.m_clr]),
 				Convert.ToString(s[tc_skuData.m_size]), (int)numQty.Value);
+			dtGrid.BindGrid(dtData.Tables[TBusAdjData.mTableBusAdjDt].DefaultView);
 			ShowTotal();
 			txtSku.Text = string.Empty;
 			txtSku.Focus();

@@ -667,7 +667,9 @@ namespace pos.Win32UITeamSale
                         {
                             // A null value is skipped, so the combo keeps its earlier selection.
                             if (dr[fieldName].Equals(null) || dr[fieldName].Equals(DBNull.Value)) continue;
-                            ((ComboBox)ctl).SelectedValue = dr[fieldName];
+                            // Mono matches SelectedValue by Equals, so the value takes the type of the list's value column.
+                            DataTable valueList = ((ComboBox)ctl).DataSource as DataTable;
+                            ((ComboBox)ctl).SelectedValue = valueList == null ? dr[fieldName] : Convert.ChangeType(dr[fieldName], valueList.Columns[((ComboBox)ctl).ValueMember].DataType);
                         }
                         if (bos == BillOperateState.View)
                             ((ComboBox)ctl).Enabled = false;
@@ -704,7 +706,8 @@ namespace pos.Win32UITeamSale
                     if (!dr.Table.Columns.Contains(fieldName)) continue;
                     if (bind)
                     {
-                        ((DateTimePicker)ctl).Text = dr[fieldName].ToString();
+                        // Mono's DateTimePicker.Text takes only its own display format, so the value is set from the column.
+                        ((DateTimePicker)ctl).Value = dr[fieldName] == DBNull.Value ? DateTime.Now : Convert.ToDateTime(dr[fieldName]);
                         if (bos == BillOperateState.View)
                             ((DateTimePicker)ctl).Enabled = false;
                     }

@@ -338,7 +338,9 @@ namespace pos.Win32UITeamSale
                         else
                         {
                             if (dr[strColumnName].Equals(null) || dr[strColumnName].Equals(DBNull.Value)) continue;
-                            ((ComboBox)ctl).SelectedValue = dr[strColumnName];
+                            // Mono matches SelectedValue by Equals, so the value takes the type of the list's value column.
+                            DataTable valueList = ((ComboBox)ctl).DataSource as DataTable;
+                            ((ComboBox)ctl).SelectedValue = valueList == null ? dr[strColumnName] : Convert.ChangeType(dr[strColumnName], valueList.Columns[((ComboBox)ctl).ValueMember].DataType);
                         }
                         if (bos == BillOperateState.View) ((ComboBox)ctl).Enabled = false;
                     }
@@ -370,7 +372,8 @@ namespace pos.Win32UITeamSale
                     if (!dr.Table.Columns.Contains(strColumnName)) continue;
                     if (bind)
                     {
-                        ((DateTimePicker)ctl).Text = dr[strColumnName].ToString();
+                        // Mono's DateTimePicker.Text takes only its own display format, so the value is set from the column.
+                        ((DateTimePicker)ctl).Value = dr[strColumnName] == DBNull.Value ? DateTime.Now : Convert.ToDateTime(dr[strColumnName]);
                         if (bos == BillOperateState.View) ((DateTimePicker)ctl).Enabled = false;
                     }
                     else

@@ -448,6 +448,8 @@ namespace pos.Win32UIOnOperate.SosFroms
             this.Closing += new System.ComponentModel.CancelEventHandler(this.TBusPandLocalAnalyseForm_Closing);
             this.Load += new System.EventHandler(this.TBusPandLocalAnalyseForm_Load);
             this.Activated += new System.EventHandler(this.TBusPandLocalAnalyseForm_Activated);
+            // Mono raises Activated only through a window manager; Shown starts the same once-only load.
+            this.Shown += new System.EventHandler(this.TBusPandLocalAnalyseForm_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.skuGrid)).EndInit();
             this.ResumeLayout(false);
 
