@@ -8,16 +8,16 @@ dotnet build 016_pos/POS.csproj -nologo -v q
 stubs/hq/start.sh
 trap "$PWD/stubs/hq/stop.sh" EXIT
 # The receipt's print preview: Mono draws it only with a printer, so CUPS runs with a PDF printer.
-lpstat -r 2>/dev/null | grep -q "scheduler is running" || { cupsd; sleep 1; }
-lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
-lpoptions -d PDF >/dev/null
+lpstat -r 2>/dev/null | grep -q "scheduler is running" || { cupsd && sleep 1; } || true
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd || true
+lpoptions -d PDF >/dev/null || echo "没有打印机: 小票预览不能显示" >&2
 # The mall database the sale posts to (XmlAppConfig.MallDbConString): MariaDB on 127.0.0.1.
 if ! mariadb-admin ping >/dev/null 2>&1; then
   mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
   (mariadbd-safe --bind-address=127.0.0.1 >/dev/null 2>&1 &)
   for i in $(seq 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
-mariadb < 032_posWinFacade/MallDb.sql
+mariadb < 032_posWinFacade/MallDb.sql || echo "商场数据库没有准备好" >&2
 cd 016_pos/bin/Debug
 export MONO_IOMAP=all ODBCSYSINI="$PWD"
 if [ -n "${DISPLAY:-}" ]; then

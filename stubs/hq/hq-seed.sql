@@ -73,9 +73,9 @@ insert into TDefVipType (VipType,VipTypeName,Grade,IsActive,IsDefineCard) values
 insert into TDefVipDis (VipDisId,VipType,Brand,NormalDis,TwiceDis) values (1,1,'01',0.95,0.95),(2,2,'01',0.85,0.9),(3,2,'02',0.88,0.9);
 insert into TDefVipUpRule (FlowNo,VipType,UpAmount,UpDay) values (1,2,5000,365);
 insert into TDefVip (VipNo,CardNo,VipType,IdNo,VipName,VipEName,Score,Sex,Birthday,ValidDate,CreditRemain,BuyerId,Address,Phone,Mobil,Email,Store,Checker,CheckDate,valid,MasterId,Saler,CardDate,ScoreUsed) values
- ('S0010001','C0001',1,'310101199001010055','陈静','','120',2,'1990-01-01','2099-12-31',0,'B001','上海市静安区南京西路1号','','13900000001','chenjing@example.com','S001','E001','2025-01-01',1,'','E002','2025-01-01',0),
+ ('S0010001','C0001',1,'310101199001010055','陈静','','120',0,'1990-01-01','2099-12-31',0,'B001','上海市静安区南京西路1号','','13900000001','chenjing@example.com','S001','E001','2025-01-01',1,'','E002','2025-01-01',0),
  ('S0010002','C0002',2,'310101198506060066','刘洋','','860',1,'1985-06-06','2099-12-31',0,'B001','上海市徐汇区淮海中路2号','','13900000002','','S001','E001','2025-03-01',1,'','E003','2025-03-01',0),
- ('S0020001','C0101',1,'110101199212120077','孙丽','','40',2,'1992-12-12','2026-12-31',0,'B002','北京市朝阳区建国路3号','','13900000003','','S002','E004','2025-05-01',1,'','E004','2025-05-01',0);
+ ('S0020001','C0101',1,'110101199212120077','孙丽','','40',0,'1992-12-12','2026-12-31',0,'B002','北京市朝阳区建国路3号','','13900000003','','S002','E004','2025-05-01',1,'','E004','2025-05-01',0);
 insert into TAccVip (VipNo,EnterDate,TAmount,TTimes) values ('S0010001','2025-01-01',1200,3),('S0010002','2025-03-01',5600,9),('S0020001','2025-05-01',300,1);
 insert into TDefCard (CardNo,BaseAmt,status,StartDate,EndDate) values ('C0001',500,2,'2025-01-01','2099-12-31'),('C0002',2000,2,'2025-03-01','2099-12-31');
 insert into TBusDeposit (CustomerNo,CustomerName,Amount,UseAmount,Status) values ('D0001','陈静',1000,200,1);
@@ -144,22 +144,25 @@ insert into TSpecConsumer (ConsumerNo,ConsumerName,CorpPerson,TelNo,Address,Area
 insert into TSpecPact (PactNo,PactDate,CurrYear,CurrSea,SelfCorp,ConsumerNo,ConsumerName,TaxRate,RetailAmt,FactAmt,Discount,PrePay,IsPay,Dept,EmpNo,EmpName) values ('HT2026001','2026-03-01','2026','1','上海直营公司','K001','上海银行黄浦支行',0.13,29900,20930,0.7,10000,1,'团购部','E001','李店长');
 insert into TSpecPactDet (FlowNo,PactNo,Style,StyleName,Qty,RetailPrice,FactPrice,Discount,StartDate,EndDate) values (1,'HT2026001','ST1001','男式纯棉衬衫',100,299,209.3,0.7,'2026-03-01','2026-12-31');
 insert into TSpecCard (ConsumerNo,PactNo,CardNo,CardName,Mobil,Dept,CardType,CardInfo,TotalAmount,Expenditure,SupDis,CanSaleProm,CanChange,IsSurvey,IsPrint,EndDate,MakeCard,MakeDate,Status,RemainAmount,Discount,ReceiveAmount,PayAmount,MarkDis) values
- ('K001','HT2026001','TK0001','赵敏','13700000001','营业部',1,'团购卡',1000,0,0.7,0,1,1,0,'2026-12-31','E001','2026-03-05',2,1000,0.7,1000,0,1);
+ ('K001','HT2026001','TK0001','赵敏','13700000001','营业部',1,'团购卡',1000,0,0.7,0,1,1,0,'2027-12-31','E001','2026-12-05',2,1000,0.7,1000,0,1),
+ ('K002','HT2026001','TK0002','钱多','13700000002','营业部',2,'礼品卡',300,0,0.9,0,0,0,0,'2027-12-31','E001','2026-12-08',1,300,0.9,300,0,1),
+ ('K003','HT2026001','TK0003','吴用','13700000003','营业部',2,'礼品卡',200,0,0.9,0,0,0,0,'2027-12-31','E001','2026-12-09',1,200,0.9,200,0,1);
 insert into TSpecGrpOrder_Mstr (GrpOrderNo,Status) values ('GO2026001','100');
 insert into TSpecGrpOrderStyle (GrpOrderNo,CardNo,CardSku,ConsumerName,Sex,DeptName,Surveyor,Creator,Sku,Style,Clr,Size,Price,Qty,Amount,PlanQty,InQty,OutQty,AccQty,DeliverQty,Status) values
- ('GO2026001','TK0001','TK0001-1','赵敏',2,'营业部','E001','E001','ST100101M','ST1001','01','M',209.3,2,418.6,2,2,0,0,0,100);
+ ('GO2026001','TK0001','TK0001-001','赵敏',0,'营业部','E001','E001','ST100101M','ST1001','01','M',209.3,2,418.6,2,2,0,0,0,100);
 insert into TSpecSpec (SizeGId,SpecNo,SpecName) values ('G1','01','身高');
-insert into TSpecOrdSize (GrpOrderNo,CardSku,RowNo,SizeGId,SpecNo,Size,OffSet) values ('GO2026001','TK0001-1',1,'G1','01',175,0);
+insert into TSpecOrdSize (GrpOrderNo,CardSku,RowNo,SizeGId,SpecNo,Size,OffSet) values ('GO2026001','TK0001-001',1,'G1','01',175,0);
 insert into TSysBillIdGen (BillType,TypeName,IdCol,InTbl,Format,DateFormat,NumLen,memo) values
- ('CUST','团购发货单','CustDlvNo','T_Cust_Deliver_Mstr','FH','yyMMdd',4,''),
- ('CARD','特殊卡','CardNo','TSpecCard','TK','',4,'');
-insert into TSysGeneralCode (GrpCode,CodeId,CodeDesc,IsView,CanModify) values ('sex',1,'男',1,0),('sex',2,'女',1,0);
+ ('A1414','团购发货单','CustDlvNo','T_Cust_Deliver_Mstr','FH','yyMMdd',4,''),
+ ('A1414_1','团购发货明细（卡号-流水）','CardSku','T_Cust_Deliver_Det','-','',3,''),
+ ('A1406','特殊卡','CardNo','TSpecCard','TK','',4,'');
+insert into TSysGeneralCode (GrpCode,CodeId,CodeDesc,IsView,CanModify) values ('sex',0,'女',1,0),('sex',1,'男',1,0);
 insert into VSpecCard_type (cardtype,typename) values (1,'团购卡'),(2,'礼品卡');
 insert into VSpecCard_status (status,descrpt) values (1,'制卡'),(2,'已发卡'),(3,'停用');
-insert into T_Cust_Deliver_Mstr (CustDlvNo,DlvDate,PactNo,Prepay,CarFee,Store,Creator,CreateDate,Opr,OpDate,Status,Memo) values ('FH2603100001','2026-03-10','HT2026001',0,0,'S001','E001','2026-03-10','E001','2026-03-10',100,'');
-insert into T_Cust_Deliver_Det (CustDlvNo,CardSku,Cardno,ConsumerName,Sex,DeptId,Sku,Style,Clr,Size,Fob,Price,Qty) values ('FH2603100001','TK0001-1','TK0001','赵敏',0,'营业部','ST100101M','ST1001','01','M',120,209.3,1);
-insert into TSpecTranMstr (BillNo,OutDate,Orig,Dest,Opr,OpDate,Status,Memo) values ('ZT2026001','2026-03-08','S009','S001','E001','2026-03-08',1,'团购货品调入');
-insert into TSpecTranDet (BillNo,CardNo,CardSku,QtyOut,QtyIn,Fob) values ('ZT2026001','TK0001','TK0001-1',2,0,120);
+insert into T_Cust_Deliver_Mstr (CustDlvNo,DlvDate,PactNo,Prepay,CarFee,Store,Creator,CreateDate,Opr,OpDate,Status,Memo) values ('FH2612050001','2026-12-05','HT2026001',0,0,'S001','E001','2026-12-05','E001','2026-12-05',100,'');
+insert into T_Cust_Deliver_Det (CustDlvNo,CardSku,Cardno,ConsumerName,Sex,DeptId,Sku,Style,Clr,Size,Fob,Price,Qty) values ('FH2612050001','TK0001-001','TK0001','赵敏',0,'营业部','ST100101M','ST1001','01','M',120,209.3,1);
+insert into TSpecTranMstr (BillNo,OutDate,Orig,Dest,Opr,OpDate,Status,Memo) values ('ZT2026001','2026-12-08','S009','S001','E001','2026-12-08',300,'团购货品调入');
+insert into TSpecTranDet (BillNo,CardNo,CardSku,QtyOut,QtyIn,Fob) values ('ZT2026001','TK0001','TK0001-001',2,0,120);
 
 -- 天气登记：天气种类、气温档次，本店登记过的一天；每日客流一天；一张发往本店的订货单。
 insert into TDefWeather (Weather,Remark) values (1,'晴'),(2,'多云'),(3,'阴'),(4,'小雨'),(5,'大雨'),(6,'雪');

@@ -186,7 +186,7 @@ namespace HqTests
             DataSet card = hq.Data(P, T, "GetAllByCardNo", "cardNo", "TK0001");
             Assert.Equal("赵敏", card.Tables["TSpecCard"].Rows[0]["CardName"]);
             // the form numbers a new bill from the TSysBillIdGen rows it was given
-            string no = hq.Text(P, T, "Proc_GetNewId", "idTbl", card, "billType", "CUST", "whereStr", "", "externStr", "", "curFlg", 1);
+            string no = hq.Text(P, T, "Proc_GetNewId", "idTbl", card, "billType", "A1414", "whereStr", "", "externStr", "", "curFlg", 1);
             Assert.Equal("FH" + DateTime.Now.ToString("yyMMdd") + "0001", no);
             Assert.Equal("", hq.Text(P, T, "Proc_GetNewId", "idTbl", card, "billType", "NONE", "whereStr", "", "externStr", "", "curFlg", 1));
 
@@ -201,8 +201,11 @@ namespace HqTests
             DataSet back = hq.Data(P, T, "GetAllByCustNo", "custNo", no);
             Assert.Equal("TK0001", back.Tables["TSpecCard"].Rows[0]["CardNo"]);
             Assert.Equal("HT2026001", back.Tables["T_Cust_Deliver_Mstr"].Rows[0]["PactNo"]);
-            Assert.Equal(no.Substring(0, 8) + "0002", hq.Text(P, T, "Proc_GetNewId", "idTbl", card, "billType", "CUST", "whereStr", "", "externStr", "", "curFlg", 1));
-            // head office's card procedures are not in the stand-in
+            Assert.Equal(no.Substring(0, 8) + "0002", hq.Text(P, T, "Proc_GetNewId", "idTbl", card, "billType", "A1414", "whereStr", "", "externStr", "", "curFlg", 1));
+            // card numbers, and delivery lines numbered card number + "-n" after the card's last line
+            Assert.Equal("TK0004", hq.Text(P, T, "Proc_GetNewId", "idTbl", card, "billType", "A1406", "whereStr", "", "externStr", "", "curFlg", 1));
+            Assert.Equal("TK0001-002", hq.Text(P, T, "Proc_GetNewId", "idTbl", card, "billType", "A1414_1", "whereStr", "", "externStr", "TK0001", "curFlg", 1));
+            // head office's card join procedure is not in the stand-in
             Assert.Null(hq.Data(P, T, "RunProc", "procName", "PJoinCard"));
         }
     }

@@ -65,6 +65,37 @@ namespace HqTests
         }
 
         [Fact]
+        public void NewStockTakeIsMadeFromItsUploadedBoxesWhichARetryReplaces()
+        {
+            // the pick form (029) uploads the counted boxes under a bill head office has not seen
+            const string id = "S001B00000001";
+            ProxyTBusBox box = new ProxyTBusBox();
+            DataSet main = box.GetDataByMasterIdPrice(id, "B001");
+            DataSet dt = box.GetDataByMasterIdPrice(id, "B001");
+            main.Tables["TBusBox"].Rows.Add(main.Tables["TBusBox"].NewRow());
+            main.Tables["TBusBox"].Rows[0]["MasterId"] = id; main.Tables["TBusBox"].Rows[0]["BoxCount"] = 2;
+            foreach (object[] r in new[] { new object[] { 1, "ST100101S", 3 }, new object[] { 2, "ST100101S", 2 }, new object[] { 2, "ST100101M", 4 } })
+            {
+                DataRow d = dt.Tables["TBusBoxDt"].NewRow();
+                d["MasterId"] = id; d["BoxNo"] = r[0]; d["Sku"] = r[1]; d["Qty"] = r[2];
+                dt.Tables["TBusBoxDt"].Rows.Add(d);
+            }
+            Assert.True(box.SaveData(main, dt));
+            // every row goes again as new on a retry and replaces the bill's boxes
+            Assert.True(box.SaveData(main, dt));
+            Assert.Equal(3, box.GetDataByMasterIdPrice(id, "B001").Tables["TBusBoxDt"].Rows.Count);
+
+            ProxyTBusPand pand = new ProxyTBusPand();
+            Assert.True(pand.ServerAnalyseData(id, "S001", 2, "ST1001,"));
+            DataRow h = pand.GetDataByBillId(id).Tables["TBusPand"].Rows[0];
+            Assert.Equal(new object[] { "S001", DateTime.Now.ToString("yyyy-MM-dd"), 2 }, new object[] { h["Store"], h["BillDate"], Convert.ToInt32(h["PandType"]) });
+            int preqty, docqty, qty;
+            Assert.True(pand.GetSumBillData(id, out preqty, out docqty, out qty));
+            // counted 5 + 4 of ST1001, whose four SKUs hold 10 + 12 + 8 + 5 in stock
+            Assert.Equal(new[] { 9, 35, -26 }, new[] { preqty, docqty, qty });
+        }
+
+        [Fact]
         public void ReceivingBillSavesItsQuantitiesAndIsAcceptedOnce()
         {
             const string id = "S009S00000001";

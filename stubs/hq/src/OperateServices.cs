@@ -209,16 +209,26 @@ namespace HqStandIn
         }
 
         /// <summary>
-        /// 按本店库存补全盘点明细（PInsBoxPandDt）：styles 为逗号分隔的款号，空时为全部款号；单上这些
-        /// 款号的货号以库存为账面数（DocQty，没有库存为 0），差异数 = 实盘数（PreQty）- 账面数；有库存
-        /// 而不在单上的货号以实盘 0 加入。
+        /// 按本店库存补全盘点明细（PInsBoxPandDt）：单号还没有盘点单时（新盘点只上传了装箱明细），先以
+        /// 本店、今天建单，明细为该单装箱明细（TBusBoxDt）按货号合计的实盘数。styles 为逗号分隔的款号，
+        /// 空时为全部款号；单上这些款号的货号以库存为账面数（DocQty，没有库存为 0），差异数 = 实盘数
+        /// （PreQty）- 账面数；有库存而不在单上的货号以实盘 0 加入。
         /// </summary>
         [WebMethod]
         public bool ServerAnalyseData(string billid, string storeid, int pandtype, string styles)
         {
             return InTransaction((c, tx) =>
             {
-                if (HqDb.Scalar(c, "select MasterId from TBusPand where MasterId=@Id", "@Id", billid) == null) return false;
+                if (HqDb.Scalar(c, "select MasterId from TBusPand where MasterId=@Id", "@Id", billid) == null)
+                {
+                    HqDb.Exec(c, "insert into TBusPand (MasterId,BillDate,Store,PandType,Opr,OpDate) values (@Id,@BillDate,@Store,@PandType," +
+                        "(select Opr from TBusBox where MasterId=@Id),getdate())",
+                        "@Id", billid, "@BillDate", DateTime.Today.ToString("yyyy-MM-dd"), "@Store", storeid, "@PandType", pandtype);
+                    HqDb.Exec(c, "insert into TBusPandDt (DetailId,MasterId,Sku,Style,PreQty,DocQty,AdjQty,Qty)" +
+                        " select (select ifnull(max(DetailId),0) from TBusPandDt) + row_number() over (order by b.Sku),@Id,b.Sku,k.Style,b.PreQty,0,0,0" +
+                        " from (select Sku,sum(Qty) as PreQty from TBusBoxDt where MasterId=@Id group by Sku) b inner join TDefSku k on k.Sku=b.Sku",
+                        "@Id", billid);
+                }
                 const string inStyles = "(@Styles = '' or instr(',' || @Styles || ',', ',' || k.Style || ',') > 0)";
                 const string stock = "ifnull((select s.Qty from TAccStock s where s.Store=@Store and s.Sku=TBusPandDt.Sku),0)";
                 HqDb.Exec(c, "update TBusPandDt set DocQty=" + stock + ",Qty=ifnull(PreQty,0)-" + stock +
@@ -355,13 +365,21 @@ namespace HqStandIn
             }
         }
 
+        /// <summary>保存装箱单：同 025 TBusBoxDA，先删去该单原有的表头和明细，再写入送来的行（客户端每次上传都把各行作新行送来）。</summary>
         [WebMethod]
         public bool SaveData(DataSet maindata, DataSet dtdata)
         {
             return InTransaction((c, tx) =>
             {
-                HqDb.SaveTable(c, tx, TableOf(maindata, "TBusBox"), "TBusBox");
-                HqDb.SaveTable(c, tx, TableOf(dtdata, "TBusBoxDt"), "TBusBoxDt");
+                DataTable main = TableOf(maindata, "TBusBox");
+                if (main != null && main.Rows.Count > 0)
+                {
+                    object id = main.Rows[0]["MasterId"];
+                    HqDb.Exec(c, "delete from TBusBoxDt where MasterId=@Id", "@Id", id);
+                    HqDb.Exec(c, "delete from TBusBox where MasterId=@Id", "@Id", id);
+                }
+                HqDb.SaveTable(c, tx, main, "TBusBox");
+                HqDb.SaveTable(c, tx, TableOf(dtdata, "TBusBoxDt"), "TBusBoxDt", "DetailId");
                 return true;
             });
         }

@@ -1,10 +1,11 @@
 // 总部替身 (head-office stand-in): stands in for head office's team-sale web services that 031
 // calls: TSpecCustDeliverPWS (delivery bills, special cards and their payments) and
 // TSpecTranMstrInPWS (special transfers in), on the statements of 025's TSpecCustDeliverDA and
-// TSpecTranMstrInDA. Of head office's procedures only GetNewId (bill numbers from TSysBillIdGen)
-// and PACPSpecTran (accept a transfer) are written here; the card procedures RunProc is also
-// asked for (PJoinCard, PAccessCard_PosUseDis, PChgSpecCust_PosUseDis, PPosCard_UseDis,
-// PMakeCard_Store) are not in the tree, and RunProc answers them with nothing.
+// TSpecTranMstrInDA. Of head office's procedures (not in the tree) GetNewId (bill numbers from
+// TSysBillIdGen), PACPSpecTran (accept a transfer) and the three that 031's card money edit, card
+// make and delivery save call (PAccessCard_PosUseDis, PMakeCard_Store, PChgSpecCust_PosUseDis) are
+// written here from their callers; RunProc answers the others (PJoinCard, PPosCard_UseDis) with
+// nothing.
 using System;
 using System.Data;
 using System.Web.Services;
@@ -165,8 +166,8 @@ namespace HqStandIn
 
         /// <summary>
         /// 新单号（GetNewId）：idTbl 的 TSysBillIdGen 中 billType 一行给出单号列、所在表、前缀、日期格式
-        /// 和流水位数；单号为 前缀 + 今天的日期 + 流水，流水接着表中同前缀的最大号。whereStr 非空时
-        /// 只在满足它的行中找最大号。billType 不在 idTbl 中时为空串。
+        /// 和流水位数；单号为 externStr（如卡号）+ 前缀 + 今天的日期 + 流水，流水接着表中同前缀的最大号。
+        /// whereStr 非空时只在满足它的行中找最大号。billType 不在 idTbl 中时为空串。
         /// </summary>
         [WebMethod]
         public string Proc_GetNewId(DataSet idTbl, string billType, string whereStr, string externStr, int curFlg)
@@ -178,7 +179,7 @@ namespace HqStandIn
             DataRow r = rows[0];
             try
             {
-                return HqDb.Run(c => GetNewId(c, r["IdCol"].ToString(), r["InTbl"].ToString(), r["Format"].ToString(), r["DateFormat"].ToString(),
+                return HqDb.Run(c => GetNewId(c, r["IdCol"].ToString(), r["InTbl"].ToString(), S(externStr) + r["Format"], r["DateFormat"].ToString(),
                     Convert.ToInt32(r["NumLen"]), whereStr));
             }
             catch (Exception ex)
@@ -200,12 +201,24 @@ namespace HqStandIn
         }
 
         /// <summary>
-        /// 执行总部的存储过程。替身只有 GetNewId（参数：单号列、表、前缀、日期格式、流水位数、条件），
-        /// 答复一张一行一列的表 "Default"；别的过程不在替身中，答复为空。
+        /// 执行总部的存储过程。GetNewId（参数：单号列、表、前缀、日期格式、流水位数、条件）答复一张一行
+        /// 一列的表 "Default"；卡与发货单的三个过程答复一行（结果，消息），结果 1 为成功、-1 为失败；
+        /// 别的过程不在替身中，答复为空。
         /// </summary>
         [WebMethod]
         public DataSet RunProc(string procName, object[] values)
         {
+            if (values != null && values.Length >= 2)
+            {
+                Func<SqliteConnection, object[], string> proc = null;
+                switch (procName)
+                {
+                    case "PAccessCard_PosUseDis": if (values.Length >= 5) proc = AccessCard; break;
+                    case "PMakeCard_Store": proc = MakeCard; break;
+                    case "PChgSpecCust_PosUseDis": if (values.Length >= 5) proc = ChgSpecCust; break;
+                }
+                if (proc != null) return ProcResult(procName, values, proc);
+            }
             if (!string.Equals(procName, "GetNewId", StringComparison.OrdinalIgnoreCase) || values == null || values.Length < 5)
             {
                 Log(new InvalidOperationException("总部替身没有存储过程 " + procName));
@@ -225,6 +238,63 @@ namespace HqStandIn
                 Log(ex);
                 return null;
             }
+        }
+
+        /// <summary>在一个事务里执行 proc，答复一行（结果，消息）：proc 返回 null 为成功（1），否则为失败的消息（-1）。</summary>
+        private static DataSet ProcResult(string procName, object[] values, Func<SqliteConnection, object[], string> proc)
+        {
+            string err = null;
+            bool ok = InTransaction((c, tx) => (err = proc(c, values)) == null);
+            if (!ok && err == null) err = procName + " 执行失败";
+            DataSet ds = new DataSet();
+            DataTable t = ds.Tables.Add("Default");
+            t.Columns.Add("Result", typeof(int));
+            t.Columns.Add("Msg", typeof(string));
+            t.Rows.Add(ok ? 1 : -1, ok ? "操作成功！" : err);
+            return ds;
+        }
+
+        /// <summary>
+        /// 特殊卡充值、作废（PAccessCard_PosUseDis）：卡号、门店、金额、用户、方式（1 充值，-1 作废）。
+        /// 客户端已存好卡上的金额与折扣（付款由付款窗体另存）；过程以卡的折扣为门店使用折扣（MarkDis），
+        /// 作废后余额为 0 的卡停用（状态 3）。
+        /// </summary>
+        private static string AccessCard(SqliteConnection c, object[] v)
+        {
+            string card = Convert.ToString(v[0]);
+            if (HqDb.Exec(c, "update TSpecCard set MarkDis=ifnull(Discount,MarkDis),Status=case when @Mode=-1 and ifnull(RemainAmount,0)=0 then 3 else Status end where CardNo=@Card",
+                "@Mode", Convert.ToInt32(v[4]), "@Card", card) == 0) return "卡号［" + card + "］不存在！";
+            return null;
+        }
+
+        /// <summary>
+        /// 门店制卡（PMakeCard_Store）：卡号、门店。卡须存在且由该店员工所制；记下制卡日期，以卡的
+        /// 折扣（没有时为优惠折扣）为门店使用折扣。
+        /// </summary>
+        private static string MakeCard(SqliteConnection c, object[] v)
+        {
+            string card = Convert.ToString(v[0]);
+            if (HqDb.Exec(c, "update TSpecCard set MakeDate=ifnull(MakeDate,getdate()),MarkDis=ifnull(Discount,SupDis) where CardNo=@Card" +
+                " and MakeCard in (select EmpId from TDefEmp where Store=@Store)", "@Card", card, "@Store", Convert.ToString(v[1])) == 0)
+                return "卡号［" + card + "］不是本店所制！";
+            return null;
+        }
+
+        /// <summary>
+        /// 发货单改用实际折扣（PChgSpecCust_PosUseDis）：发货单号、用户、标志、实际折扣、充值金额。
+        /// 各明细的价格为门店客户的款号零售价乘实际折扣，单的预付款为充值金额，并记下操作人。
+        /// </summary>
+        private static string ChgSpecCust(SqliteConnection c, object[] v)
+        {
+            string no = Convert.ToString(v[0]);
+            decimal amt;
+            decimal.TryParse(Convert.ToString(v[4]), out amt);
+            if (HqDb.Exec(c, "update T_Cust_Deliver_Mstr set Prepay=@Amt,Opr=@User,OpDate=getdate() where CustDlvNo=@No",
+                "@Amt", amt, "@User", Convert.ToString(v[1]), "@No", no) == 0) return "发货单［" + no + "］不存在！";
+            HqDb.Exec(c, "update T_Cust_Deliver_Det set Price=round(ifnull((select p.Price from TAccStylePrice p inner join TDefStore s on s.BuyerId=p.BuyerId" +
+                " inner join T_Cust_Deliver_Mstr m on m.Store=s.Store where m.CustDlvNo=T_Cust_Deliver_Det.CustDlvNo and p.Style=T_Cust_Deliver_Det.Style),Price)*@Dis,2)" +
+                " where CustDlvNo=@No", "@Dis", Convert.ToDouble(v[3]), "@No", no);
+            return null;
         }
 
         /// <summary>用户（员工）可给的最低折扣 TDefEmp.PosDis；没有时为空串。</summary>
