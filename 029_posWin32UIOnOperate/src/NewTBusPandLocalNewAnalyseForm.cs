@@ -462,13 +462,14 @@ namespace pos.Win32UIOnOperate
             ((NewTBusPandLocalShowForm)this.Owner).showclose = true;
             this.Owner.Close();
             ((NewTBusPandLocalInputForm)this.Owner.Owner).inputclose = true;
+            Form editForm = this.Owner.Owner.Owner;
             this.Owner.Owner.Close();
-            this.Owner.Owner.Owner.Close();
+            editForm.Close();
             // The top owner's list refresh is best effort; any failure is ignored because the
             // wizard has already closed.
             try
             {
-                ((SosFroms.TBusPandForm)this.Owner.Owner.Owner.Owner).btnRefresh_Click(sender, e);
+                ((SosFroms.TBusPandForm)editForm.Owner).btnRefresh_Click(sender, e);
             }
             catch
             {
