@@ -140,7 +140,9 @@ insert into TDefMsg (MessageId,Sender,SendTime,Title,Content) values
 insert into TDefMsgTran (FlowNo,MessageId,Receiver,Received) values (1,'1','E001',0);
 
 -- 团购：一个团购客户、合同、一张特殊卡及其订单，一张发货单，一张特殊调拨单。
-insert into TSpecConsumer (ConsumerNo,ConsumerName,CorpPerson,TelNo,Address,Area) values ('K001','上海银行黄浦支行','吴行长','021-55556666','上海市黄浦区中山东一路12号','华东');
+insert into TSpecConsumer (ConsumerNo,ConsumerName,CorpPerson,TelNo,Address,Area) values ('K001','上海银行黄浦支行','吴行长','021-55556666','上海市黄浦区中山东一路12号','华东'),
+ ('K002','钱多','钱多','13700000002','上海市静安区南京西路2号','华东'),
+ ('K003','吴用','吴用','13700000003','上海市静安区南京西路3号','华东');
 insert into TSpecPact (PactNo,PactDate,CurrYear,CurrSea,SelfCorp,ConsumerNo,ConsumerName,TaxRate,RetailAmt,FactAmt,Discount,PrePay,IsPay,Dept,EmpNo,EmpName) values ('HT2026001','2026-03-01','2026','1','上海直营公司','K001','上海银行黄浦支行',0.13,29900,20930,0.7,10000,1,'团购部','E001','李店长');
 insert into TSpecPactDet (FlowNo,PactNo,Style,StyleName,Qty,RetailPrice,FactPrice,Discount,StartDate,EndDate) values (1,'HT2026001','ST1001','男式纯棉衬衫',100,299,209.3,0.7,'2026-03-01','2026-12-31');
 insert into TSpecCard (ConsumerNo,PactNo,CardNo,CardName,Mobil,Dept,CardType,CardInfo,TotalAmount,Expenditure,SupDis,CanSaleProm,CanChange,IsSurvey,IsPrint,EndDate,MakeCard,MakeDate,Status,RemainAmount,Discount,ReceiveAmount,PayAmount,MarkDis) values

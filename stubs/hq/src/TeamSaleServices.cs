@@ -42,8 +42,10 @@ namespace HqStandIn
         {
             HqDb.Fill(c, ds, "TSpecPactDet", "select * from TSpecPactDet where PactNo=(select PactNo from TSpecCard where CardNo=@CardNo)", "@CardNo", cardNo);
             HqDb.Fill(c, ds, "TSpecGrpOrderStyle", "select b.* from TSpecGrpOrder_Mstr a,TSpecGrpOrderStyle b where a.GrpOrderNo=b.GrpOrderNo and a.Status='100' and b.CardNo=@CardNo", "@CardNo", cardNo);
-            HqDb.Fill(c, ds, "TSpecOrdSize", "select a.GrpOrderNo,a.CardSku,a.RowNo,a.SizeGId,'[' || a.SpecNo || ']' || b.SpecName as SpecNo,a.Size,a.OffSet from TSpecOrdSize a,TSpecSpec b,TSpecGrpOrderStyle c" +
+            DataTable sizes = HqDb.Fill(c, ds, "TSpecOrdSize", "select a.GrpOrderNo,a.CardSku,a.RowNo,a.SizeGId,'[' || a.SpecNo || ']' || b.SpecName as SpecNo,a.Size,a.OffSet from TSpecOrdSize a,TSpecSpec b,TSpecGrpOrderStyle c" +
                 " where a.SizeGId=b.SizeGId and a.SpecNo=b.SpecNo and a.GrpOrderNo=c.GrpOrderNo and a.CardSku=c.CardSku and c.CardNo=@CardNo", "@CardNo", cardNo);
+            // 无行时计算列的类型不明, 客户端的数据集要的是字符串
+            if (sizes.Rows.Count == 0) sizes.Columns["SpecNo"].DataType = typeof(string);
             if (consumers) HqDb.Fill(c, ds, "TSpecConsumer", "select * from TSpecConsumer");
             Codes(c, ds);
         }
