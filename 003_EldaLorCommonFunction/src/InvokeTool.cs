@@ -166,6 +166,14 @@ namespace EldaLor.CommonFunction
         /// <summary>
         /// 远程WebServices方式
         /// </summary>
-        RemoteWebServices = 2
+        RemoteWebServices = 2,
+        /// <summary>
+        /// DataSet对象方式: 逻辑实体直接访问数据库, 同本地数据库方式
+        /// </summary>
+        ModeD = LANDirectDB,
+        /// <summary>
+        /// 读取方式, 同本地数据库方式
+        /// </summary>
+        Read = LANDirectDB
     }
 }

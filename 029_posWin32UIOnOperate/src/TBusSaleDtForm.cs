@@ -223,7 +223,7 @@ namespace pos.Win32UIOnOperate
 			dtGrid.AddTextColumn("PreQty", "数量", 50);
 			dtGrid.AddTextColumn("QtyOut", "出库数量", 60, _opstate != BillOpState.Charge);
 			dtGrid.AddTextColumn("QtyIn", "入库数量", 60, _opstate != BillOpState.Accept);
-			dtGrid.AddTextMoneyColumns("DPrice", "吊牌价", 70);
+			dtGrid.AddTextMoneyColumns("Price", "单价", 70);
 			dtGrid.ReadOnly = !(_opstate == BillOpState.Charge || _opstate == BillOpState.Accept);
 		}
 
