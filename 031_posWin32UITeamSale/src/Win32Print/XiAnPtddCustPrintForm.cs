@@ -40,6 +40,10 @@ namespace pos.Win32Print.PrintForms
 			base.SetReportText();
 			ReportDoc = new XiAnPtddCustPrint();
 			DataTable mstr = ReportData == null ? null : ReportData.Tables["T_Cust_Deliver_Mstr"];
+			// 提货明细不带金额列, 按单价×数量算出
+			DataTable det = ReportData == null ? null : ReportData.Tables["T_Cust_Deliver_Det"];
+			if(det != null && !det.Columns.Contains("Amount") && det.Columns.Contains("Price") && det.Columns.Contains("Qty"))
+				det.Columns.Add("Amount", typeof(decimal), "Price*Qty");
 			ReportTexts["textBillNo"] = "提货单号: " + GetText(mstr, "CustDlvNo") + "    提货日期: " + GetText(mstr, "DlvDate");
 			ReportTexts["textPact"] = "合约编号: " + GetText(mstr, "PactNo") + "    运费: " + GetText(mstr, "CarFee");
 			ReportTexts["textRemark"] = "备注: " + GetText(mstr, "Memo");
