@@ -76,7 +76,7 @@ namespace pos.Win32Print.PrintForms
 			Section3.ReportObjects.Add(new FieldObject("PreQty1", "PreQty", "数量", 50));
 			Section3.ReportObjects.Add(new FieldObject("QtyOut1", "QtyOut", "出库", 50));
 			Section3.ReportObjects.Add(new FieldObject("QtyIn1", "QtyIn", "入库", 50));
-			Section3.ReportObjects.Add(new FieldObject("DPrice1", "DPrice", "吊牌价", 70, "0.00"));
+			Section3.ReportObjects.Add(new FieldObject("Price1", "Price", "单价", 70, "0.00"));
 			Section5.ReportObjects.Add(new TextObject("textOpers", string.Empty));
 			Section5.ReportObjects.Add(new TextObject("textPrinter", string.Empty));
 			Section5.ReportObjects.Add(new TextObject("textPrintDate", string.Empty));
