@@ -126,7 +126,7 @@ insert into TBusTranDt (DetailId,MasterId,Sku,QtyTran,QtyOut,QtyIn,Fob) values (
 insert into TBusSale (MasterId,NewDate,BillDate,SaleType,Orig,Dest,Opr,OpDate,Checker,CheckDate,Charger,ChargeDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
  ('S009S00000001','2026-12-04','2026-12-04',1,'S009','S001','E001','2026-12-04 11:00:00','E001','2026-12-04 11:30:00','E001','2026-12-04 16:00:00',1,0,1,0,'春季新品配货',0),
  ('S001S00000001','2026-12-07','2026-12-07',2,'S001','S002','E001','2026-12-07 10:00:00','E001','2026-12-07 10:30:00',null,null,1,0,0,0,'北京店补货',0);
-insert into TBusSaleDt (DetailId,MasterId,Sku,PreQty,QtyOut,QtyIn,DPrice) values (1,'S009S00000001','ST100204M',6,6,0,359),(2,'S001S00000001','ST100101M',3,0,0,299);
+insert into TBusSaleDt (DetailId,MasterId,Sku,PreQty,QtyOut,QtyIn,DPrice) values (1,'S009S00000001','ST100204M',6,6,0,459),(2,'S001S00000001','ST100101M',3,0,0,299);
 
 insert into TBusPand (MasterId,BillDate,Store,PandType,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
  ('S001P00000001','2026-12-05','S001',1,'E001','2026-12-05 20:00:00',0,0,0,0,'月末盘点',0);
