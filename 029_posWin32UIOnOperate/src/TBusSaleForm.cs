@@ -28,11 +28,11 @@ namespace pos.Win32UIOnOperate
 		public const int ColOrigName = 12;
 		public const int ColTranTypeName = 11;
 		public const int ColDestName = 13;
-		public const int ColOperName = 17;
-		public const int ColCheckName =19;
-		public const int ColChargeName =21;
-		public const int ColAcceptName = 23;
-		public const int ColRemark = 26;
+		public const int ColOperName = 21;
+		public const int ColCheckName =23;
+		public const int ColChargeName =25;
+		public const int ColAcceptName = 27;
+		public const int ColRemark = 30;
 
 		public pos.Win32UIOnOperate.BusSaleDirection CurrentDirection = BusSaleDirection.In;
 		private ProxyTBusSale mysale = new ProxyTBusSale();

@@ -15,14 +15,14 @@ namespace pos.Win32UIOnOperate
 		#region 变量	
 		public const int ColMasterIdNo =4;
 		public const int ColBillDate =10;
-		public const int ColOrigName =12;
+		public const int ColOrigName =13;
 		public const int ColTranTypeName =11;
-		public const int ColRemark=23;
-		public const int ColDestName=13;
-		public const int ColOperName=14;
-		public const int ColCheckName=16;
-		public const int ColChargeName=18;
-		public const int ColAcceptName=20;
+		public const int ColRemark=28;
+		public const int ColDestName=14;
+		public const int ColOperName=19;
+		public const int ColCheckName=21;
+		public const int ColChargeName=23;
+		public const int ColAcceptName=25;
 
         public BusSaleDirection CurrentDirection = BusSaleDirection.Out;	//单据方向
 		//数据方法

@@ -24,6 +24,35 @@ namespace OperateTests
             return dt;
         }
 
+        /// <summary>
+        /// The transfer lists print the selected bill's header from grid columns named by index
+        /// constants; each constant must name the column it reads.
+        /// </summary>
+        [Fact]
+        public void PrintHeaderIndexesNameTheirGridColumns()
+        {
+            // The lists' proxy needs a head-office address; nothing here calls it.
+            System.IO.File.WriteAllText(pos.ClientConfig.XmlAppConfig.MainExePath + "AppConfig.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><AppConfig><Item>" +
+                "<varName>ServerURL</varName><varValue>http://127.0.0.1:1/PosWebServices/</varValue></Item></AppConfig>");
+            Assert.True(pos.ClientConfig.XmlAppConfig.LoadXmlConfig());
+            foreach (BillBaseForm form in new BillBaseForm[] { new TBusSaleForm(), new TBusSaleOutForm() })
+            {
+                using (form)
+                {
+                    form.GetType().GetMethod("InitGrid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                    GarvaLix.WinControls.ExtraGrid grid = (GarvaLix.WinControls.ExtraGrid)typeof(BillBaseForm)
+                        .GetField("mainGrid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                    string[] pairs = { "ColMasterIdNo", "MasterId", "ColOrigName", "OrigName", "ColDestName", "DestName", "ColRemark", "Remark",
+                        "ColOperName", "OprName", "ColCheckName", "CheckerName", "ColChargeName", "ChargerName", "ColAcceptName", "AccepterName" };
+                    for (int i = 0; i < pairs.Length; i += 2)
+                    {
+                        int index = (int)form.GetType().GetField(pairs[i]).GetValue(null);
+                        Assert.Equal(pairs[i + 1], grid.CurTableStyle.GridColumnStyles[index].MappingName);
+                    }
+                }
+            }
+        }
+
         [Fact]
         public void ChargeTakesBillQuantityThenAcceptTakesShipped()
         {
