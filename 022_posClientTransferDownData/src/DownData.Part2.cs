@@ -658,6 +658,7 @@ namespace pos.ClientTransfer.DownData
                     DataRow cliRow = myTable.NewRow();
                     cliRow["disc_type"] = serRow["VipType"];
                     cliRow["type_name"] = serRow["VipTypeName"];
+                    cliRow["up_amount"] = 0;
                     if (upRule != null)
                     {
                         foreach (DataRow ruleRow in upRule.Rows)
