@@ -76,6 +76,16 @@ namespace HqTests
         }
 
         [Fact]
+        public void IncrementalDownloadAfterDownAllReadsVipTypesAndAttributesBack()
+        {
+            DownAll all = FreshDownAll();
+            Assert.True(all.GetTDefVipType() && all.GetTDefAttrib());
+            DownIncre incre = new DownIncre("S001");
+            Assert.True(incre.GetTDefVipType(), "VIP类型");
+            Assert.True(incre.GetTDefAttrib(), "属性");
+        }
+
+        [Fact]
         public void StylePicturesAreListedDatedAndServed()
         {
             ProxyFileUploadDown proxy = new ProxyFileUploadDown();

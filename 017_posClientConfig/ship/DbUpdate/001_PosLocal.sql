@@ -171,6 +171,7 @@ create table TDefAttribDef (
 -- 属性值
 create table TDefAttrib (
    AttribDefId  integer not null,
+   BrandNO      varchar(20),
    AttribCode   varchar(20) COLLATE NOCASE not null,
    AttribName   varchar(50),
    AssNo        varchar(20)
