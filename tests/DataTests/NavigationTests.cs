@@ -37,6 +37,7 @@ namespace DataTests
             Assert.True(sale.IsNode);
             Assert.Equal("POS.exe", sale.DllFile);
             Assert.Equal("pos.WinFacade.MainFormCommon", sale.RunObj);
+            Assert.Equal("pos.WinFacade.MainForm", Find(tv.Nodes, "PA100030").RunObj);
             // Every branch kept under the root leads to at least one function.
             foreach (TreeNode branch in tv.Nodes[0].Nodes)
                 Assert.True(branch.Nodes.Count > 0 || ((SysTreeItemData)branch.Tag).IsNode);
