@@ -3,12 +3,14 @@
 // 登录选项 > 自动更新系统, with the program's path as its argument. It fetches ListData.xml from
 // UpdateServerPath (its update.exe.config, read by VersionChecker) and every file that it lists
 // (column FileName, a path in the program folder) from there into the program folder, then starts
-// the program again.
+// the program again. The program that started it (its parent process, when that runs the program)
+// is ended first, so that one program runs after the update.
 using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using pos.PosVersionLibrary;
 
@@ -23,6 +25,13 @@ namespace updater
             string server = VersionChecker.GetServerPath(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
             try
             {
+                string stat = File.ReadAllText("/proc/self/stat");
+                Process started = Process.GetProcessById(int.Parse(stat.Substring(stat.LastIndexOf(')') + 2).Split(' ')[1]));
+                if (File.ReadAllText("/proc/" + started.Id + "/cmdline").Contains(Path.GetFileName(program)))
+                {
+                    started.Kill();
+                    while (!started.HasExited) Thread.Sleep(100);
+                }
                 using (WebClient wc = new WebClient())
                 {
                     string list = Path.Combine(dir, "ListData.xml");
