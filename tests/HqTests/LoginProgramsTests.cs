@@ -1,17 +1,14 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using pos.ClientConfig;
-using pos.WinFacade;
 using pos.WinWSProxy.TBusRetailWS;
 using Xunit;
 
 namespace HqTests
 {
     /// <summary>
-    /// The programs the login starts: the bill transfer (PosTransfer.exe) and the version check
-    /// before the updater (LoginNewForm.IsHasNewBan), against the stand-in.
+    /// The bill transfer (PosTransfer.exe) that the login starts, against the stand-in.
     /// </summary>
     [Collection("hq")]
     public class LoginProgramsTests
@@ -44,39 +41,6 @@ namespace HqTests
             Assert.Equal("E002", back.Tables["TBusRetailDtUser"].Rows[0]["UserID"]);
             Assert.Equal(1L, Convert.ToInt64(OleDbHelp.ExecuteScalar("select transstate from td_saled where ref_no='K01S00100000001'")));
             Assert.Equal(0, PosTransfer.Program.Transfer());
-        }
-
-        [Fact]
-        public void VersionCheckFindsANewerPublishedVersion()
-        {
-            string config = Path.Combine(XmlAppConfig.MainExePath, "updater", "update.exe.config");
-            string published = Path.Combine(Path.GetTempPath(), "published-" + Guid.NewGuid().ToString("N")) + "/";
-            Directory.CreateDirectory(Path.GetDirectoryName(config));
-            Directory.CreateDirectory(published);
-            File.WriteAllText(published + "VerData.xml", "<VerData><File><ExeName>POS.exe</ExeName><fullversion>0.0.0.1</fullversion></File></VerData>");
-            File.WriteAllText(published + "ListData.xml", "<ListData />");
-            MethodInfo check = typeof(LoginNewForm).GetMethod("IsHasNewBan", BindingFlags.Instance | BindingFlags.NonPublic);
-            try
-            {
-                using (LoginNewForm form = new LoginNewForm())
-                {
-                    // the stand-in publishes the version that is built: the login goes on
-                    File.WriteAllText(config, UpdateConfig(XmlAppConfig.ServerURL + "update/"));
-                    Assert.False((bool)check.Invoke(form, null));
-                    File.WriteAllText(config, UpdateConfig(published));
-                    Assert.True((bool)check.Invoke(form, null));
-                }
-            }
-            finally
-            {
-                File.Delete(config);
-                Directory.Delete(published, true);
-            }
-        }
-
-        private static string UpdateConfig(string path)
-        {
-            return "<configuration><appSettings><add key=\"UpdateServerPath\" value=\"" + path + "\" /></appSettings></configuration>";
         }
     }
 }

@@ -107,13 +107,13 @@ namespace pos.WinFacade
         private bool IsHasNewBan()
         { 
             string serverpath = VersionChecker.GetServerPath(
-                           Path.Combine(XmlAppConfig.MainExePath, StartAUApp.AUFILEFULLNAME + ".config")
+                           Path.Combine(Application.StartupPath, StartAUApp.AUFILEFULLNAME + ".config")
                            );
 
             string verdata = "VerData.xml";
             string listdata = "ListData.xml";
 
-            string localdir = Path.Combine(XmlAppConfig.MainExePath, "updater");
+            string localdir = Path.Combine(Application.StartupPath, "updater");
 
             string serververdata =Path.Combine(serverpath, verdata);
             string serverlistdata = Path.Combine(serverpath, listdata);
