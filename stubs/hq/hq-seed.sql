@@ -160,7 +160,7 @@ insert into TSysBillIdGen (BillType,TypeName,IdCol,InTbl,Format,DateFormat,NumLe
  ('A1406','特殊卡','CardNo','TSpecCard','TK','',4,'');
 insert into TSysGeneralCode (GrpCode,CodeId,CodeDesc,IsView,CanModify) values ('sex',0,'女',1,0),('sex',1,'男',1,0);
 insert into VSpecCard_type (cardtype,typename) values (1,'团购卡'),(2,'礼品卡');
-insert into VSpecCard_status (status,descrpt) values (1,'制卡'),(2,'已发卡'),(3,'停用');
+insert into VSpecCard_status (status,descrpt) values (0,'新建'),(1,'制卡'),(2,'已发卡'),(3,'停用');
 insert into T_Cust_Deliver_Mstr (CustDlvNo,DlvDate,PactNo,Prepay,CarFee,Store,Creator,CreateDate,Opr,OpDate,Status,Memo) values ('FH2612050001','2026-12-05','HT2026001',0,0,'S001','E001','2026-12-05','E001','2026-12-05',100,'');
 insert into T_Cust_Deliver_Det (CustDlvNo,CardSku,Cardno,ConsumerName,Sex,DeptId,Sku,Style,Clr,Size,Fob,Price,Qty) values ('FH2612050001','TK0001-001','TK0001','赵敏',0,'营业部','ST100101M','ST1001','01','M',120,209.3,1);
 insert into TSpecTranMstr (BillNo,OutDate,Orig,Dest,Opr,OpDate,Status,Memo) values ('ZT2026001','2026-12-08','S009','S001','E001','2026-12-08',300,'团购货品调入');

@@ -22,7 +22,7 @@ namespace HqTests
         }
 
         [Fact]
-        public void CardAndDeliveryProceduresUpdateTheStoreAndRefuseWhatIsNotThere()
+        public void CardProceduresUpdateTheStoreAndRefuseWhatIsNotThere()
         {
             ProxyTSpecCustDeliver cust = new ProxyTSpecCustDeliver();
             ProxyTTDbHelper db = new ProxyTTDbHelper();
@@ -39,12 +39,79 @@ namespace HqTests
             Assert.Equal("3", db.ExecuteScalar("select Status from TSpecCard where CardNo='TK0003'").ToString());
             Assert.Equal(-1, Result(cust.RunProc("PAccessCard_PosUseDis", new string[] { "TK9999", "S001", "200", "E001", "1" })));
 
-            // delivery save: the lines are priced at the style's retail price times the actual discount
-            Assert.Equal(1, Result(cust.RunProc("PChgSpecCust_PosUseDis", "FH2612050001", "E001", "1", "0.8", "100")));
-            DataSet bill = cust.GetAllByCustNo("FH2612050001");
-            Assert.Equal(215.2, Convert.ToDouble(bill.Tables["T_Cust_Deliver_Det"].Rows[0]["Price"]));
-            Assert.Equal(100m, Convert.ToDecimal(bill.Tables["T_Cust_Deliver_Mstr"].Rows[0]["Prepay"]));
-            Assert.Equal(-1, Result(cust.RunProc("PChgSpecCust_PosUseDis", "FH0000000000", "E001", "1", "0.8", "100")));
+        }
+
+        /// <summary>A card numbered by the card list's generator, copied from TK0002 with the given status and money.</summary>
+        private static string NewCard(ProxyTSpecCustDeliver cust, DataSet ids, int status, decimal remain, decimal receive)
+        {
+            string no = cust.Proc_GetNewId(ids, "A1406", "", "", 1);
+            DataSet ds = cust.GetAllByCardNo("TK0002");
+            DataTable t = ds.Tables["TSpecCard"];
+            DataRow r = t.NewRow();
+            r.ItemArray = t.Rows[0].ItemArray;
+            r["CardNo"] = no; r["Status"] = status; r["RemainAmount"] = remain; r["ReceiveAmount"] = receive; r["PayAmount"] = 0;
+            t.Rows.Add(r);
+            Assert.True(cust.SaveData_Card(ds));
+            return no;
+        }
+
+        [Fact]
+        public void NewCardIsSavedAsNewAndCardsInUseJoinIntoOne()
+        {
+            ProxyTSpecCustDeliver cust = new ProxyTSpecCustDeliver();
+            ProxyTTDbHelper db = new ProxyTTDbHelper();
+            // the card list (TSpecCardForm) reads the status names; the edit form gives a new card status 0
+            DataSet list = cust.GetCardAllBySql("select a.* from TSpecCard a where a.CardType=2");
+            Assert.Equal("新建", list.Tables["VSpecCard_status"].Select("status=0")[0]["descrpt"]);
+            string fresh = NewCard(cust, list, 0, 100, 100);
+            Assert.Equal("0", db.ExecuteScalar("select Status from TSpecCard where CardNo='" + fresh + "'").ToString());
+
+            // the join form (SpecCardJoinForm): the new card holds the sources' balances, the sources close
+            string a = NewCard(cust, list, 1, 300, 270), b = NewCard(cust, list, 1, 200, 200);
+            string to = cust.Proc_GetNewId(list, "A1406", "", "", 1);
+            Assert.Equal(1, Result(cust.RunProc("PJoinCard", a + "," + b, a, to, "E001", "500", "470", "0.94", "0.8", "1")));
+            DataRow card = cust.GetAllByCardNo(to).Tables["TSpecCard"].Rows[0];
+            Assert.Equal(new object[] { 500m, 470m, 0.94m, 1, "钱多", a + "," + b }, new object[] { Convert.ToDecimal(card["RemainAmount"]),
+                Convert.ToDecimal(card["ReceiveAmount"]), Convert.ToDecimal(card["Discount"]), Convert.ToInt32(card["Status"]), card["CardName"], card["OrigCards"] });
+            Assert.Equal("3 0", db.ExecuteDataSet("select Status || ' ' || cast(RemainAmount as integer) from TSpecCard where CardNo='" + b + "'").Tables[0].Rows[0][0]);
+            // closed cards and a card not in use join no more
+            Assert.Equal(-1, Result(cust.RunProc("PJoinCard", a + "," + b, a, to + "9", "E001", "0", "0", "1", "1", "0")));
+            Assert.Equal(-1, Result(cust.RunProc("PJoinCard", to + "," + fresh, to, to + "9", "E001", "0", "0", "1", "1", "0")));
+        }
+
+        [Fact]
+        public void DeliveryBillIsNumberedSavedAndKeepsTheContractPrice()
+        {
+            ProxyTSpecCustDeliver cust = new ProxyTSpecCustDeliver();
+            // TCustDeliverEditForm numbers the bill, saves it at the contract's price, then sets the top-up
+            string no = cust.Proc_GetNewId(cust.GetAllByCardNo("TK0001"), "A1414", "", "", 1);
+            Assert.Equal("FH" + DateTime.Now.ToString("yyMMdd") + "0001", no);
+            DataSet bill = new DataSet();
+            DataTable m = bill.Tables.Add("T_Cust_Deliver_Mstr");
+            m.Columns.Add("CustDlvNo"); m.Columns.Add("PactNo"); m.Columns.Add("Store"); m.Columns.Add("Status", typeof(int));
+            m.Rows.Add(no, "HT2026001", "S001", 0);
+            DataTable d = bill.Tables.Add("T_Cust_Deliver_Det");
+            d.Columns.Add("CustDlvNo"); d.Columns.Add("CardSku"); d.Columns.Add("Cardno"); d.Columns.Add("Sku"); d.Columns.Add("Style");
+            d.Columns.Add("Price", typeof(decimal)); d.Columns.Add("Qty", typeof(int));
+            d.Rows.Add(no, "TK0001-002", "TK0001", "ST100101M", "ST1001", 209.3m, 2);
+            Assert.True(cust.SaveData_CustDeliverMstrAndDet(bill));
+            Assert.Equal(1, Result(cust.RunProc("PChgSpecCust_PosUseDis", no, "E001", "1", "0.7", "100")));
+            DataSet print = cust.GetAllByCustNo4Print(no);
+            Assert.Equal(209.3, Convert.ToDouble(print.Tables["T_Cust_Deliver_Det"].Rows[0]["Price"]));
+            Assert.Equal(100m, Convert.ToDecimal(print.Tables["T_Cust_Deliver_Mstr"].Rows[0]["Prepay"]));
+            Assert.Equal("TK0001", print.Tables["TSpecCard"].Rows[0]["CardNo"]);
+            Assert.Equal(-1, Result(cust.RunProc("PChgSpecCust_PosUseDis", "FH0000000000", "E001", "1", "0.7", "100")));
+        }
+
+        [Fact]
+        public void TransferInLinesCarryTheirOrderLineAndAreAcceptedOnce()
+        {
+            ProxyTSpecTranMstr tran = new ProxyTSpecTranMstr();
+            DataRow line = tran.GetDataDtByBillId_TSpecTranDet("ZT2026001").Tables["TSpecTranDet"].Rows[0];
+            Assert.Equal(new object[] { "ST100101M", "ST1001", "01", "M", "赵敏", "营业部", 209.3 },
+                new[] { line["Sku"], line["Style"], line["Clr"], line["Size"], line["ConsumerName"], line["DeptId"], Convert.ToDouble(line["Price"]) });
+            Assert.True(tran.AcceptBill("ZT2026001", "E001"));
+            Assert.False(tran.AcceptBill("ZT2026001", "E001"));
         }
     }
 }

@@ -2,10 +2,10 @@
 // calls: TSpecCustDeliverPWS (delivery bills, special cards and their payments) and
 // TSpecTranMstrInPWS (special transfers in), on the statements of 025's TSpecCustDeliverDA and
 // TSpecTranMstrInDA. Of head office's procedures (not in the tree) GetNewId (bill numbers from
-// TSysBillIdGen), PACPSpecTran (accept a transfer) and the three that 031's card money edit, card
-// make and delivery save call (PAccessCard_PosUseDis, PMakeCard_Store, PChgSpecCust_PosUseDis) are
-// written here from their callers; RunProc answers the others (PJoinCard, PPosCard_UseDis) with
-// nothing.
+// TSysBillIdGen), PACPSpecTran (accept a transfer) and the four that 031's card money edit, card
+// make, delivery save and card join call (PAccessCard_PosUseDis, PMakeCard_Store,
+// PChgSpecCust_PosUseDis, PJoinCard) are written here from their callers; RunProc answers the other
+// (PPosCard_UseDis) with nothing.
 using System;
 using System.Data;
 using System.Web.Services;
@@ -204,7 +204,7 @@ namespace HqStandIn
 
         /// <summary>
         /// 执行总部的存储过程。GetNewId（参数：单号列、表、前缀、日期格式、流水位数、条件）答复一张一行
-        /// 一列的表 "Default"；卡与发货单的三个过程答复一行（结果，消息），结果 1 为成功、-1 为失败；
+        /// 一列的表 "Default"；卡与发货单的四个过程答复一行（结果，消息），结果 1 为成功、-1 为失败；
         /// 别的过程不在替身中，答复为空。
         /// </summary>
         [WebMethod]
@@ -218,6 +218,7 @@ namespace HqStandIn
                     case "PAccessCard_PosUseDis": if (values.Length >= 5) proc = AccessCard; break;
                     case "PMakeCard_Store": proc = MakeCard; break;
                     case "PChgSpecCust_PosUseDis": if (values.Length >= 5) proc = ChgSpecCust; break;
+                    case "PJoinCard": if (values.Length >= 9) proc = JoinCard; break;
                 }
                 if (proc != null) return ProcResult(procName, values, proc);
             }
@@ -284,7 +285,7 @@ namespace HqStandIn
 
         /// <summary>
         /// 发货单改用实际折扣（PChgSpecCust_PosUseDis）：发货单号、用户、标志、实际折扣、充值金额。
-        /// 各明细的价格为门店客户的款号零售价乘实际折扣，单的预付款为充值金额，并记下操作人。
+        /// 单的预付款为充值金额，并记下操作人；明细保留客户端送来的（合同的）价格。
         /// </summary>
         private static string ChgSpecCust(SqliteConnection c, object[] v)
         {
@@ -293,9 +294,32 @@ namespace HqStandIn
             decimal.TryParse(Convert.ToString(v[4]), out amt);
             if (HqDb.Exec(c, "update T_Cust_Deliver_Mstr set Prepay=@Amt,Opr=@User,OpDate=getdate() where CustDlvNo=@No",
                 "@Amt", amt, "@User", Convert.ToString(v[1]), "@No", no) == 0) return "发货单［" + no + "］不存在！";
-            HqDb.Exec(c, "update T_Cust_Deliver_Det set Price=round(ifnull((select p.Price from TAccStylePrice p inner join TDefStore s on s.BuyerId=p.BuyerId" +
-                " inner join T_Cust_Deliver_Mstr m on m.Store=s.Store where m.CustDlvNo=T_Cust_Deliver_Det.CustDlvNo and p.Style=T_Cust_Deliver_Det.Style),Price)*@Dis,2)" +
-                " where CustDlvNo=@No", "@Dis", Convert.ToDouble(v[3]), "@No", no);
+            return null;
+        }
+
+        /// <summary>
+        /// 合卡（PJoinCard）：源卡（逗号分隔）、参考卡、新卡号、用户、卡面余额、实存余额、卡面折扣、补差折扣、
+        /// 锁定款号。源卡须都在用（状态 1），参考卡为其一；新卡照参考卡的客户、合同、姓名等建立，卡面金额与
+        /// 余额为各源卡余额之和，实收为各源卡实收减实扣之和，折扣、补差折扣与锁定款号取客户端所给，并记下
+        /// 源卡；源卡余额清零、停用（状态 3）。
+        /// </summary>
+        private static string JoinCard(SqliteConnection c, object[] v)
+        {
+            string cards = Convert.ToString(v[0]);
+            const string inCards = " from TSpecCard where Status=1 and instr(',' || @Cards || ',', ',' || CardNo || ',') > 0";
+            if (Convert.ToInt32(HqDb.Scalar(c, "select count(*)" + inCards, "@Cards", cards)) != cards.Split(',').Length
+                || HqDb.Scalar(c, "select CardNo" + inCards + " and CardNo=@From", "@Cards", cards, "@From", Convert.ToString(v[1])) == null)
+                return "源卡［" + cards + "］不全是在用的卡！";
+            decimal dis, supDis;
+            decimal.TryParse(Convert.ToString(v[6]), out dis);
+            decimal.TryParse(Convert.ToString(v[7]), out supDis);
+            HqDb.Exec(c, "insert into TSpecCard (ConsumerNo,PactNo,CardNo,CardName,Mobil,Dept,CardType,CardInfo,TotalAmount,Expenditure,SupDis,CanSaleProm,CanChange,IsSurvey,IsPrint," +
+                "ReadMe,Addr,EndDate,MakeCard,MakeDate,Status,RemainAmount,Discount,ReceiveAmount,PayAmount,MarkDis,OrigCards)" +
+                " select ConsumerNo,PactNo,@To,CardName,Mobil,Dept,CardType,CardInfo,(select sum(RemainAmount)" + inCards + "),0,@SupDis,CanSaleProm,@CanChange,IsSurvey,IsPrint," +
+                "ReadMe,Addr,EndDate,@User,getdate(),1,(select sum(RemainAmount)" + inCards + "),@Dis,(select sum(ifnull(ReceiveAmount,0)-ifnull(PayAmount,0))" + inCards + "),0,@Dis,@Cards" +
+                " from TSpecCard where CardNo=@From", "@To", Convert.ToString(v[2]), "@SupDis", supDis, "@CanChange", Convert.ToString(v[8]) == "1" ? 1 : 0,
+                "@User", Convert.ToString(v[3]), "@Dis", dis, "@Cards", cards, "@From", Convert.ToString(v[1]));
+            HqDb.Exec(c, "update TSpecCard set Status=3,RemainAmount=0 where CardNo in (select CardNo" + inCards + ")", "@Cards", cards);
             return null;
         }
 
@@ -315,7 +339,8 @@ namespace HqStandIn
         [WebMethod]
         public DataSet GetDataDtByBillId_TSpecTranDet(string billno)
         {
-            return Query("TSpecTranMstrInData", "TSpecTranDet", "select * from TSpecTranDet where BillNo=@BillNo", "@BillNo", billno);
+            return Query("TSpecTranMstrInData", "TSpecTranDet", "select a.*,b.Sku,b.Style,b.Clr,b.Size,b.ConsumerName,b.DeptName as DeptId,b.Price from TSpecTranDet a" +
+                " left join TSpecGrpOrderStyle b on b.CardNo=a.CardNo and b.CardSku=a.CardSku where a.BillNo=@BillNo", "@BillNo", billno);
         }
 
         [WebMethod]
