@@ -112,7 +112,7 @@ insert into TBusRetailDt (DetailId,MasterId,Sku,Qty,Fob,DPrice,Price,FPrice,DAmo
 insert into TBusRetailDtPw (FlowNo,MasterId,Line,PayWay,PayAmount,PrePayId) values (1,'S001R00000001',1,1,538,'');
 
 insert into VDefAdjType (AdjType,AdjTypeName,IsSystem) values (1,'盘盈调整',1),(2,'报损',1);
-insert into VDefPandType (PandType,PandTypeName) values (1,'全盘'),(2,'抽盘');
+insert into VDefPandType (PandType,PandTypeName) values (1,'全盘'),(2,'抽盘'),(4,'部分盘点');
 insert into VDefTranType (TranType,TranTypeName,IsSystem) values (1,'补货调拨',1),(2,'退仓调拨',1);
 insert into VDefSaleType (SaleType,SaleTypeName,IsSystem) values (1,'新品配货',1),(2,'补货配货',1);
 insert into TBusAdj (MasterId,BillDate,Store,AdjType,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values

@@ -64,25 +64,34 @@ namespace HqTests
             Assert.Equal(1, Convert.ToInt32(pand.GetDataByBillId(id).Tables["TBusPand"].Rows[0]["Charged"]));
         }
 
-        [Fact]
-        public void NewStockTakeIsMadeFromItsUploadedBoxesWhichARetryReplaces()
+        /// <summary>
+        /// The pick form's (029) counted boxes (box number, SKU, quantity) under a bill head office has
+        /// not seen: the head and the lines to upload.
+        /// </summary>
+        private static DataSet[] Boxes(ProxyTBusBox box, string id, params object[][] lines)
         {
-            // the pick form (029) uploads the counted boxes under a bill head office has not seen
-            const string id = "S001B00000001";
-            ProxyTBusBox box = new ProxyTBusBox();
             DataSet main = box.GetDataByMasterIdPrice(id, "B001");
             DataSet dt = box.GetDataByMasterIdPrice(id, "B001");
             main.Tables["TBusBox"].Rows.Add(main.Tables["TBusBox"].NewRow());
-            main.Tables["TBusBox"].Rows[0]["MasterId"] = id; main.Tables["TBusBox"].Rows[0]["BoxCount"] = 2;
-            foreach (object[] r in new[] { new object[] { 1, "ST100101S", 3 }, new object[] { 2, "ST100101S", 2 }, new object[] { 2, "ST100101M", 4 } })
+            main.Tables["TBusBox"].Rows[0]["MasterId"] = id; main.Tables["TBusBox"].Rows[0]["BoxCount"] = lines.Max(r => (int)r[0]);
+            foreach (object[] r in lines)
             {
                 DataRow d = dt.Tables["TBusBoxDt"].NewRow();
                 d["MasterId"] = id; d["BoxNo"] = r[0]; d["Sku"] = r[1]; d["Qty"] = r[2];
                 dt.Tables["TBusBoxDt"].Rows.Add(d);
             }
-            Assert.True(box.SaveData(main, dt));
+            return new[] { main, dt };
+        }
+
+        [Fact]
+        public void NewStockTakeIsMadeFromItsUploadedBoxesWhichARetryReplaces()
+        {
+            const string id = "S001B00000001";
+            ProxyTBusBox box = new ProxyTBusBox();
+            DataSet[] b = Boxes(box, id, new object[] { 1, "ST100101S", 3 }, new object[] { 2, "ST100101S", 2 }, new object[] { 2, "ST100101M", 4 });
+            Assert.True(box.SaveData(b[0], b[1]));
             // every row goes again as new on a retry and replaces the bill's boxes
-            Assert.True(box.SaveData(main, dt));
+            Assert.True(box.SaveData(b[0], b[1]));
             Assert.Equal(3, box.GetDataByMasterIdPrice(id, "B001").Tables["TBusBoxDt"].Rows.Count);
 
             ProxyTBusPand pand = new ProxyTBusPand();
@@ -93,6 +102,25 @@ namespace HqTests
             Assert.True(pand.GetSumBillData(id, out preqty, out docqty, out qty));
             // counted 5 + 4 of ST1001, whose four SKUs hold 10 + 12 + 8 + 5 in stock
             Assert.Equal(new[] { 9, 35, -26 }, new[] { preqty, docqty, qty });
+        }
+
+        [Fact]
+        public void PartialStockTakeComparesOnlyTheCountedSkus()
+        {
+            // the analysis form (NewTBusPandLocalNewAnalyseForm) uploads the boxes, sets type 4, then analyses
+            const string id = "S001B00000004";
+            ProxyTBusBox box = new ProxyTBusBox();
+            DataSet[] b = Boxes(box, id, new object[] { 1, "ST100101S", 7 }, new object[] { 1, "ST100204S", 5 });
+            Assert.True(box.SaveData(b[0], b[1]));
+            ProxyTBusPand pand = new ProxyTBusPand();
+            Assert.True(pand.ServerAnalyseData(id, "S001", 4, ""));
+            int preqty, docqty, qty;
+            Assert.True(pand.GetSumBillData(id, out preqty, out docqty, out qty));
+            // the two counted SKUs hold 10 + 6 in stock; the store's other stock is left out
+            Assert.Equal(new[] { 12, 16, -4 }, new[] { preqty, docqty, qty });
+            // the bill list (TBusPandQueryForm) names its type
+            Assert.Equal("部分盘点", pand.GetDataBySQL("select d.PandTypeName from TBusPand a left join VDefPandType d on a.PandType = d.PandType where a.MasterId='" + id + "'")
+                .Tables["TBusPand"].Rows[0]["PandTypeName"]);
         }
 
         [Fact]
@@ -114,10 +142,13 @@ namespace HqTests
             Assert.Equal("2026-12-13", back["InDate"]);
             DataRow line = sale.GetDataDtByBillId(id).Tables["TBusSaleDt"].Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { 6, 6, 5 }, new[] { Convert.ToInt32(line["PreQty"]), Convert.ToInt32(line["QtyOut"]), Convert.ToInt32(line["QtyIn"]) });
+            // the bill lists (TBusSaleForm) price the quantities at the line's DPrice, which the save keeps
+            Assert.Equal(5 * 459.0, Convert.ToDouble(sale.GetDataBySql("select sum(b1.QtyIn * b1.DPrice) as TDAmountIn from TBusSaleDt b1 where b1.MasterId='" + id + "'")
+                .Tables["TBusSale"].Rows[0]["TDAmountIn"]));
         }
 
         [Fact]
-        public void AdjustmentBillLinesAreEditedAndDeletedByTheirDetailId()
+        public void AdjustmentBillLinesAreEditedByTheirDetailIdThenCheckedOnce()
         {
             ProxyTBusAdj adj = new ProxyTBusAdj();
             string id = adj.GetNewMasterId("S002");
@@ -143,6 +174,11 @@ namespace HqTests
             DataRow only = adj.GetListDtByBillId(id).Tables["TBusAdjDt"].Rows.Cast<DataRow>().Single();
             Assert.Equal(3, Convert.ToInt32(only["Qty"]));
             Assert.Equal(keep["DetailId"], only["DetailId"]);
+            // checked once, then neither checked again nor abolished
+            Assert.False(adj.UnCheckBill(id));
+            Assert.True(adj.CheckBill(id, "E004"));
+            Assert.False(adj.CheckBill(id, "E004"));
+            Assert.False(adj.AbolishBill(id));
         }
 
         [Fact]

@@ -201,9 +201,9 @@ namespace HqStandIn
         /// 按行状态保存客户端送来的表（同 SqlDataAdapter.Update）：新增行插入，修改行按主键更新
         /// （无主键的表按新行插入），删除行按主键删除。只写库表里有的列；插入时空值不写，列取库表的
         /// 缺省值。identity 为总部自增的明细号列（如 DetailId）时按它更新、删除，新行没有号时取表中
-        /// 最大号加一。返回写入的行数。
+        /// 最大号加一。给了 updates 时修改行只写其中的列。返回写入的行数。
         /// </summary>
-        public static int SaveTable(SqliteConnection conn, SqliteTransaction tx, DataTable data, string table, string identity = null)
+        public static int SaveTable(SqliteConnection conn, SqliteTransaction tx, DataTable data, string table, string identity = null, params string[] updates)
         {
             if (data == null) return 0;
             List<string> cols, keys;
@@ -234,10 +234,12 @@ namespace HqStandIn
                         sb.Append("update [" + table + "] set ");
                         for (int i = 0; i < use.Count; i++)
                         {
-                            if (i > 0) sb.Append(",");
+                            if (updates.Length > 0 && Array.IndexOf(updates, use[i].ColumnName) < 0) continue;
+                            if (cmd.Parameters.Count > 0) sb.Append(",");
                             sb.Append("[" + use[i].ColumnName + "]=@v" + i);
                             cmd.Parameters.Add(new SqliteParameter("@v" + i, ToDb(row[use[i]])));
                         }
+                        if (cmd.Parameters.Count == 0) continue;
                         sb.Append(" where ");
                     }
                     else

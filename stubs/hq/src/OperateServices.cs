@@ -212,7 +212,7 @@ namespace HqStandIn
         /// 按本店库存补全盘点明细（PInsBoxPandDt）：单号还没有盘点单时（新盘点只上传了装箱明细），先以
         /// 本店、今天建单，明细为该单装箱明细（TBusBoxDt）按货号合计的实盘数。styles 为逗号分隔的款号，
         /// 空时为全部款号；单上这些款号的货号以库存为账面数（DocQty，没有库存为 0），差异数 = 实盘数
-        /// （PreQty）- 账面数；有库存而不在单上的货号以实盘 0 加入。
+        /// （PreQty）- 账面数；有库存而不在单上的货号以实盘 0 加入，部分盘点（pandtype 4）只比较盘到的货号。
         /// </summary>
         [WebMethod]
         public bool ServerAnalyseData(string billid, string storeid, int pandtype, string styles)
@@ -234,7 +234,7 @@ namespace HqStandIn
                 HqDb.Exec(c, "update TBusPandDt set DocQty=" + stock + ",Qty=ifnull(PreQty,0)-" + stock +
                     " where MasterId=@Id and Sku in (select k.Sku from TDefSku k where " + inStyles + ")",
                     "@Store", storeid, "@Id", billid, "@Styles", S(styles));
-                HqDb.Exec(c, "insert into TBusPandDt (DetailId,MasterId,Sku,Style,PreQty,DocQty,AdjQty,Qty)" +
+                if (pandtype != 4) HqDb.Exec(c, "insert into TBusPandDt (DetailId,MasterId,Sku,Style,PreQty,DocQty,AdjQty,Qty)" +
                     " select (select ifnull(max(DetailId),0) from TBusPandDt) + row_number() over (order by s.Sku),@Id,s.Sku,k.Style,0,s.Qty,0,-s.Qty" +
                     " from TAccStock s inner join TDefSku k on k.Sku=s.Sku where s.Store=@Store and s.Qty<>0 and " + inStyles +
                     " and s.Sku not in (select Sku from TBusPandDt where MasterId=@Id)",
@@ -310,14 +310,14 @@ namespace HqStandIn
                 " group by a.DetailId,a.MasterId,a.Sku,a.PreQty,a.QtyOut,a.QtyIn,a.Diff,b.PName,c.Style,c.StyleName,b.Clr,b.Size,f.Price,c.SizeGId", "@Id", billid);
         }
 
-        /// <summary>保存配货单：表头按单号（验收时的入库日期），明细按明细号（出库、入库数量）。</summary>
+        /// <summary>保存配货单（同 025 的 TBusSaleDA）：表头按单号只改入库日期（验收时），明细按明细号只改出库、入库数量。</summary>
         [WebMethod]
         public bool SaveData(DataSet maindata, DataSet tmpdata)
         {
             return InTransaction((c, tx) =>
             {
-                HqDb.SaveTable(c, tx, TableOf(maindata, "TBusSale"), "TBusSale");
-                HqDb.SaveTable(c, tx, TableOf(tmpdata, "TBusSaleDt"), "TBusSaleDt", "DetailId");
+                HqDb.SaveTable(c, tx, TableOf(maindata, "TBusSale"), "TBusSale", null, "InDate");
+                HqDb.SaveTable(c, tx, TableOf(tmpdata, "TBusSaleDt"), "TBusSaleDt", "DetailId", "QtyOut", "QtyIn");
                 return true;
             });
         }
