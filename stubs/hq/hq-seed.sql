@@ -79,6 +79,10 @@ insert into TDefVip (VipNo,CardNo,VipType,IdNo,VipName,VipEName,Score,Sex,Birthd
 insert into TAccVip (VipNo,EnterDate,TAmount,TTimes) values ('S0010001','2025-01-01',1200,3),('S0010002','2025-03-01',5600,9),('S0020001','2025-05-01',300,1);
 insert into TDefCard (CardNo,BaseAmt,status,StartDate,EndDate) values ('C0001',500,2,'2025-01-01','2099-12-31'),('C0002',2000,2,'2025-03-01','2099-12-31');
 insert into TBusDeposit (CustomerNo,CustomerName,Amount,UseAmount,Status) values ('D0001','陈静',1000,200,1);
+-- 储值卡的两笔消费（同 MainFormCommon 的 POS消费 记录），合计为已用的 200。
+insert into TBusDepositLog (CardNo,LogDate,Active,Creater,CreateDate,Memo,Amt) values
+ ('D0001','2026-11-20 15:30:00','POS消费','E002','2026-11-20 15:30:00','储值卡[D0001][2026-11-20 15:30:00]在[上海南京路店]消费刷卡金额[120]',120),
+ ('D0001','2026-12-01 10:15:00','POS消费','E002','2026-12-01 10:15:00','储值卡[D0001][2026-12-01 10:15:00]在[上海南京路店]消费刷卡金额[80]',80);
 
 -- 促销：全场（$ALL）九折，S001 另有满 500 减 50。
 insert into TDefPosDis (FlowNo,PosDisName,Describe,DisType,VipCondition,SkuCondition,ExeType,ExeContent,Message,DateBegin,DateEnd,Store,NoVipDisc,Creater,CreateTime,ConditionDes,Abolished,IsPrstVouch,VouchBatchId,VouchParValue,SendAmt,TimeBegin,TimeEnd,status,DisTypeForCustomer,IsManType,MonthDay,Weeks,KouMaxAmt,IsOneVouch) values

@@ -74,5 +74,16 @@ namespace HqTests
             Assert.Equal(new[] { "2026-12-01 326", "2026-12-02 150" },
                 month.Rows.Cast<DataRow>().Select(r => r["SysDate"] + " " + r["CustCnt"]).ToArray());
         }
+
+        [Fact]
+        public void DepositCardsSpendingLogMakesUpItsUsedAmount()
+        {
+            // the deposit card list (TBusDepositListForm) and its spending detail, read through the pass-through
+            ProxyTTDbHelper db = new ProxyTTDbHelper();
+            DataTable log = db.ExecuteDataSet("select CardNo,LogDate,Active,Amt,Memo from TBusDepositLog where CardNo='D0001' order by LogDate").Tables[0];
+            Assert.NotEmpty(log.Rows);
+            Assert.Equal(Convert.ToDecimal(db.ExecuteScalar("select UseAmount from TBusDeposit where CustomerNo='D0001'")),
+                log.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Amt"])));
+        }
     }
 }
