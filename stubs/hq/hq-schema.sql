@@ -1049,3 +1049,7 @@ create trigger [TDefStore_rv_insert] after insert on [TDefStore] begin update [T
 create trigger [TDefStore_rv_update] after update on [TDefStore] begin update [TSysRowVers] set [CurrentRow]=[CurrentRow]+1; update [TDefStore] set [RowVers]=(select [CurrentRow] from [TSysRowVers]) where rowid=new.rowid; end;
 create trigger [TDefVouchers_rv_insert] after insert on [TDefVouchers] begin update [TSysRowVers] set [CurrentRow]=[CurrentRow]+1; update [TDefVouchers] set [RowVers]=(select [CurrentRow] from [TSysRowVers]) where rowid=new.rowid; end;
 create trigger [TDefVouchers_rv_update] after update on [TDefVouchers] begin update [TSysRowVers] set [CurrentRow]=[CurrentRow]+1; update [TDefVouchers] set [RowVers]=(select [CurrentRow] from [TSysRowVers]) where rowid=new.rowid; end;
+-- 门店序列号：总部替身不发放任何序列号。客户端直传的 SQL 也写不进可匹配的值：每次插入、修改后，不以空格开头
+-- 或不长于序列号输入框 50 个字符的 POSSerialNo（StoreSerialForm 与框中去掉首尾空白的文字相比）换成随机的不可匹配值。
+create trigger [TDefStore_serial_insert] after insert on [TDefStore] when new.[POSSerialNo] is null or substr(new.[POSSerialNo],1,1)<>' ' or length(new.[POSSerialNo])<=50 begin update [TDefStore] set [POSSerialNo]=' '||hex(randomblob(32)) where rowid=new.rowid; end;
+create trigger [TDefStore_serial_update] after update on [TDefStore] when new.[POSSerialNo] is null or substr(new.[POSSerialNo],1,1)<>' ' or length(new.[POSSerialNo])<=50 begin update [TDefStore] set [POSSerialNo]=' '||hex(randomblob(32)) where rowid=new.rowid; end;

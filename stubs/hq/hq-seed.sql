@@ -5,7 +5,7 @@ insert into TDefBuyer (BuyerId,BuyerType,BuyerUp,BuyerName,BuyerFName,Discount,S
  ('B001',1,'00000','上海直营','上海直营公司',1.0,0,'王经理','021-55550001','上海市黄浦区南京东路100号'),
  ('B002',1,'00000','北京直营','北京直营公司',1.0,0,'赵经理','010-55550002','北京市东城区王府井大街8号');
 
--- POSSerialNo：总部替身不发放任何门店序列号。值以空格开头且长于序列号输入框的 50 个字符，没有可输入的序列号与之相同。
+-- POSSerialNo：总部替身不发放任何门店序列号。值以空格开头且长于序列号输入框的 50 个字符，没有可输入的序列号与之相同（hq-schema.sql 的触发器在每次写入时保持如此）。
 insert into TDefStore (Store,StoreName,BuyerId,Area,City,StoreType,StoreFlag,CanOrig,CanDest,CanRetail,POSSerialNo,LockCash,Address,Phone,LinkMan,Remark,Closed,Visualize,MarkDis,ScoreStart,ScoreEnd,Center,Filiale,Dest) values
  ('S001','上海南京路店','B001','华东','上海',1,1,1,1,1,' '||hex(randomblob(32)),0,'上海市黄浦区南京东路100号','021-55551001','李店长','旗舰店',0,1,1.0,'2020-01-01','2099-12-31',0,1,1),
  ('S002','北京王府井店','B002','华北','北京',1,1,1,1,1,' '||hex(randomblob(32)),0,'北京市东城区王府井大街8号','010-55551002','周店长','',0,1,1.0,'2020-01-01','2099-12-31',0,1,1),

@@ -76,6 +76,41 @@ namespace HqTests
         }
 
         [Fact]
+        public void IncrementalDownloadBringsOnlyWhatChangedSinceTheLastWindow()
+        {
+            Assert.True(FreshDownAll().GetTDefVip());
+            DownIncre inc = new DownIncre("S002");
+            Assert.True(inc.UpdateRowVersAfterDown(true));
+            Assert.True(inc.UpdateRowVersBeforeDown());
+            Assert.True(inc.UpdateRowVersBeforeDown());
+            Assert.True(new ProxyTTDbHelper().ExecuteNonQuery("update TDefVip set Mobil='13911112222' where VipNo='S0010002'"));
+            Local("update tc_customer set vip_name='改名' where card_no='C0001'");
+            Assert.True(inc.UpdateRowVersBeforeDown());
+            Assert.True(inc.GetTDefVip());
+            Assert.Equal("13911112222", Local("select fax from tc_customer where card_no='C0002'"));
+            Assert.Equal("改名", Local("select vip_name from tc_customer where card_no='C0001'"));
+        }
+
+        [Fact]
+        public void StoreSerialNeverMatchesWhateverThePassThroughWrites()
+        {
+            // StoreSerialForm reads the store (033 ProxyTDefStore) and compares POSSerialNo with the trimmed
+            // text of its 50-character box; the client's pass-through SQL tries to write a serial that would match
+            Assert.True(new ProxyTTDbHelper().ExecuteNonQuery("update TDefStore set POSSerialNo='ABC123' where Store='S001';" +
+                "update TDefStore set POSSerialNo=null where Store='S002';insert into TDefStore (Store,StoreName,CanRetail,Closed,POSSerialNo) values ('S100','新店',1,0,'')"));
+            foreach (string store in new[] { "S001", "S002", "S100" })
+            {
+                DataRow row = new ProxyTDefStore().GetDataOne(store).Tables["TDefStore"].Rows[0];
+                string serial = row["POSSerialNo"].ToString();
+                Assert.True(serial.Length > 50 && serial != serial.Trim(), store + ": " + serial);
+            }
+            // the form then records the refused install
+            ProxyTSysTrans trans = new ProxyTSysTrans();
+            Assert.True(trans.UpdateSetupState(false, "S001"));
+            Assert.Equal(0, Convert.ToInt32(trans.GetDataByStore("S001").Tables["TSysTrans"].Rows[0]["IsSetup"]));
+        }
+
+        [Fact]
         public void StylePicturesAreListedDatedAndServed()
         {
             ProxyFileUploadDown proxy = new ProxyFileUploadDown();
@@ -115,6 +150,8 @@ namespace HqTests
             d.Columns.Add("MasterId"); d.Columns.Add("Sku"); d.Columns.Add("Qty", typeof(int)); d.Columns.Add("FAmount", typeof(double));
             d.Rows.Add(id, "ST100101L", 1, 299.0);
             Assert.True(ws.SaveDataAllNew2(bill, dt, new DataSet(), new DataSet(), new DataSet()));
+            // the same bill again is refused as a whole
+            Assert.False(ws.SaveDataAllNew2(bill, dt, new DataSet(), new DataSet(), new DataSet()));
 
             TBusRetailData back = ws.GetDataByMasterId(id);
             Assert.Equal("S002", back.Tables["TBusRetail"].Rows[0]["Store"]);

@@ -1,17 +1,13 @@
 using System;
-using System.Data;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Text;
-using System.Xml;
 using Xunit;
 
 namespace HqTests
 {
     /// <summary>
     /// Starts the head-office stand-in (stubs/hq/start.sh) on a port of its own with its own store,
-    /// and calls its web methods with SOAP 1.1 envelopes as the client's proxies send them.
+    /// for the client's proxies (033) pointed at it by UseClientSettings.
     /// </summary>
     public class HqFixture : IDisposable
     {
@@ -66,76 +62,6 @@ namespace HqTests
         {
             Shell("stop.sh", "");
             try { Directory.Delete(_tmp, true); } catch { }
-        }
-
-        /// <summary>
-        /// Calls path's web method; args are name/value pairs (string, int, bool or DataSet).
-        /// Returns the response element of the method.
-        /// </summary>
-        public XmlElement Call(string path, string ns, string method, params object[] args)
-        {
-            StringBuilder sb = new StringBuilder();
-            XmlWriterSettings ws = new XmlWriterSettings { OmitXmlDeclaration = true };
-            using (XmlWriter w = XmlWriter.Create(sb, ws))
-            {
-                w.WriteStartElement("soap", "Envelope", "http://schemas.xmlsoap.org/soap/envelope/");
-                w.WriteStartElement("soap", "Body", "http://schemas.xmlsoap.org/soap/envelope/");
-                w.WriteStartElement(method, ns);
-                for (int i = 0; i + 1 < args.Length; i += 2)
-                {
-                    w.WriteStartElement((string)args[i], ns);
-                    DataSet ds = args[i + 1] as DataSet;
-                    if (ds != null)
-                    {
-                        ds.WriteXmlSchema(w);
-                        ds.WriteXml(w, XmlWriteMode.DiffGram);
-                    }
-                    else if (args[i + 1] is bool) w.WriteString((bool)args[i + 1] ? "true" : "false");
-                    else w.WriteString(Convert.ToString(args[i + 1]));
-                    w.WriteEndElement();
-                }
-                w.WriteEndElement();
-                w.WriteEndElement();
-                w.WriteEndElement();
-            }
-            HttpWebRequest rq = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + "/PosWebServices/" + path);
-            rq.Method = "POST";
-            rq.ContentType = "text/xml; charset=utf-8";
-            rq.Headers["SOAPAction"] = "\"" + ns.TrimEnd('/') + "/" + method + "\"";
-            byte[] body = Encoding.UTF8.GetBytes(sb.ToString());
-            using (Stream s = rq.GetRequestStream()) s.Write(body, 0, body.Length);
-            XmlDocument doc = new XmlDocument();
-            using (WebResponse rs = rq.GetResponse())
-            using (Stream s = rs.GetResponseStream())
-                doc.Load(s);
-            XmlNamespaceManager nm = new XmlNamespaceManager(doc.NameTable);
-            nm.AddNamespace("m", ns);
-            return (XmlElement)doc.SelectSingleNode("//m:" + method + "Response", nm);
-        }
-
-        /// <summary>The method's result as text.</summary>
-        public string Text(string path, string ns, string method, params object[] args)
-        {
-            XmlElement r = Call(path, ns, method, args);
-            return r[method + "Result", ns] == null ? null : r[method + "Result", ns].InnerText;
-        }
-
-        /// <summary>The method's DataSet result (schema and diffgram), null when it answered nothing.</summary>
-        public DataSet Data(string path, string ns, string method, params object[] args)
-        {
-            XmlElement res = Call(path, ns, method, args)[method + "Result", ns];
-            if (res == null) return null;
-            DataSet ds = new DataSet();
-            using (XmlReader xr = new XmlNodeReader(res))
-            {
-                xr.MoveToContent();
-                xr.ReadStartElement();
-                xr.MoveToContent();
-                if (xr.LocalName == "schema") ds.ReadXmlSchema(xr);
-                xr.MoveToContent();
-                if (xr.LocalName == "diffgram") ds.ReadXml(xr, XmlReadMode.DiffGram);
-            }
-            return ds;
         }
     }
 
