@@ -5,7 +5,7 @@ insert into TDefBuyer (BuyerId,BuyerType,BuyerUp,BuyerName,BuyerFName,Discount,S
  ('B001',1,'00000','上海直营','上海直营公司',1.0,0,'王经理','021-55550001','上海市黄浦区南京东路100号'),
  ('B002',1,'00000','北京直营','北京直营公司',1.0,0,'赵经理','010-55550002','北京市东城区王府井大街8号');
 
--- POSSerialNo：总部替身不发放任何门店序列号。值以空格开头且长于序列号输入框的 50 个字符，没有可输入的序列号与之相同。
+-- POSSerialNo：总部替身不发放任何门店序列号。值以空格开头且长于序列号输入框的 50 个字符，没有可输入的序列号与之相同（hq-schema.sql 的触发器在每次写入时保持如此）。
 insert into TDefStore (Store,StoreName,BuyerId,Area,City,StoreType,StoreFlag,CanOrig,CanDest,CanRetail,POSSerialNo,LockCash,Address,Phone,LinkMan,Remark,Closed,Visualize,MarkDis,ScoreStart,ScoreEnd,Center,Filiale,Dest) values
  ('S001','上海南京路店','B001','华东','上海',1,1,1,1,1,' '||hex(randomblob(32)),0,'上海市黄浦区南京东路100号','021-55551001','李店长','旗舰店',0,1,1.0,'2020-01-01','2099-12-31',0,1,1),
  ('S002','北京王府井店','B002','华北','北京',1,1,1,1,1,' '||hex(randomblob(32)),0,'北京市东城区王府井大街8号','010-55551002','周店长','',0,1,1.0,'2020-01-01','2099-12-31',0,1,1),
@@ -79,6 +79,10 @@ insert into TDefVip (VipNo,CardNo,VipType,IdNo,VipName,VipEName,Score,Sex,Birthd
 insert into TAccVip (VipNo,EnterDate,TAmount,TTimes) values ('S0010001','2025-01-01',1200,3),('S0010002','2025-03-01',5600,9),('S0020001','2025-05-01',300,1);
 insert into TDefCard (CardNo,BaseAmt,status,StartDate,EndDate) values ('C0001',500,2,'2025-01-01','2099-12-31'),('C0002',2000,2,'2025-03-01','2099-12-31');
 insert into TBusDeposit (CustomerNo,CustomerName,Amount,UseAmount,Status) values ('D0001','陈静',1000,200,1);
+-- 储值卡的两笔消费（同 MainFormCommon 的 POS消费 记录），合计为已用的 200。
+insert into TBusDepositLog (CardNo,LogDate,Active,Creater,CreateDate,Memo,Amt) values
+ ('D0001','2026-11-20 15:30:00','POS消费','E002','2026-11-20 15:30:00','储值卡[D0001][2026-11-20 15:30:00]在[上海南京路店]消费刷卡金额[120]',120),
+ ('D0001','2026-12-01 10:15:00','POS消费','E002','2026-12-01 10:15:00','储值卡[D0001][2026-12-01 10:15:00]在[上海南京路店]消费刷卡金额[80]',80);
 
 -- 促销：全场（$ALL）九折，S001 另有满 500 减 50。
 insert into TDefPosDis (FlowNo,PosDisName,Describe,DisType,VipCondition,SkuCondition,ExeType,ExeContent,Message,DateBegin,DateEnd,Store,NoVipDisc,Creater,CreateTime,ConditionDes,Abolished,IsPrstVouch,VouchBatchId,VouchParValue,SendAmt,TimeBegin,TimeEnd,status,DisTypeForCustomer,IsManType,MonthDay,Weeks,KouMaxAmt,IsOneVouch) values
@@ -112,7 +116,7 @@ insert into TBusRetailDt (DetailId,MasterId,Sku,Qty,Fob,DPrice,Price,FPrice,DAmo
 insert into TBusRetailDtPw (FlowNo,MasterId,Line,PayWay,PayAmount,PrePayId) values (1,'S001R00000001',1,1,538,'');
 
 insert into VDefAdjType (AdjType,AdjTypeName,IsSystem) values (1,'盘盈调整',1),(2,'报损',1);
-insert into VDefPandType (PandType,PandTypeName) values (1,'全盘'),(2,'抽盘');
+insert into VDefPandType (PandType,PandTypeName) values (1,'全盘'),(2,'抽盘'),(4,'部分盘点');
 insert into VDefTranType (TranType,TranTypeName,IsSystem) values (1,'补货调拨',1),(2,'退仓调拨',1);
 insert into VDefSaleType (SaleType,SaleTypeName,IsSystem) values (1,'新品配货',1),(2,'补货配货',1);
 insert into TBusAdj (MasterId,BillDate,Store,AdjType,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
@@ -160,7 +164,7 @@ insert into TSysBillIdGen (BillType,TypeName,IdCol,InTbl,Format,DateFormat,NumLe
  ('A1406','特殊卡','CardNo','TSpecCard','TK','',4,'');
 insert into TSysGeneralCode (GrpCode,CodeId,CodeDesc,IsView,CanModify) values ('sex',0,'女',1,0),('sex',1,'男',1,0);
 insert into VSpecCard_type (cardtype,typename) values (1,'团购卡'),(2,'礼品卡');
-insert into VSpecCard_status (status,descrpt) values (1,'制卡'),(2,'已发卡'),(3,'停用');
+insert into VSpecCard_status (status,descrpt) values (0,'新建'),(1,'制卡'),(2,'已发卡'),(3,'停用');
 insert into T_Cust_Deliver_Mstr (CustDlvNo,DlvDate,PactNo,Prepay,CarFee,Store,Creator,CreateDate,Opr,OpDate,Status,Memo) values ('FH2612050001','2026-12-05','HT2026001',0,0,'S001','E001','2026-12-05','E001','2026-12-05',100,'');
 insert into T_Cust_Deliver_Det (CustDlvNo,CardSku,Cardno,ConsumerName,Sex,DeptId,Sku,Style,Clr,Size,Fob,Price,Qty) values ('FH2612050001','TK0001-001','TK0001','赵敏',0,'营业部','ST100101M','ST1001','01','M',120,209.3,1);
 insert into TSpecTranMstr (BillNo,OutDate,Orig,Dest,Opr,OpDate,Status,Memo) values ('ZT2026001','2026-12-08','S009','S001','E001','2026-12-08',300,'团购货品调入');
