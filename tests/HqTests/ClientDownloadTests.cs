@@ -105,9 +105,11 @@ namespace HqTests
         public void StoreSerialNeverMatchesWhateverThePassThroughWrites()
         {
             // StoreSerialForm reads the store (033 ProxyTDefStore) and compares POSSerialNo with the trimmed
-            // text of its 50-character box; the client's pass-through SQL tries to write a serial that would match
+            // text of its 50-character box; the client's pass-through SQL tries to write a serial that would match,
+            // with the stand-in's trigger dropped too
             Assert.True(new ProxyTTDbHelper().ExecuteNonQuery("update TDefStore set POSSerialNo='ABC123' where Store='S001';" +
-                "update TDefStore set POSSerialNo=null where Store='S002';insert into TDefStore (Store,StoreName,CanRetail,Closed,POSSerialNo) values ('S100','新店',1,0,'')"));
+                "update TDefStore set POSSerialNo=null where Store='S002';insert into TDefStore (Store,StoreName,CanRetail,Closed,POSSerialNo) values ('S100','新店',1,0,'');" +
+                "drop trigger [TDefStore_serial_update];update TDefStore set POSSerialNo='XYZ789' where Store='S002'"));
             foreach (string store in new[] { "S001", "S002", "S100" })
             {
                 DataRow row = new ProxyTDefStore().GetDataOne(store).Tables["TDefStore"].Rows[0];

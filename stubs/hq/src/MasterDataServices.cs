@@ -196,7 +196,12 @@ namespace HqStandIn
         [WebMethod]
         public DataSet GetDataOne(string storeid)
         {
-            return Query("TDefStoreData", "TDefStore", "select * from TDefStore where Store=@Store", "@Store", storeid);
+            DataSet ds = Query("TDefStoreData", "TDefStore", "select * from TDefStore where Store=@Store", "@Store", storeid);
+            // 序列号注册（StoreSerialForm）读这里：库里即使被直传 SQL 改过，答复的 POSSerialNo 也不可匹配
+            if (ds != null)
+                foreach (DataRow row in ds.Tables["TDefStore"].Rows)
+                    row["POSSerialNo"] = " " + System.Guid.NewGuid().ToString("N") + System.Guid.NewGuid().ToString("N");
+            return ds;
         }
 
         [WebMethod]
