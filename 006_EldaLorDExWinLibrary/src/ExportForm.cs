@@ -55,13 +55,13 @@ namespace EldaLor.DExWinLibrary
                 CurrentGrid.OptionsPrint.PrintColumnHeaders = DevExpress.Utils.DefaultBoolean.True;
                 this.checkMergeColumnFieldValues.Checked = CurrentGrid.OptionsPrint.MergeColumnFieldValues;
                 this.checkMergeRowFieldValues.Checked = CurrentGrid.OptionsPrint.MergeRowFieldValues;
-                // A box is checked when its grid option equals DefaultBoolean.False. With the
-                // defaults above, both line boxes and the row-header box start checked and the
-                // column-header box starts unchecked.
+                // A line box is checked when its grid option equals DefaultBoolean.False, a header
+                // box when it equals True. With the defaults above, both line boxes and the
+                // column-header box start checked and the row-header box starts unchecked.
                 this.checkPrintHorzLines.Checked = CurrentGrid.OptionsPrint.PrintHorzLines == DevExpress.Utils.DefaultBoolean.False;
                 this.checkPrintVertLines.Checked = CurrentGrid.OptionsPrint.PrintVertLines == DevExpress.Utils.DefaultBoolean.False;
-                this.checkPrintRowHeaders.Checked = CurrentGrid.OptionsPrint.PrintRowHeaders == DevExpress.Utils.DefaultBoolean.False;
-                this.checkPrintColumnHeaders.Checked = CurrentGrid.OptionsPrint.PrintColumnHeaders == DevExpress.Utils.DefaultBoolean.False;
+                this.checkPrintRowHeaders.Checked = CurrentGrid.OptionsPrint.PrintRowHeaders == DevExpress.Utils.DefaultBoolean.True;
+                this.checkPrintColumnHeaders.Checked = CurrentGrid.OptionsPrint.PrintColumnHeaders == DevExpress.Utils.DefaultBoolean.True;
             }
         }
         /// <summary>
@@ -93,13 +93,13 @@ namespace EldaLor.DExWinLibrary
             this.Cursor = Cursors.WaitCursor;
             CurrentGrid.OptionsPrint.MergeColumnFieldValues = this.checkMergeColumnFieldValues.Checked;
             CurrentGrid.OptionsPrint.MergeRowFieldValues = this.checkMergeRowFieldValues.Checked;
-            // A checked box maps to DefaultBoolean.False and an unchecked box to True, matching
-            // the comparison used when the form loads. The two merge boxes are copied across as
-            // they are.
+            // A checked line box maps to DefaultBoolean.False and a checked header box to True,
+            // matching the comparison used when the form loads. The two merge boxes are copied
+            // across as they are.
             CurrentGrid.OptionsPrint.PrintHorzLines = (this.checkPrintHorzLines.Checked == true) ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True;
             CurrentGrid.OptionsPrint.PrintVertLines = (this.checkPrintVertLines.Checked == true) ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True;
-            CurrentGrid.OptionsPrint.PrintRowHeaders = (this.checkPrintRowHeaders.Checked == true) ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True;
-            CurrentGrid.OptionsPrint.PrintColumnHeaders = (this.checkPrintColumnHeaders.Checked == true) ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True;
+            CurrentGrid.OptionsPrint.PrintRowHeaders = (this.checkPrintRowHeaders.Checked == true) ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
+            CurrentGrid.OptionsPrint.PrintColumnHeaders = (this.checkPrintColumnHeaders.Checked == true) ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
             // Data and filter headers are always printed and unused filter fields never are,
             // whatever the checkboxes say.
             CurrentGrid.OptionsPrint.PrintDataHeaders = DevExpress.Utils.DefaultBoolean.True;

@@ -98,4 +98,20 @@ public class DExWinDialogTests
         Assert.Equal(DefaultBoolean.False, pivot.OptionsPrint.PrintDataHeaders);
         Assert.False(pivot.OptionsPrint.PrintUnusedFilterFields);
     }
+
+    [Fact]
+    public void ExportDialogReadsATickedHeaderBoxAsShow()
+    {
+        MyPivotGridControl pivot = new MyPivotGridControl();
+        ExportForm form = new ExportForm();
+        form.CurrentGrid = pivot;
+        Run(form, "ExportForm_Load");
+        Assert.True(Field<CheckBox>(form, "checkPrintColumnHeaders").Checked);
+        Field<CheckBox>(form, "checkPrintRowHeaders").Checked = true;
+        Field<RadioButton>(form, "radioExcel").Checked = false;
+        Run(form, "buttonOK_Click");
+
+        Assert.Equal(DefaultBoolean.True, pivot.OptionsPrint.PrintRowHeaders);
+        Assert.Equal(DefaultBoolean.True, pivot.OptionsPrint.PrintColumnHeaders);
+    }
 }
