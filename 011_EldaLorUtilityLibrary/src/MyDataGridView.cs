@@ -901,10 +901,17 @@ namespace EldaLor.UtilityLibrary
             openFileDialog1.Multiselect = false;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // The chosen file name is not passed to the import form.
-                ExcelImportForm excelDlg = new ExcelImportForm();
-                excelDlg.Owner = OwnerForm;
-                excelDlg.Show();
+                // The sheet the import form hands back (转换为系统数据) comes to the handlers.
+                using (ExcelImportForm excelDlg = new ExcelImportForm(openFileDialog1.FileName))
+                {
+                    if (excelDlg.ShowDialog(OwnerForm) == DialogResult.OK && null != ImportExcelEvent)
+                    {
+                        ImportEventArgs args = new ImportEventArgs(openFileDialog1.FileName);
+                        args.Type = ImportType.Excel;
+                        args.data = excelDlg.CurSheetTable.DataSet;
+                        ImportExcelEvent(this, args);
+                    }
+                }
             }
         }
 
@@ -921,7 +928,7 @@ namespace EldaLor.UtilityLibrary
         public class ImportEventArgs : EventArgs
         {
             /// <summary>
-            /// The DataSet is left null until a handler fills it. Type defaults to Text.
+            /// The imported data (an Excel import: the chosen sheet). Type defaults to Text.
             /// </summary>
             public DataSet data;
             public ImportType Type = ImportType.Text;

@@ -54,5 +54,36 @@ namespace UtilityTests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void ExcelImportFormListsTheGridsFileAndHandsBackTheChosenSheet()
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            book.CreateSheet("一").CreateRow(0).CreateCell(0).SetCellValue("sku");
+            NPOI.SS.UserModel.ISheet second = book.CreateSheet("二");
+            for (int r = 0; r < 4; r++)
+                second.CreateRow(r).CreateCell(0).SetCellValue(r == 0 ? "sku" : "A0" + r);
+            string file = Path.Combine(Path.GetTempPath(), "grid_" + Guid.NewGuid().ToString("N") + ".xls");
+            using (FileStream fs = File.Create(file))
+                book.Write(fs);
+            try
+            {
+                using (ExcelImportForm form = new ExcelImportForm(file))
+                {
+                    form.Show();
+                    MyComboBox sheets = Field<MyComboBox>(form, "myComboBox1");
+                    Assert.Equal(2, sheets.Items.Count);
+                    sheets.SelectedIndex = 1;
+                    Assert.Equal(3, Field<MyDataGridView>(form, "myDataGridView1").Rows.Count);
+                    form.GetType().GetMethod("buttonAnalyse_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Equal("A03", form.CurSheetTable.DataSet.Tables["二"].Rows[2]["sku"]);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }
