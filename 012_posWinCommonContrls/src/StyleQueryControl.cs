@@ -8,6 +8,7 @@ namespace pos.WinCommonContrls
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
+    using System.Linq;
     using System.IO;
     using System.Text;
     using System.Windows.Forms;
@@ -162,10 +163,12 @@ namespace pos.WinCommonContrls
         {
             // Commits pending changes on both sides before the move. The call after the loop
             // commits the deletions, so later duplicate scans and MakeSelectedStyles see only live
-            // rows.
+            // rows. The selected rows are taken first: committing and deleting rebind the grid,
+            // which on Mono drops its selection.
+            DataRowView[] selected = this.myGridLeft.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem as DataRowView).ToArray();
             styledataLeft.AcceptChanges();
             styledataRight.AcceptChanges();
-            foreach (DataGridViewRow gridrow in this.myGridLeft.SelectedRows)
+            foreach (DataRowView gridrow in selected)
             {
                 this.Move2Right(gridrow);
             }
@@ -173,9 +176,9 @@ namespace pos.WinCommonContrls
             styledataRight.AcceptChanges();
         }
 
-        private void Move2Right(DataGridViewRow gridrow)
+        private void Move2Right(DataRowView gridrow)
         {
-            DataRow row = (gridrow.DataBoundItem as DataRowView).Row;
+            DataRow row = gridrow.Row;
             if (null != row)
             {
                 bool blnExists = false;
@@ -203,9 +206,10 @@ namespace pos.WinCommonContrls
 
         private void button2Left_Click(object sender, EventArgs e)
         {
+            DataRowView[] selected = this.myGridRight.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem as DataRowView).ToArray();
             styledataLeft.AcceptChanges();
             styledataRight.AcceptChanges();
-            foreach (DataGridViewRow gridrow in this.myGridRight.SelectedRows)
+            foreach (DataRowView gridrow in selected)
             {
                 this.Move2Left(gridrow);
             }
@@ -213,14 +217,14 @@ namespace pos.WinCommonContrls
             styledataRight.AcceptChanges();
         }
 
-        private void Move2Left(DataGridViewRow gridrow)
+        private void Move2Left(DataRowView gridrow)
         {
             // Column 0 is the barcode column, visible only in barcode import mode. In that mode
             // rows never move back to the left grid one at a time, because the right grid then
             // holds rows taken from the barcode table.
             if (myGridRight.Columns[0].Visible) return;
 
-            DataRow row = (gridrow.DataBoundItem as DataRowView).Row;
+            DataRow row = gridrow.Row;
             if (null != row)
             {
                 bool blnExists = false;
@@ -245,14 +249,14 @@ namespace pos.WinCommonContrls
         /// </summary>
         private void myGridLeft_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            this.Move2Right(this.myGridLeft.Rows[e.RowIndex]);
+            this.Move2Right(this.myGridLeft.Rows[e.RowIndex].DataBoundItem as DataRowView);
             styledataLeft.AcceptChanges();
             styledataRight.AcceptChanges();
         }
 
         private void myGridRight_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            this.Move2Left(this.myGridRight.Rows[e.RowIndex]);
+            this.Move2Left(this.myGridRight.Rows[e.RowIndex].DataBoundItem as DataRowView);
             styledataLeft.AcceptChanges();
             styledataRight.AcceptChanges();
         }

@@ -1,7 +1,12 @@
+using System.Reflection;
 using System.Windows.Forms;
+using EldaLor.UtilityLibrary;
 using pos.ClientDataModel;
 using pos.WinCommonContrls;
 using Xunit;
+
+// Mono's file dialogs (made by every MyDataGridView) may not be built on two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace UtilityTests
 {
@@ -59,6 +64,29 @@ namespace UtilityTests
 
             Assert.True(pane.IsNoneSelection);
             Assert.Equal(string.Empty, pane.ResultString);
+        }
+
+        [Fact]
+        public void TwoSelectedStylesBothMoveRight()
+        {
+            StyleQueryControl query = new StyleQueryControl();
+            query.BindingContext = new BindingContext();
+            foreach (string style in new[] { "A01", "B02", "C03" })
+            {
+                System.Data.DataRow row = query.styledataLeft.tc_style.NewRow();
+                row["style"] = style;
+                query.styledataLeft.tc_style.Rows.Add(row);
+            }
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(StyleQueryControl).GetMethod("InitGridViews", own).Invoke(query, null);
+            MyDataGridView left = (MyDataGridView)typeof(StyleQueryControl).GetField("myGridLeft", own).GetValue(query);
+            left.Rows[0].Selected = true;
+            left.Rows[1].Selected = true;
+
+            typeof(StyleQueryControl).GetMethod("button2Right_Click", own).Invoke(query, new object[] { query, System.EventArgs.Empty });
+
+            Assert.Equal(1, query.styledataLeft.tc_style.Rows.Count);
+            Assert.Equal("C03", query.styledataLeft.tc_style.Rows[0]["style"]);
         }
     }
 }
