@@ -10,7 +10,8 @@ namespace PrinterToolTests
 {
     /// <summary>
     /// A SQLite database over ODBC (the driver named in the shipped odbcinst.ini, ODBCSYSINI) holding
-    /// the print list, made the current database of the shared settings that 005 reads through.
+    /// the print list (008's shipped TSysPrtList.sql), made the current database of the shared
+    /// settings that 005 reads through.
     /// </summary>
     public class PrtDbFixture : IDisposable
     {
@@ -27,7 +28,7 @@ namespace PrinterToolTests
             {
                 conn.Open();
                 foreach (string sql in new string[] {
-                    "create table TSysPrtList (DirId varchar(20), FmtName varchar(50), DllFile varchar(100), ReportType varchar(100), IsDefault bit, IsInternal bit, RptLayout text)",
+                    System.IO.File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TSysPrtList.sql")),
                     "insert into TSysPrtList values (' sale01 ', '甲', '', '', 0, 0, 'Title=甲单')",
                     "insert into TSysPrtList values ('SALE01', '乙', '', '', 1, 0, 'Title=乙单\nField=SkuId,货号,120')",
                     "insert into TSysPrtList values ('sale01', '丙', '', '', 1, 0, 'Title=丙单')",
