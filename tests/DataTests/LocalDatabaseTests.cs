@@ -20,16 +20,9 @@ namespace DataTests
         {
             Assert.True(_db.FirstRun);
             Assert.True(Count("select count(*) from sqlite_master where type='table'") >= 29);
+            Assert.Equal(2, Count("select count(*) from TDefGender"));
             // On an existing database the scripts do not run again (they would fail on "table exists").
             Assert.True(DbUpdateManager.RunSql());
-        }
-
-        [Fact]
-        public void TableExistChecker_CreatesMissingTableAndSeedsItOnce()
-        {
-            TableExistChecker.DoCheck();
-            TableExistChecker.DoCheck();
-            Assert.Equal(2, Count("select count(*) from TDefGender"));
         }
     }
 }

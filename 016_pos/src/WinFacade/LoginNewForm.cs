@@ -412,7 +412,10 @@ namespace pos.WinFacade
 			}
 
             ShowText("正在检测数据库完整性......");
-            pos.ClientConfig.TableExistChecker.DoCheck();
+            if (GlobalVars.CurrentClient == ClientType.CT_POS)
+            {
+                pos.ClientConfig.TableExistChecker.DoCheck();
+            }
 			
             ShowText("正在初始化并打开主窗口.....");
 

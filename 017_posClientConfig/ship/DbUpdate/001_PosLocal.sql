@@ -2,7 +2,6 @@
 -- DbUpdateManager.RunSql 在新建的本地数据库上按文件名顺序执行 DbUpdate 目录下的脚本,
 -- 每条语句以行尾的 ';' 结束, '--' 开头的行是注释。
 -- 文本键列用 COLLATE NOCASE, 与 Access 的不区分大小写比较一致。
--- TDefGender 由 TableExistChecker 建立并写入初始数据。
 
 -- 系统参数
 create table sys_parm (
@@ -288,6 +287,14 @@ create table TDefTryVip (
    IsTransfered bit not null default 0,
    EnterDate    datetime
 );
+
+-- 性别
+create table TDefGender (
+   Gender       int not null default 0,
+   GenderName   varchar(20) not null default ''
+);
+insert into TDefGender(Gender,GenderName) values(0,'女');
+insert into TDefGender(Gender,GenderName) values(1,'男');
 
 -- 促销政策
 create table tc_posdiscount (
