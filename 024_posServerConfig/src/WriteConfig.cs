@@ -25,7 +25,7 @@ namespace pos.ServerConfig
             {
                 configPath += "\\";
             }
-            configFileName = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            configFileName += ".config";
             //初始化xml
             configDoc.XmlResolver = null;
             configDoc.Load(configFileName);

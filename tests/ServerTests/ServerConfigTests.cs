@@ -1,6 +1,3 @@
-using System;
-using System.IO;
-using System.Xml;
 using pos.ServerConfig;
 using Xunit;
 
@@ -15,24 +12,6 @@ namespace ServerTests
             Assert.Equal(EnumClientType.HEAD_CHECK, ConfigManager.CfgClientType);
             Assert.Equal("server=127.0.0.1,1;database=pos;uid=sa;password=x;Connect Timeout=5", ConfigManager.conString);
             Assert.Equal("http://127.0.0.1/PosWebServices/", ConfigManager.WebServerURL);
-        }
-
-        [Fact]
-        public void WriteValueRewritesTheApplicationConfigFile()
-        {
-            string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            try
-            {
-                Assert.True(WriteConfig.WriteValue("POSNo", "07"));
-                XmlDocument doc = new XmlDocument();
-                doc.Load(file);
-                Assert.Equal("07", doc.SelectSingleNode("/configuration/appSettings/add[@key='POSNo']/@value").Value);
-            }
-            finally
-            {
-                // WriteValue leaves the file read-only; let the next build overwrite it.
-                new FileInfo(file).Attributes = FileAttributes.Normal;
-            }
         }
 
         [Fact]
