@@ -189,7 +189,7 @@ namespace pos.ClientDataAccess
             myDbDataAdapter.InsertCommand.CommandType=CommandType.Text;
             // The parameter placeholders are bound by position, so their order must match the
             // order of _parms, not their names.
-            myDbDataAdapter.InsertCommand.CommandText="insert into tc_posdiscount(id,name,Describe,Type,Vipcondition,Skucondition,Exestyle,Execontent,Message,Datebegin,Dateend,Store,Novipdiscount,Creater,Createtime,ConditionDes,abolished) "+
+            myDbDataAdapter.InsertCommand.CommandText="insert into tc_posdiscount(abolished,id,ConditionDes,Creater,Createtime,Datebegin,Dateend,Describe,Execontent,Exestyle,Message,name,Novipdiscount,Skucondition,Store,Type,Vipcondition) "+
                 " values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?) ";
           
             for(int jj=0;jj<_parms.Length;jj++)
@@ -233,7 +233,7 @@ namespace pos.ClientDataAccess
         protected override OdbcParameter[] GetParms()
         {
               
-            OdbcParameter[] parms = { new OdbcParameter("@id", OdbcType.Numeric , 20,  "id"), 		new OdbcParameter("@name", OdbcType.VarChar , 255,  "name"), 		new OdbcParameter("@Describe", OdbcType.VarChar , 255,  "Describe"), 		new OdbcParameter("@Type", OdbcType.TinyInt , 20,  "Type"), 		new OdbcParameter("@Vipcondition", OdbcType.VarChar , 255,  "Vipcondition"), 		new OdbcParameter("@Skucondition", OdbcType.VarChar , 255,  "Skucondition"), 		new OdbcParameter("@Exestyle", OdbcType.TinyInt , 1,  "Exestyle"), 		new OdbcParameter("@Execontent", OdbcType.VarChar , 255,  "Execontent"), 		new OdbcParameter("@Message", OdbcType.VarChar , 255,  "Message"), 		new OdbcParameter("@Datebegin", OdbcType.VarChar , 10,  "Datebegin"), 		new OdbcParameter("@Dateend", OdbcType.VarChar , 10,  "Dateend"), 		new OdbcParameter("@Store", OdbcType.VarChar , 20,  "Store"), 		new OdbcParameter("@Novipdiscount", OdbcType.Numeric , 20,  "Novipdiscount"), 		new OdbcParameter("@Creater", OdbcType.VarChar , 20,  "Creater"), 		new OdbcParameter("@Createtime", OdbcType.Date , 20,  "Createtime"), 		new OdbcParameter("@ConditionDes", OdbcType.VarChar , 255,  "ConditionDes"), 		new OdbcParameter("@abolished", OdbcType.TinyInt , 1,  "abolished")}; 
+            OdbcParameter[] parms = { new OdbcParameter("@id", OdbcType.Numeric , 20,  "id"), 		new OdbcParameter("@name", OdbcType.Int , 255,  "name"), 		new OdbcParameter("@Describe", OdbcType.VarChar , 255,  "Describe"), 		new OdbcParameter("@Type", OdbcType.TinyInt , 20,  "Type"), 		new OdbcParameter("@Vipcondition", OdbcType.VarChar , 255,  "Vipcondition"), 		new OdbcParameter("@Skucondition", OdbcType.VarChar , 255,  "Skucondition"), 		new OdbcParameter("@Exestyle", OdbcType.TinyInt , 1,  "Exestyle"), 		new OdbcParameter("@Execontent", OdbcType.VarChar , 255,  "Execontent"), 		new OdbcParameter("@Message", OdbcType.VarChar , 255,  "Message"), 		new OdbcParameter("@Datebegin", OdbcType.VarChar , 10,  "Datebegin"), 		new OdbcParameter("@Dateend", OdbcType.VarChar , 10,  "Dateend"), 		new OdbcParameter("@Store", OdbcType.VarChar , 20,  "Store"), 		new OdbcParameter("@Novipdiscount", OdbcType.Numeric , 20,  "Novipdiscount"), 		new OdbcParameter("@Creater", OdbcType.VarChar , 20,  "Creater"), 		new OdbcParameter("@Createtime", OdbcType.Date , 20,  "Createtime"), 		new OdbcParameter("@ConditionDes", OdbcType.VarChar , 255,  "ConditionDes"), 		new OdbcParameter("@abolished", OdbcType.TinyInt , 1,  "abolished")}; 
 		    
             return parms;
 

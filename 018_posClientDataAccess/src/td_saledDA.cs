@@ -109,7 +109,7 @@ namespace pos.ClientDataAccess
 		/// </summary>
 		public td_saledData GetVipData(string vip)
 		{
-            string sql = "select op_date,ref_no,store,t_qty,t_amount from td_saled where vipno= '"+EscapeSql(vip)+"'";
+            string sql = "select op_data,ref_no,store,t_qty,t_amount from td_saled where vipno= '"+EscapeSql(vip)+"'";
 			return (td_saledData)FillDataSet(new td_saledData(),sql,"td_saled");
 		}
 
