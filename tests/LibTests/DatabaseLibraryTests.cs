@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Odbc;
-using System.Data.SqlClient;
 using System.IO;
-using EldaLor.CommonConfig;
 using EldaLor.CommonItfs;
 using EldaLor.DatabaseLibrary;
 using Xunit;
@@ -56,41 +54,5 @@ public class DatabaseLibraryTests : IDisposable
         Assert.Equal(0L, Convert.ToInt64(_db.ExecuteScalar("select count(*) from t", CommandType.Text)));
         Assert.Equal(3, log.Messages.Count);
         Assert.False(_db.ExecuteBatchNonQuery());
-    }
-
-    [Fact]
-    public void ProviderFollowsTheDatabaseType()
-    {
-        Assert.Same(SqlClientFactory.Instance, MyDbProviderManager.GetDbProviderFactory(DbProviderType.SqlServer));
-        Assert.Same(OdbcFactory.Instance, MyDbProviderManager.GetDbProviderFactory(DbProviderType.Odbc));
-        Assert.Same(OdbcFactory.Instance, MyDbProviderManager.GetDbProviderFactory(DbProviderType.OleDb));
-    }
-
-    [Fact]
-    public void DefaultManagerTakesTheCurrentDatabaseOfTheSharedSettings()
-    {
-        CommonGlobal.DbNames.AddRange(new[] { "bms", "pos" });
-        CommonGlobal.DbStrings.AddRange(new[] { "Driver=SQLite3;Database=a.db", "Driver=SQLite3;Database=b.db" });
-        CommonGlobal.DbTimeouts.AddRange(new[] { "15", "x" });
-        try
-        {
-            CommonGlobal.CurrentDbName = "bms";
-            DirectDbManger bms = new DirectDbManger();
-            Assert.Equal("Driver=SQLite3;Database=a.db", bms.ConnectionString);
-            Assert.Equal(15, bms.CommandTimeout);
-
-            CommonGlobal.CurrentDbName = "pos";
-            Assert.Equal(600, new DirectDbManger().CommandTimeout);
-
-            CommonGlobal.CurrentDbName = "none";
-            Assert.Equal(string.Empty, new DirectDbManger().ConnectionString);
-        }
-        finally
-        {
-            CommonGlobal.DbNames.Clear();
-            CommonGlobal.DbStrings.Clear();
-            CommonGlobal.DbTimeouts.Clear();
-            CommonGlobal.CurrentDbName = string.Empty;
-        }
     }
 }

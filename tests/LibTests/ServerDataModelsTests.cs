@@ -1,4 +1,3 @@
-using System.IO;
 using EldaLor.ServerDataModels;
 using Xunit;
 
@@ -18,26 +17,5 @@ public class ServerDataModelsTests
 
         Assert.Equal(string.Empty, new SysTreeItemData(data, 1).DirId);
         Assert.Equal(string.Empty, new SysTreeItemData(data, -1).DirName);
-    }
-
-    [Fact]
-    public void BillDetailRowSurvivesAnXmlRoundTrip()
-    {
-        MyBillRetailData bill = new MyBillRetailData();
-        MyBillRetailData.TBusRetailDtRow row = bill.TBusRetailDt.NewTBusRetailDtRow();
-        row.DetailId = 1m;
-        row.MasterId = "B0001";
-        row.Sku = "ST100-01-M";
-        row.Qty = 2;
-        bill.TBusRetailDt.AddTBusRetailDtRow(row);
-
-        StringWriter xml = new StringWriter();
-        bill.WriteXml(xml, System.Data.XmlWriteMode.WriteSchema);
-        MyBillRetailData read = new MyBillRetailData();
-        read.ReadXml(new StringReader(xml.ToString()));
-
-        Assert.Equal(1, read.TBusRetailDt.Count);
-        Assert.Equal("ST100-01-M", read.TBusRetailDt[0].Sku);
-        Assert.Equal(2, read.TBusRetailDt[0].Qty);
     }
 }

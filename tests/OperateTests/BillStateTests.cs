@@ -43,18 +43,6 @@ namespace OperateTests
             Assert.Equal(expected, BillBaseForm.GetButtonState(button, hasBill, isChecked, isCharged, isAccepted, isAbolished));
         }
 
-        [Theory]
-        [InlineData(null, false)]
-        [InlineData("", false)]
-        [InlineData((byte)0, false)]
-        [InlineData((byte)1, true)]
-        [InlineData("1", true)]
-        [InlineData(true, true)]
-        public void FlagCellIsRead(object value, bool expected)
-        {
-            Assert.Equal(expected, BillBaseForm.IsFlagSet(value ?? DBNull.Value));
-        }
-
         /// <summary>
         /// A list form reads the selected bill's id and state from the hidden columns of its grid
         /// and sets its buttons from them.

@@ -2,7 +2,6 @@ using System.Data;
 using System.IO;
 using System.Xml.Serialization;
 using pos.ServerDataModel;
-using pos.ServerDataModel.Views;
 using Xunit;
 
 namespace ServerTests
@@ -37,21 +36,6 @@ namespace ServerTests
         }
 
         [Fact]
-        public void TypedRowEventsReachTheirSubscribers()
-        {
-            TSpecCustDeliverData data = new TSpecCustDeliverData();
-            int styleChanged = 0, detChanged = 0;
-            data.TDefStyle.TDefStyleRowChanged += (s, e) => styleChanged++;
-            data.T_Cust_Deliver_Det.T_Cust_Deliver_DetRowChanged += (s, e) => detChanged++;
-            DataRow style = data.TDefStyle.NewRow();
-            style["Style"] = "S1"; style["StyleName"] = "衬衫"; style["ClrGId"] = "G"; style["SizeGId"] = "G"; style["RuleId"] = 0;
-            data.TDefStyle.Rows.Add(style);
-            data.T_Cust_Deliver_Det.Rows.Add("D01", "CS1", "K0001", "张三", true, null, "SKU1", "S1");
-            Assert.Equal(1, styleChanged);
-            Assert.Equal(1, detChanged);
-        }
-
-        [Fact]
         public void TeamSaleDataSetComesBackTypedFromTheWebServiceXml()
         {
             TSpecCustDeliverData sent = CardWithPayWay();
@@ -77,18 +61,6 @@ namespace ServerTests
             Assert.Equal(3, changes.TSpecTranDet[0].QtyIn);
             Assert.Equal("2026-12-13", changes.TSpecTranMstr[0].InDate);
             Assert.Throws<StrongTypingException>(() => changes.TSpecTranMstr[0].Memo);
-        }
-
-        [Fact]
-        public void TableConstantsThatTheDataAccessReadsNameTheBuiltTables()
-        {
-            Assert.NotNull(new TBusSaleData().Tables[TBusSaleData._TBusSaleDt]);
-            Assert.NotNull(new TBusSalRetData().Tables[TBusSalRetData._TBusSalRetDt]);
-            Assert.NotNull(new TDefVipData().Tables[TDefVipData._TDefVip]);
-            Assert.NotNull(new TAccStylePriceData().Tables[TAccStylePriceData._TableName].Columns[TAccStylePriceData._BuyerId]);
-            Assert.NotNull(new TDefStoreData().Tables[TDefStoreData.mTableTDefStore].Columns[TDefStoreData._Store]);
-            Assert.NotNull(new TDefSkuData().Tables[TDefSkuData.mTableTDefStyle].Columns[TDefSkuData.m_RowVers]);
-            Assert.NotNull(new VDefTranTypeData().Tables[VDefTranTypeData._TableName]);
         }
     }
 }

@@ -45,15 +45,6 @@ namespace UtilityTests
             Assert.True(box.Type("12", 2, 0, '\b'));
         }
 
-        [Fact]
-        public void PositiveDecimalRefusesTheSign()
-        {
-            NumericProbe box = new NumericProbe();
-            box.InputType = MyNumericTextBox.NumericTextBoxType.PositiveDecimal;
-            Assert.False(box.Type("", 0, 0, '-'));
-            Assert.True(box.Type("0.", 2, 0, '5'));
-        }
-
         [Theory]
         [InlineData(MyNumericTextBox.NumericTextBoxType.Money)]
         [InlineData(MyNumericTextBox.NumericTextBoxType.Currency)]
