@@ -395,9 +395,9 @@ namespace pos.Win32UIOnOperate
 		}
 
 		/// <summary>
-		/// 加一个条码: 已有的行加数量, 否则按本地商品资料新增一行.
+		/// 加一个条码: 已有的行加数量, 否则按本地商品资料新增一行, 带店铺价格的 fob.
 		/// </summary>
-		public static bool AddSku(DataTable dt, string masterid, string sku, string style, string stylename, string clr, string size, int qty)
+		public static bool AddSku(DataTable dt, string masterid, string sku, string style, string stylename, string clr, string size, int qty, double fob)
 		{
 			if(sku == null || sku.Length == 0 || qty == 0) return false;
 			foreach(DataRow r in dt.Rows)
@@ -414,7 +414,7 @@ namespace pos.Win32UIOnOperate
 			row[TBusAdjData.m_MasterId] = masterid;
 			row[TBusAdjData.m_Sku] = sku;
 			row[TBusAdjData.m_Qty] = qty;
-			row[TBusAdjData.m_Fob] = 0;
+			row[TBusAdjData.m_Fob] = fob;
 			row["Style"] = style;
 			row["StyleName"] = stylename;
 			row["Clr"] = clr;
@@ -435,7 +435,7 @@ namespace pos.Win32UIOnOperate
 			tc_skuData skuData = null;
 			try
 			{
-				skuData = new tc_skuBL().GetDataBySku(sku);
+				skuData = new tc_skuBL().GetDataBySkuStoreIncPrice(sku, GlobalVars.StoreId);
 			}
 			catch
 			{
@@ -453,7 +453,7 @@ namespace pos.Win32UIOnOperate
 			AddSku(dtData.Tables[TBusAdjData.mTableBusAdjDt], txtMasterId.Text,
 				Convert.ToString(s[tc_skuData.m_sku]), Convert.ToString(s[tc_skuData.m_style]),
 				Convert.ToString(s[tc_skuData.m_pname]), Convert.ToString(s[tc_skuData.m_clr]),
-				Convert.ToString(s[tc_skuData.m_size]), (int)numQty.Value);
+				Convert.ToString(s[tc_skuData.m_size]), (int)numQty.Value, Convert.ToDouble(s["fob"]));
 			dtGrid.BindGrid(dtData.Tables[TBusAdjData.mTableBusAdjDt].DefaultView);
 			ShowTotal();
 			txtSku.Text = string.Empty;

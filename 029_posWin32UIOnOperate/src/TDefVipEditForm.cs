@@ -9,7 +9,7 @@ using pos.WinWSProxy;
 namespace pos.Win32UIOnOperate
 {
 	/// <summary>
-	/// TDefVipEditForm 会员资料: 新会员取本店的下一个会员号 (VipArchiveInfo.GetNewVipNo); 保存写入总部的 TDefVip 和 TAccVip.
+	/// TDefVipEditForm 会员资料: 新会员取本店的下一个会员号 (VipArchiveInfo.GetNewVipNo); 保存写入总部的 TDefVip, 新会员还写入 TAccVip (入会日期).
 	/// </summary>
 	public class TDefVipEditForm : System.Windows.Forms.Form
 	{
@@ -199,14 +199,12 @@ namespace pos.Win32UIOnOperate
 			DataTable at = acc.Tables.Add("TAccVip");
 			at.Columns.Add("VipNo", typeof(string));
 			at.Columns.Add("EnterDate", typeof(DateTime));
-			DataRow ar = at.NewRow();
-			ar["VipNo"] = r["VipNo"];
-			ar["EnterDate"] = DateTime.Now;
-			at.Rows.Add(ar);
-			if(_state != VipBillState.New)
+			if(_state == VipBillState.New)
 			{
-				acc.AcceptChanges();
-				ar.SetModified();
+				DataRow ar = at.NewRow();
+				ar["VipNo"] = r["VipNo"];
+				ar["EnterDate"] = DateTime.Now;
+				at.Rows.Add(ar);
 			}
 			bool ok = false;
 			this.Cursor = Cursors.WaitCursor;
