@@ -35,11 +35,11 @@ namespace HqTests
             }
         }
 
-        private static DownAll FreshDownAll()
+        internal static DownAll FreshDownAll(string store = "S001")
         {
             if (File.Exists("pos.db")) File.Delete("pos.db");
             Assert.True(DbUpdateManager.RunSql());
-            return new DownAll("S001");
+            return new DownAll(store);
         }
 
         [Fact]

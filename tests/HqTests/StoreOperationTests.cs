@@ -1,6 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using pos.Win32UICommon;
+using pos.Win32UIOnOperate;
+using pos.Win32UIOnOperate.SosFroms;
 using pos.WinWSProxy;
 using Xunit;
 
@@ -21,6 +26,64 @@ namespace HqTests
         private static int Sum(DataTable t, string col)
         {
             return t.Rows.Cast<DataRow>().Sum(r => Convert.ToInt32(r[col]));
+        }
+
+        /// <summary>Runs a click handler of form while a timer presses OK on the message box it shows.</summary>
+        private static void Click(Form form, string handler)
+        {
+            using (Timer t = new Timer { Interval = 200 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f.GetType().Name == "MessageBoxForm") { f.Close(); break; }
+                };
+                t.Start();
+                form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+        }
+
+        private static TextBox Box(Form form, string name)
+        {
+            return (TextBox)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void AdjustmentFormWritesEachLineWithItsStoreFob()
+        {
+            pos.ClientTransfer.DownData.DownAll down = ClientDownloadTests.FreshDownAll("S002");
+            Assert.True(down.GetTDefStyle() && down.GetTDefSku() && down.GetTDefClr() && down.GetTDefSize() && down.GetTAccStylePrice());
+            GlobalVars.StoreId = "S002"; GlobalVars.UserId = "E004";
+            ProxyTBusAdj adj = new ProxyTBusAdj();
+            string id = adj.GetNewMasterId("S002");
+            using (TBusAdjDtForm form = new TBusAdjDtForm(BillOpState.New, id))
+            {
+                form.Show();
+                foreach (string sku in new[] { "ST100101M", "ST100103M" })
+                {
+                    Box(form, "txtSku").Text = sku;
+                    Click(form, "btnAdd_Click");
+                }
+                Click(form, "btnSave_Click");
+            }
+            // the store's price of ST1001 has fob 120
+            DataTable lines = adj.GetListDtByBillId(id).Tables["TBusAdjDt"];
+            Assert.Equal(new[] { 120.0, 120.0 }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Fob"])));
+        }
+
+        [Fact]
+        public void VipEditKeepsTheJoinDate()
+        {
+            GlobalVars.StoreId = "S001"; GlobalVars.UserId = "E001";
+            using (TDefVipEditForm form = new TDefVipEditForm(VipBillState.Edit, "S0010002"))
+            {
+                form.Show();
+                Box(form, "txtPhone").Text = "021-12345678";
+                Click(form, "btnSave_Click");
+            }
+            ProxyTTDbHelper db = new ProxyTTDbHelper();
+            Assert.Equal("021-12345678", db.ExecuteScalar("select Phone from TDefVip where VipNo='S0010002'").ToString());
+            Assert.Equal(new DateTime(2025, 3, 1), Convert.ToDateTime(db.ExecuteScalar("select EnterDate from TAccVip where VipNo='S0010002'")));
         }
 
         [Fact]

@@ -81,10 +81,10 @@ namespace OperateTests
         public void AdjustmentAddsToExistingSkuAndSkipsDeletedRows()
         {
             DataTable dt = new TBusAdjData().Tables["TBusAdjDt"];
-            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "SKU1", "ST", "款", "01", "M", 2));
-            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "sku1", "ST", "款", "01", "M", -1));
-            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "SKU2", "ST", "款", "02", "L", 5));
-            Assert.False(TBusAdjDtForm.AddSku(dt, "A1", "SKU3", "ST", "款", "02", "L", 0));
+            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "SKU1", "ST", "款", "01", "M", 2, 120));
+            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "sku1", "ST", "款", "01", "M", -1, 120));
+            Assert.True(TBusAdjDtForm.AddSku(dt, "A1", "SKU2", "ST", "款", "02", "L", 5, 120));
+            Assert.False(TBusAdjDtForm.AddSku(dt, "A1", "SKU3", "ST", "款", "02", "L", 0, 120));
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal(1, Convert.ToInt32(dt.Rows[0]["Qty"]));
             dt.AcceptChanges();
