@@ -84,9 +84,9 @@ insert into TBusDepositLog (CardNo,LogDate,Active,Creater,CreateDate,Memo,Amt) v
  ('D0001','2026-11-20 15:30:00','POS消费','E002','2026-11-20 15:30:00','储值卡[D0001][2026-11-20 15:30:00]在[上海南京路店]消费刷卡金额[120]',120),
  ('D0001','2026-12-01 10:15:00','POS消费','E002','2026-12-01 10:15:00','储值卡[D0001][2026-12-01 10:15:00]在[上海南京路店]消费刷卡金额[80]',80);
 
--- 促销：全场（$ALL）九折，S001 另有满 500 减 50。
+-- 促销：全场（$ALL）九折（NoVipDisc 2：会员折扣在促销之后另算），S001 另有满 500 减 50。
 insert into TDefPosDis (FlowNo,PosDisName,Describe,DisType,VipCondition,SkuCondition,ExeType,ExeContent,Message,DateBegin,DateEnd,Store,NoVipDisc,Creater,CreateTime,ConditionDes,Abolished,IsPrstVouch,VouchBatchId,VouchParValue,SendAmt,TimeBegin,TimeEnd,status,DisTypeForCustomer,IsManType,MonthDay,Weeks,KouMaxAmt,IsOneVouch) values
- (1,'春季全场九折','全场商品九折',1,'','select sku from tc_sku where 1=1',1,'0.9','春季全场九折','2026-01-01','2026-12-31','$ALL',0,'E001','2026-01-01','全场',0,0,'',0,0,'2026-01-01','2026-12-31',2,0,0,'','',0,0),
+ (1,'春季全场九折','全场商品九折',1,'','select sku from tc_sku where 1=1',1,'0.9','春季全场九折','2026-01-01','2026-12-31','$ALL',2,'E001','2026-01-01','全场',0,0,'',0,0,'2026-01-01','2026-12-31',2,0,0,'','',0,0),
  (2,'满500减50','单票满500元减50元',3,'','td_saled.t_amount >= 500',3,'50','满500减50','2026-01-01','2026-12-31','S001',0,'E001','2026-01-01','单票金额满500',0,0,'',0,0,'2026-01-01','2026-12-31',2,0,0,'','',0,0),
  (3,'旧促销（已停用）','',1,'','',1,'0.5','','2025-01-01','2025-02-01','$ALL',0,'E001','2025-01-01','',1,0,'',0,0,'2025-01-01','2025-02-01',3,0,0,'','',0,0);
 insert into TDefPosDisRel (FlowNo,Store,Abolished) values (2,'S001',0);
