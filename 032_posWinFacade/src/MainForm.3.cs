@@ -182,6 +182,7 @@ namespace pos.WinFacade {
         }
 
         public void BindDataSet(DataSet data) {
+            this.rtGrid.DataSource = null;
             this.rtGrid.BindGrid(data.Tables["td_saled_dt"].DefaultView);
         }
 
@@ -569,7 +570,11 @@ namespace pos.WinFacade {
             nrow["Ext3"] = row["Ext3"];
             nrow["Ext4"] = row["Ext4"];
             nrow["Ext5"] = row["Ext5"];
+            // Mono's DataGrid fails on a row added to the empty list it shows: the first line is
+            // added unbound, and the grid bound again builds its rows anew.
+            if (this._skuDtData.Tables["td_saled_dt"].DefaultView.Count == 0) this.rtGrid.DataSource = null;
             this._skuDtData.Tables["td_saled_dt"].Rows.Add(nrow);
+            if (this.rtGrid.DataSource == null) BindDataSet(this._skuDtData);
         }
 
         /// <summary>

@@ -177,7 +177,11 @@ namespace pos.WinFacade
             nrow["Ext4"] = row["Ext4"];
             nrow["Ext5"] = row["Ext5"];
 
+            // Mono's DataGrid fails on a row added to the empty list it shows: the first line is
+            // added unbound, and the grid bound again builds its rows anew.
+            if (_skuDtData.Tables["td_saled_dt"].DefaultView.Count == 0) rtGrid.DataSource = null;
             _skuDtData.Tables["td_saled_dt"].Rows.Add(nrow);
+            if (rtGrid.DataSource == null) BindDataSet(_skuDtData);
         }
         #endregion
         #region 显示Total

@@ -423,7 +423,8 @@ namespace pos.WinFacade
 		public void BindDataSet(DataSet data)
 		{
 			// The DataSet must contain a table named "td_saled_dt". If it is missing, Tables
-			// returns null and reading DefaultView throws.
+			// returns null and reading DefaultView throws. Unbound first, as the voucher grid is.
+			rtGrid.DataSource = null;
 			rtGrid.BindGrid(data.Tables["td_saled_dt"].DefaultView);
 		}
 
