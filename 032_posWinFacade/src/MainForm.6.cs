@@ -519,7 +519,7 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", SqlText(_formState.
                     rinfo.MPayWayAmount = bpf.MutiPayWayAmount;
                     rinfo.MPayWay = bpf.MutiPayWayId;
                     rinfo.MPayWayName = bpf.MutiPayWayName;
-                    rinfo.PayAmount = bpf.PayWayAmount - bpf.RetAmount;
+                    rinfo.PayAmount = bpf.PayWayAmount;
                 }
                 else
                 {

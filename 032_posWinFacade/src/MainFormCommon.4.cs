@@ -439,9 +439,9 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", EscapeSqlLiteral(_f
                     billInfo.MPayWayAmount = bpf.MutiPayWayAmount;
                     billInfo.MPayWay = bpf.MutiPayWayId;
                     billInfo.MPayWayName = bpf.MutiPayWayName;
-                    // PayAmount is the tendered amount minus change, whether one payment method or
-                    // several were used.
-                    billInfo.PayAmount = bpf.PayWayAmount - bpf.RetAmount;
+                    // The tenders were cut to the amount due as they were added: their sum is
+                    // what was paid net of change.
+                    billInfo.PayAmount = bpf.PayWayAmount;
                 }
                 else
                 {
