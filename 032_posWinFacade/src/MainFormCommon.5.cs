@@ -558,6 +558,7 @@ namespace pos.WinFacade
             {
                 tbSku.Text = dr["sku"].ToString();
                 _formState.InputSkuCount = Convert.ToInt32(dr["qty"]);
+                _formState.MyStatus = Convert.ToInt32(dr["skustatus"]);
                 // Each held line is added again through the normal SKU path, so prices and
                 // discounts are worked out afresh rather than copied from the held bill.
                 opAddsku();
