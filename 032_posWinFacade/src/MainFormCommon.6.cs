@@ -431,6 +431,7 @@ namespace pos.WinFacade
             this.menuOpCashBox.Index = 19;
             this.menuOpCashBox.Shortcut = System.Windows.Forms.Shortcut.CtrlQ;
             this.menuOpCashBox.Text = "钱箱";
+            this.menuOpCashBox.Click += new System.EventHandler(this.menuOpCashBox_Click);
             // 
             // menuItem41
             // 
@@ -1461,6 +1462,7 @@ namespace pos.WinFacade
             this.timer1.Enabled = true;
             this.timer1.Interval = 600000;
             this.timer1.SynchronizingObject = this;
+            this.timer1.Elapsed += new System.Timers.ElapsedEventHandler(this.timer1_Elapsed);
             // 
             // panel1Right
             // 
@@ -1994,6 +1996,54 @@ namespace pos.WinFacade
         private void menuopdeletevouch_Click(object sender, EventArgs e)
         {
             btnDeleteVouch_Click(null, null);
+        }
+
+        /// <summary>
+        /// 在线时(非离线零售, 配置在线且能连上总部)检查总部发给当前用户的消息
+        /// </summary>
+        private void timer1_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        {
+            if (GlobalVars.OffLineRetail) return;
+            pos.ClientConfig.XmlAppConfig.LoadPcOnline();
+            if (pos.ClientConfig.XmlAppConfig.PcOnlineNow && GlobalVars.CheckInterNet())
+                AutoCheckInfo();
+        }
+
+        /// <summary>
+        /// 有未收取的消息时弹出消息提醒(同一时间只开一个), 取消息出错按没有消息处理
+        /// </summary>
+        private void AutoCheckInfo()
+        {
+            DataSet myDs = null;
+            try
+            {
+                myDs = new ProxyTDefMsg().GetByReceiver(GlobalVars.UserId);
+            }
+            catch
+            {
+            }
+            if (myDs == null || myDs.Tables["TDefMsg"] == null) return;
+            if (myDs.Tables["TDefMsg"].Rows.Count > 0 && !AutoCheckInfoForm.IsInfoFormShow)
+            {
+                AutoCheckInfoForm infoForm = new AutoCheckInfoForm();
+                infoForm.Owner = this;
+                infoForm.Show();
+            }
+            ShowSbpText();
+        }
+
+        /// <summary>
+        /// 钱箱(Ctrl+Q): 运行程序目录下 Qianxiang 文件夹中配置的钱箱程序
+        /// </summary>
+        private void menuOpCashBox_Click(object sender, EventArgs e)
+        {
+            string fileName = pos.ClientConfig.XmlPosConfig.CashBoxFileName.Trim();
+            if (!fileName.ToUpper().EndsWith(".EXE")) fileName += ".exe";
+            string filePath = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "Qianxiang"), fileName);
+            if (System.IO.File.Exists(filePath))
+                System.Diagnostics.Process.Start(filePath);
+            else
+                MessageBox.Show(string.Format("钱箱文件[{0}]不存在！", fileName), "温馨提示");
         }
 
         /// <summary>
