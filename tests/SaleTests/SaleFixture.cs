@@ -39,6 +39,8 @@ namespace SaleTests
             Exec("insert into tc_styleprice (store,style,fprice,pot,fob,abolished) values (?,?,?,?,?,?)", "S001", "ST1001", 299.0, 0.9, 120.0, 0);
             Exec("insert into tc_styleprice (store,style,fprice,pot,fob,abolished) values (?,?,?,?,?,?)", "S001", "ST1002", 459.0, 1.0, 180.0, 0);
 
+            Exec("insert into tc_payway (payway,describ,abolished) values (?,?,?)", "1", "现金", 0);
+
             // a batch of fifty-yuan vouchers 0001-0500; 0001 was handed out to a customer
             Exec("insert into TDefVouchers (BatchID,StartNo,EndNo,VouchName,VouchType,StartDate,EndDate,ParValue,Store,IsLimit) values (?,?,?,?,?,?,?,?,?,?)",
                 "VB2026001", "0001", "0500", "五十元代金券", 1, new DateTime(2026, 1, 1), new DateTime(2099, 12, 31), 50.0, "$ALL", 0);

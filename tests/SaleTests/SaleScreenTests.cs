@@ -18,6 +18,14 @@ namespace SaleTests
         /// </summary>
         private static Timer Answer(Action<PayDiscount> discount)
         {
+            return Reply(delegate (Form f) { if (f is PayDiscount && discount != null) discount((PayDiscount)f); });
+        }
+
+        /// <summary>
+        /// No member card; the other shown dialogs get the given answer, message boxes Yes.
+        /// </summary>
+        private static Timer Reply(Action<Form> answer)
+        {
             Timer t = new Timer();
             t.Interval = 100;
             t.Tick += delegate
@@ -26,12 +34,31 @@ namespace SaleTests
                 {
                     if (f is VIPCardForm)
                         f.DialogResult = DialogResult.Cancel;
-                    else if (f is PayDiscount && f.Visible && discount != null)
-                        discount((PayDiscount)f);
+                    else if (f.Visible && f.GetType().Name == "MessageBoxForm")
+                        f.DialogResult = DialogResult.Yes;
+                    else if (f.Visible)
+                        answer(f);
                 }
             };
             t.Start();
             return t;
+        }
+
+        private static MainFormCommon OpenCommon()
+        {
+            MainFormCommon form = new MainFormCommon();
+            form.Size = new System.Drawing.Size(1024, 900);
+            form.Show();
+            Application.DoEvents();
+            SaleFixture.Call(form, "NewBillOperate");
+            return form;
+        }
+
+        private static void Scan(MainFormCommon form, string sku)
+        {
+            ((TextBox)SaleFixture.Field(form, "tbSku")).Text = sku;
+            SaleFixture.Call(form, "opAddsku");
+            Application.DoEvents();
         }
 
         private static MainForm Open()
@@ -150,6 +177,78 @@ namespace SaleTests
 
                 SaleFixture.Call(form, "opAddVoucher");
                 Assert.Equal(1, used.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void QuantityAndDeleteActOnThePickedLine()
+        {
+            Action<Form> qty3 = delegate (Form f)
+            {
+                if (!(f is QtyModifyForm)) return;
+                ((NumericUpDown)SaleFixture.Field(f, "udQty")).Value = 3;
+                SaleFixture.Call(f, "btnOk_Click", null, EventArgs.Empty);
+            };
+            using (Timer t = Reply(qty3))
+            using (MainFormCommon form = OpenCommon())
+            {
+                Scan(form, "ST100101M");
+                Scan(form, "ST100204S");
+                DataGrid grid = (DataGrid)SaleFixture.Field(form, "rtGrid");
+                DataTable lines = form._skuDtData.Tables["td_saled_dt"];
+
+                grid.CurrentRowIndex = 1;
+                SaleFixture.Call(form, "opModQty");
+                Assert.Equal(3, Convert.ToInt32(lines.Select("sku='ST100204S'")[0]["qty"]));
+                Assert.Equal(1, Convert.ToInt32(lines.Select("sku='ST100101M'")[0]["qty"]));
+
+                grid.CurrentRowIndex = 0;
+                SaleFixture.Call(form, "opDeleteRow");
+                Assert.Equal("ST100204S", lines.Select("", "line", DataViewRowState.CurrentRows).Single()["sku"]);
+            }
+        }
+
+        [Fact]
+        public void HeldGiftLineComesBackAsAGift()
+        {
+            Action<Form> pickHeld = delegate (Form f)
+            {
+                if (f is QueryHangUpForm) SaleFixture.Call(f, "btnOk_Click", null, EventArgs.Empty);
+            };
+            using (Timer t = Reply(pickHeld))
+            using (MainFormCommon form = OpenCommon())
+            {
+                Scan(form, "ST100204S");
+                form._formState.MyStatus = 2;
+                Scan(form, "ST100101M");
+                SaleFixture.Call(form, "opHangUp");
+                Assert.Equal(0, form._skuDtData.Tables["td_saled_dt"].Rows.Count);
+
+                SaleFixture.Call(form, "opProcessHangUp");
+                DataRow gift = form._skuDtData.Tables["td_saled_dt"].Select("sku='ST100101M'").Single();
+                Assert.Equal(2, Convert.ToInt32(gift["skustatus"]));
+                Assert.Equal(0, Convert.ToDouble(gift["fprice"]), 2);
+                Assert.Equal(459, form._formState.TotalAmount, 2);
+            }
+        }
+
+        [Fact]
+        public void CashOverTheBillIsSavedNetOfChange()
+        {
+            Action<Form> pay300 = delegate (Form f)
+            {
+                if (!(f is BillPayFormCommon)) return;
+                ((NumericUpDown)SaleFixture.Field(f, "udPayAmount")).Value = 300;
+                SaleFixture.Call(f, "btnOk_Click", null, EventArgs.Empty);
+            };
+            using (Timer t = Reply(pay300))
+            using (MainFormCommon form = OpenCommon())
+            {
+                Scan(form, "ST100101M");
+                string refNo = form._formState.CurRefNo;
+                SaleFixture.Call(form, "opPay");
+                object paid = new pos.ClientLogic.td_saledBL().GetDataByRefNo(refNo).Tables["td_saled"].Rows[0]["payamount"];
+                Assert.Equal(299, Convert.ToDouble(paid), 2);
             }
         }
 
