@@ -118,7 +118,10 @@ namespace pos.WinFacade
             }
 
             // The new and modified rows are removed here and replaced by their policy-processed
-            // versions from tData. Going backwards keeps indexes valid while rows are deleted.
+            // versions from tData. Going backwards keeps indexes valid while rows are deleted. The
+            // grid is unbound meanwhile (Mono's DataGrid fails on rows added to an empty list it
+            // shows); BindDataSet below binds it again.
+            this.rtGrid.DataSource = null;
             for (int i = this._skuDtData.Tables["td_saled_dt"].Rows.Count - 1; i >= 0; i--)
             {
                 DataRow r = this._skuDtData.Tables["td_saled_dt"].Rows[i];
@@ -937,6 +940,7 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                 // reset so the policies run again on the next payment.
                 if (result == DialogResult.Cancel)
                 {
+                    this.rtGrid.DataSource = null;
                     for (int i = this._skuDtData.Tables["td_saled_dt"].Rows.Count - 1; i >= 0; i--)
                     {
                         DataRow r = this._skuDtData.Tables["td_saled_dt"].Rows[i];
@@ -956,6 +960,7 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                             this._skuDtData.Tables["td_saled_dt"].ImportRow(r);
                         }
                     }
+                    BindDataSet(this._skuDtData);
                     _voucherData = ds.Copy();
                     BindVoucherDataSet(_voucherData);
 

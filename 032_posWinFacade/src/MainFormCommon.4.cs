@@ -134,7 +134,10 @@ namespace pos.WinFacade
             }//有误的情况下按原始明细进行支付
 
             // Walk backwards so Delete on Added rows, which removes them from the collection, does
-            // not skip indexes. Only the status-0 lines are swapped for their priced versions.
+            // not skip indexes. Only the status-0 lines are swapped for their priced versions, with
+            // the grid unbound (Mono's DataGrid fails on rows added to an empty list it shows);
+            // BindDataSet below binds it again.
+            rtGrid.DataSource = null;
             for (int i = _skuDtData.Tables["td_saled_dt"].Rows.Count - 1; i >= 0; i--)
             {
                 DataRow dr = _skuDtData.Tables["td_saled_dt"].Rows[i];
@@ -766,6 +769,7 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                 // Removes the priced status-0 lines and re-imports the originals captured before
                 // pricing. The form-state flags are then cleared so the policies run again on the
                 // next checkout.
+                rtGrid.DataSource = null;
                 for (int i = _skuDtData.Tables["td_saled_dt"].Rows.Count - 1; i >= 0; i--)
                 {
                     DataRow dr = _skuDtData.Tables["td_saled_dt"].Rows[i];
@@ -781,6 +785,7 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                         _skuDtData.Tables["td_saled_dt"].ImportRow(dr);
                     }
                 }
+                BindDataSet(_skuDtData);
 
                 _voucherData = dsCopy.Copy();
                 BindVoucherDataSet(_voucherData);

@@ -249,6 +249,11 @@ namespace SaleTests
                 SaleFixture.Call(form, "opPay");
                 object paid = new pos.ClientLogic.td_saledBL().GetDataByRefNo(refNo).Tables["td_saled"].Rows[0]["payamount"];
                 Assert.Equal(299, Convert.ToDouble(paid), 2);
+
+                // the grid, whose lines the payment swapped, still follows the next bill's lines
+                Scan(form, "ST100101M");
+                Scan(form, "ST100204S");
+                Assert.Equal(1, ((DataGrid)SaleFixture.Field(form, "rtGrid")).CurrentRowIndex);
             }
         }
 
