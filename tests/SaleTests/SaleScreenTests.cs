@@ -44,6 +44,19 @@ namespace SaleTests
             return t;
         }
 
+        /// <summary>
+        /// Types the value into the dialog's number box and presses its OK.
+        /// </summary>
+        private static Action<Form> Enter<T>(string box, decimal value) where T : Form
+        {
+            return delegate (Form f)
+            {
+                if (!(f is T)) return;
+                ((NumericUpDown)SaleFixture.Field(f, box)).Value = value;
+                SaleFixture.Call(f, "btnOk_Click", null, EventArgs.Empty);
+            };
+        }
+
         private static MainFormCommon OpenCommon()
         {
             MainFormCommon form = new MainFormCommon();
@@ -183,13 +196,7 @@ namespace SaleTests
         [Fact]
         public void QuantityAndDeleteActOnThePickedLine()
         {
-            Action<Form> qty3 = delegate (Form f)
-            {
-                if (!(f is QtyModifyForm)) return;
-                ((NumericUpDown)SaleFixture.Field(f, "udQty")).Value = 3;
-                SaleFixture.Call(f, "btnOk_Click", null, EventArgs.Empty);
-            };
-            using (Timer t = Reply(qty3))
+            using (Timer t = Reply(Enter<QtyModifyForm>("udQty", 3)))
             using (MainFormCommon form = OpenCommon())
             {
                 Scan(form, "ST100101M");
@@ -235,13 +242,7 @@ namespace SaleTests
         [Fact]
         public void CashOverTheBillIsSavedNetOfChange()
         {
-            Action<Form> pay300 = delegate (Form f)
-            {
-                if (!(f is BillPayFormCommon)) return;
-                ((NumericUpDown)SaleFixture.Field(f, "udPayAmount")).Value = 300;
-                SaleFixture.Call(f, "btnOk_Click", null, EventArgs.Empty);
-            };
-            using (Timer t = Reply(pay300))
+            using (Timer t = Reply(Enter<BillPayFormCommon>("udPayAmount", 300)))
             using (MainFormCommon form = OpenCommon())
             {
                 Scan(form, "ST100101M");
