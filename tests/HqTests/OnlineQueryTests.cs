@@ -1,14 +1,16 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using pos.WinWSProxy;
 using Xunit;
 
 namespace HqTests
 {
     /// <summary>
-    /// The online query forms' head-office reports (029, 030) and the password change (032) through
-    /// the client's own proxies (033).
+    /// The online query forms' head-office reports (029, 030), the password change and the sale
+    /// screen's message alert (032) through the client's own proxies (033).
     /// </summary>
     [Collection("hq")]
     public class OnlineQueryTests
@@ -59,6 +61,18 @@ namespace HqTests
             Assert.Equal("456", db.ExecuteScalar("select Password from TSysUser where UserId='E003'").ToString());
             Assert.False(user.ChangePassword("E999", "456"));
             Assert.True(user.ChangePassword("E003", "123"));
+        }
+
+        [Fact]
+        public void SaleScreenPopsUpTheUsersUnreadHeadOfficeMessage()
+        {
+            pos.Win32UICommon.GlobalVars.UserId = "E001";
+            using (pos.WinFacade.MainFormCommon form = new pos.WinFacade.MainFormCommon())
+            {
+                typeof(pos.WinFacade.MainFormCommon).GetMethod("AutoCheckInfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                Form info = Application.OpenForms.Cast<Form>().Single(f => f is pos.WinFacade.AutoCheckInfoForm);
+                info.Close();
+            }
         }
     }
 }
