@@ -10,7 +10,8 @@ namespace OperateTests
     {
         /// <summary>
         /// Each function row the navigation table ships (DllFile POS.exe) names a form that POS.exe
-        /// holds, so the tree opens it instead of reporting 找不到功能.
+        /// holds, with the parameterless constructor the tree opens it by, so the tree opens it
+        /// instead of reporting 找不到功能. The stock take's box input (按箱操作) has no row.
         /// </summary>
         [Fact]
         public void ShippedRowsNameFormsOfTheProgram()
@@ -22,10 +23,11 @@ namespace OperateTests
             string sql = File.ReadAllText(Path.Combine(dir.FullName, "027_posUIAccess/ship/DbUpdate/002_TSysDir.sql"));
             MatchCollection rows = Regex.Matches(sql, @"'POS\.exe','([^']+)'");
             Assert.True(rows.Count > 0);
+            Assert.DoesNotContain("BusTranPickForm", sql);
             foreach (Match m in rows)
             {
                 Type t = typeof(pos.Win32UIOnOperate.BillBaseForm).Assembly.GetType(m.Groups[1].Value, false, true);
-                Assert.True(t != null && typeof(Form).IsAssignableFrom(t), m.Groups[1].Value);
+                Assert.True(t != null && typeof(Form).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null, m.Groups[1].Value);
             }
         }
     }

@@ -24,6 +24,14 @@ namespace pos.WinFacade
         }
 
         /// <summary>
+        /// 从导航树打开: 显示当前设置; 保存后重新读取配置, 之后打开的零售界面按新设置开钱箱
+        /// </summary>
+        public MoneyBoxOpenAutoForm() : this(CustomConfig.MyMonneyBoxOpenAuto)
+        {
+            FormClosed += delegate { if (DialogResult == DialogResult.OK) CustomConfig.InitConfig(); };
+        }
+
+        /// <summary>
         /// 保存自动打开钱箱的设置; 没有程序配置文件时不能保存, 返回 false
         /// </summary>
         public static bool SaveOpenAuto(bool openAuto)
