@@ -69,7 +69,7 @@ namespace pos.ClientDataAccess
             discType = ToSqlNumber(discType);
 
             string sqlCmd = "insert into tc_vip(disc_type,type_name,up_amount,abolished) values("
-                + discType + ",'" + typeName + "','" + upAmount + "',0) ";
+                + discType + ",'" + typeName + "'," + ToSqlNumber(upAmount) + ",0) ";
             int ret = OleDbHelp.ExecuteNonQuery(CommandType.Text, sqlCmd);
 			// Any non-negative count is treated as success, including zero rows.
 			return ret>=0;

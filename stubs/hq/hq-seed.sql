@@ -114,6 +114,7 @@ insert into TBusRetailDtPw (FlowNo,MasterId,Line,PayWay,PayAmount,PrePayId) valu
 insert into VDefAdjType (AdjType,AdjTypeName,IsSystem) values (1,'盘盈调整',1),(2,'报损',1);
 insert into VDefPandType (PandType,PandTypeName) values (1,'全盘'),(2,'抽盘');
 insert into VDefTranType (TranType,TranTypeName,IsSystem) values (1,'补货调拨',1),(2,'退仓调拨',1);
+insert into VDefSaleRetType (RetType,RetTypeName,IsSystem) values (1,'质量退货',1),(2,'滞销退货',1);
 insert into VDefSaleType (SaleType,SaleTypeName,IsSystem) values (1,'新品配货',1),(2,'补货配货',1);
 insert into TBusAdj (MasterId,BillDate,Store,AdjType,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
  ('S001A00000001','2026-12-02','S001',2,'E001','2026-12-02 09:00:00',0,0,0,0,'破损报损',0);

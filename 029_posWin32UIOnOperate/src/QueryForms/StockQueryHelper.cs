@@ -52,6 +52,12 @@ namespace pos.WinFacade
 				case "qtyout": return "出库";
 				case "preqty": return "期初";
 				case "tranin": return "调入";
+				case "onwayqty": return "在途";
+				case "retailqty": return "零售";
+				case "dayqty": return "当天";
+				case "monthqty": return "本月";
+				case "lastmonthqty": return "上月";
+				case "tranqty": return "建议调入";
 				case "dprice": return "吊牌价";
 				case "fprice": return "成交价";
 				case "amount": return "金额";

@@ -531,6 +531,7 @@ namespace pos.WinFacade
 			}
 			AddSku(dtTable, Convert.ToString(s[tc_skuData.m_sku]), Convert.ToString(s[tc_skuData.m_style]), stylename,
 				Convert.ToString(s[tc_skuData.m_clr]), Convert.ToString(s[tc_skuData.m_size]), price, (int)numQty.Value);
+			ShowTotal();
 			txtSku.Text = string.Empty;
 			txtSku.Focus();
 		}
