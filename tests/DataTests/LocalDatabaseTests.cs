@@ -31,5 +31,19 @@ namespace DataTests
             TableExistChecker.DoCheck();
             Assert.Equal(2, Count("select count(*) from TDefGender"));
         }
+
+        /// <summary>
+        /// A VIP type downloaded without an upgrade rule keeps no amount, and the types read back.
+        /// </summary>
+        [Fact]
+        public void VipTypeWithoutUpgradeAmount_ReadsBack()
+        {
+            pos.ClientDataAccess.tc_vipDA da = new pos.ClientDataAccess.tc_vipDA();
+            DataRow row = new pos.ClientDataModel.tc_vipData().Tables["tc_vip"].NewRow();
+            row["disc_type"] = 7;
+            row["type_name"] = "普通会员";
+            Assert.True(da.InsertRow(row));
+            Assert.Equal(1, da.GetDataAll().Tables["tc_vip"].Select("disc_type=7").Length);
+        }
     }
 }
