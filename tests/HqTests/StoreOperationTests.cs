@@ -49,6 +49,14 @@ namespace HqTests
             DataTable margin = pand.GetDataDtForMargin(id).Tables["TBusPandDt"];
             Assert.Equal(4, margin.Rows.Count);
             Assert.Equal(-28 * 269.0, margin.Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["MarginPrice"])));
+            // the difference form shows only columns the query returns
+            using (pos.Win32UIOnOperate.SosFroms.TBusPandMarginForm f = new pos.Win32UIOnOperate.SosFroms.TBusPandMarginForm(id))
+            {
+                f.Show();
+                GarvaLix.WinControls.ExtraGrid grid = (GarvaLix.WinControls.ExtraGrid)f.GetType().GetField("grid", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                foreach (System.Windows.Forms.DataGridColumnStyle c in grid.CurTableStyle.GridColumnStyles)
+                    Assert.True(margin.Columns.Contains(c.MappingName) && margin.Rows[0][c.MappingName] != DBNull.Value, c.MappingName);
+            }
 
             Func<bool> listed = () => pand.GetDataByStoreDateBE("S001", today, today).Tables["TBusPand"].Select("MasterId='" + id + "'").Length == 1;
             Assert.True(listed());

@@ -90,6 +90,28 @@ namespace MenuForms2Tests
             deleted.Rows[1].Delete();
             Assert.Equal(string.Empty, TBusSalRetDtForm.CheckBill("S009", deleted));
         }
+
+        [Fact]
+        public void TotalsCountEveryAddedLine()
+        {
+            MenuFormsFixture.Exec("insert into tc_style (style,style_name,price,sizeg_id) values ('RT01','退货款',100,'RG')");
+            MenuFormsFixture.Exec("insert into tc_sku (sku,style,clr,[size]) values ('RT01A','RT01','R1','M'),('RT01B','RT01','R1','L')");
+            MenuFormsFixture.Exec("insert into tdefclr (clr,clrname) values ('R1','白色')");
+            MenuFormsFixture.Exec("insert into tdefsize ([size],sizename,sizegid) values ('M','中号','RG'),('L','大号','RG')");
+            using (TBusSalRetDtForm f = new TBusSalRetDtForm(pos.Win32UIOnOperate.SosFroms.BillOpState.New, null))
+            {
+                f.Show();
+                BindingFlags bf = BindingFlags.Instance | BindingFlags.NonPublic;
+                System.Windows.Forms.TextBox sku = (System.Windows.Forms.TextBox)typeof(TBusSalRetDtForm).GetField("txtSku", bf).GetValue(f);
+                MethodInfo add = typeof(TBusSalRetDtForm).GetMethod("btnAdd_Click", bf);
+                foreach (string s in new[] { "RT01A", "RT01B" })
+                {
+                    sku.Text = s;
+                    add.Invoke(f, new object[] { null, EventArgs.Empty });
+                }
+                Assert.Equal("合计  退货数量: 2  吊牌金额: 200.00", ((System.Windows.Forms.Label)typeof(TBusSalRetDtForm).GetField("lblTotal", bf).GetValue(f)).Text);
+            }
+        }
     }
 
     /// <summary>

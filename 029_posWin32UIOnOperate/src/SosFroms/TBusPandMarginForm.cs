@@ -52,10 +52,7 @@ namespace pos.Win32UIOnOperate.SosFroms
 		{
 			grid.MappingName = "TBusPandDt";
 			grid.AddTextColumn("Sku", "条码", 120);
-			grid.AddTextColumn("Style", "款号", 90);
 			grid.AddTextColumn("StyleName", "款名", 110);
-			grid.AddTextColumn("Clr", "颜色", 60);
-			grid.AddTextColumn("Size", "尺码", 50);
 			grid.AddTextColumn("PreQty", "盘点数", 60);
 			grid.AddTextColumn("DocQty", "账面数", 60);
 			grid.AddTextColumn("Qty", "差异数", 60);
