@@ -21,7 +21,9 @@ mariadb < 032_posWinFacade/MallDb.sql || echo "商场数据库没有准备好" >
 cd 016_pos/bin/Debug
 export MONO_IOMAP=all ODBCSYSINI="$PWD"
 if [ -n "${DISPLAY:-}" ]; then
-  mono POS.exe "$@"
+  mono POS.exe "$@" || true
+  # The updater (updater/update.exe) ends the program and starts it again: the stand-in stays while either runs.
+  while pgrep -f "$PWD/POS.exe" >/dev/null; do sleep 2; done
 else
   xvfb-run -a --server-args="-screen 0 1280x1024x24" mono POS.exe "$@"
 fi
