@@ -1,11 +1,13 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 using EldaLor.DExWinLibrary;
+using EldaLor.UtilityLibrary;
 using Xunit;
 
 // The dialogs' handlers are private; they are run as their buttons would run them.
@@ -113,5 +115,30 @@ public class DExWinDialogTests
 
         Assert.Equal(DefaultBoolean.True, pivot.OptionsPrint.PrintRowHeaders);
         Assert.Equal(DefaultBoolean.True, pivot.OptionsPrint.PrintColumnHeaders);
+    }
+
+    [Fact]
+    public void GridExcelImportReadsThePivotsExportedWorkbook()
+    {
+        MyPivotGridControl pivot = new MyPivotGridControl();
+        pivot.Fields.Add("Store", PivotArea.RowArea).Caption = "店铺";
+        pivot.Fields.Add("Qty", PivotArea.DataArea).Caption = "数量";
+        pivot.DataSource = Sales();
+        string file = Path.Combine(Path.GetTempPath(), "pivot_" + Guid.NewGuid().ToString("N") + ".xls");
+        pivot.ExportToXls(file);
+        try
+        {
+            // 001's grid 导入 > Excel文件 form, in one program with 006.
+            using (ExcelImportForm form = new ExcelImportForm(file))
+            {
+                form.Show();
+                Assert.NotNull(form.CurSheetTable);
+                Assert.Equal("Sheet1", form.CurSheetTable.TableName);
+            }
+        }
+        finally
+        {
+            File.Delete(file);
+        }
     }
 }
