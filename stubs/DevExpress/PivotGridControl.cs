@@ -443,6 +443,11 @@ namespace DevExpress.XtraPivotGrid
                     }
                 }
             }
+            else if (PivotGridOptionsPrint.IsOn(opt.PrintRowHeaders))
+            {
+                Line line = layout.NewLine(LineKind.Header);
+                for (int i = 0; i < rowFields.Count; i++) line.Cells[i] = rowFields[i].HeaderText;
+            }
 
             object[] prevValues = null;
             foreach (AxisItem ri in rowItems)
