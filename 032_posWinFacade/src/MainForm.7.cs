@@ -555,6 +555,7 @@ namespace pos.WinFacade
             {
                 tbSku.Text = dr["sku"].ToString();
                 this._formState.InputSkuCount = System.Convert.ToInt32(dr["qty"]);
+                this._formState.MyStatus = System.Convert.ToInt32(dr["skustatus"]);
                 // Each held line is added again through opAddsku so it is priced the same way as a
                 // fresh scan.
                 opAddsku();

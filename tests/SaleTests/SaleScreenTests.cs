@@ -240,6 +240,30 @@ namespace SaleTests
         }
 
         [Fact]
+        public void HeldGiftLineComesBackAsAGiftOnPosScreen()
+        {
+            Action<Form> pickHeld = delegate (Form f)
+            {
+                if (f is QueryHangUpForm) SaleFixture.Call(f, "btnOk_Click", null, EventArgs.Empty);
+            };
+            using (Timer t = Reply(pickHeld))
+            using (MainForm form = Open())
+            {
+                Scan(form, "ST100204S");
+                form._formState.MyStatus = 2;
+                Scan(form, "ST100101M");
+                SaleFixture.Call(form, "opHangUp");
+                Assert.Empty(Lines(form));
+
+                SaleFixture.Call(form, "opProcessHangUp");
+                DataRow gift = Lines(form).Single(r => r["sku"].ToString() == "ST100101M");
+                Assert.Equal(2, Convert.ToInt32(gift["skustatus"]));
+                Assert.Equal(0, Convert.ToDouble(gift["fprice"]), 2);
+                Assert.Equal(459, form._formState.TotalAmount, 2);
+            }
+        }
+
+        [Fact]
         public void CashOverTheBillIsSavedNetOfChange()
         {
             using (Timer t = Reply(Enter<BillPayFormCommon>("udPayAmount", 300)))
