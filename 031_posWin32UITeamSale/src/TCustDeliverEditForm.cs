@@ -172,6 +172,8 @@ namespace pos.Win32UITeamSale
                     }
                     custData.Clear();
                     custData.Merge(dsTemp);
+                    // Mono leaves a combo bound to an empty table unselected when its rows come in; .NET shows the first.
+                    if (combSex.Items.Count > 0) combSex.SelectedIndex = 0;
                     // Flags and quantities are worked out before the detail rows below are added.
                     // The new rows set their own flag and start at quantity 0.
                     AddFlag4Cust(custData, custFlagCol);
