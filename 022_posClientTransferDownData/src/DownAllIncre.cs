@@ -408,6 +408,15 @@ namespace pos.ClientTransfer.DownData
 
         }
         /// <summary>
+        /// 增量下载库存
+        /// </summary>
+        /// <returns></returns>
+        public override bool GetTAccStock()
+        {
+            DownTAccStock dspush = new DownTAccStock(_store);
+            return dspush.GetTAccStock();
+        }
+        /// <summary>
         /// 增量下载券资料
         /// </summary>
         /// <returns></returns>
@@ -630,6 +639,15 @@ namespace pos.ClientTransfer.DownData
             return dspush.GetTAccStylePrice();
 
 
+        }
+        /// <summary>
+        /// 全量下载库存
+        /// </summary>
+        /// <returns></returns>
+        public override bool GetTAccStock()
+        {
+            DownTAccStock dspush = new DownTAccStock(_store);
+            return dspush.GetTAccStock();
         }
         /// <summary>
         /// 全量下载券资料

@@ -584,6 +584,46 @@ namespace pos.ClientTransfer.DownData
     }
 
     /// <summary>
+    /// 库存：总部本店 TAccStock 的当前库存替换本地 tp_stock
+    /// </summary>
+    public class DownTAccStock : DownBase
+    {
+        protected tp_stockBL _cliStock = new tp_stockBL();
+        protected ProxyTAccStock _serStock = new ProxyTAccStock();
+
+        public DownTAccStock(string store)
+        {
+            _store = store;
+        }
+
+        public override bool GetTAccStock()
+        {
+            _serStock.TimeOut = -1;
+            DataSet serdata = null;
+            try
+            {
+                serdata = _serStock.GetDataByStore(_store);    //获取服务器的数据
+            }
+            catch (Exception ex)
+            {
+                ClientLogManager.WriteError(ex);	//本地写错误日志
+                serdata = null;
+            }
+            if ((serdata == null) || (serdata.Tables["TAccStock"] == null)) return false;
+            if (!_cliStock.DeleteAll())
+            {
+                return false;
+            }
+            bool result = true;
+            foreach (DataRow serRow in serdata.Tables["TAccStock"].Rows)
+            {
+                result = _cliStock.InsertRow(serRow) && result;    //总部的 Store,Sku,Style,Clr,Size,Qty 即本地的列
+            }
+            return result;
+        }
+    }
+
+    /// <summary>
     /// 会员类型：总部 TDefVipType(及升级规则 TDefVipUpRule 的升级金额)写入本地 tc_vip
     /// </summary>
     public class DownTDefVipType : DownBase

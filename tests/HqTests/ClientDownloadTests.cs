@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using pos.ClientConfig;
 using pos.ClientTransfer.DownData;
+using pos.WinFacade.posForms;
 using pos.WinWSProxy;
 using pos.WinWSProxy.TBusRetailWS;
 using Xunit;
@@ -137,6 +138,16 @@ namespace HqTests
                 byte[] jpg = wc.DownloadData(XmlAppConfig.ServerURL + paths[0]);
                 Assert.Equal(new byte[] { 0xFF, 0xD8 }, jpg.Take(2).ToArray());
             }
+        }
+
+        [Fact]
+        public void DownloadItemStockReplacesTheLocalStockWithHeadOfficesForTheStore()
+        {
+            // 数据下载's 库存, full then incremental: the store's stock replaces the local rows
+            Assert.True(DataDownForm.DownItem(FreshDownAll(), "库存"), "库存");
+            Assert.True(DataDownForm.DownItem(new DownIncre("S001"), "库存"), "库存");
+            Assert.Equal(8L, Convert.ToInt64(Local("select count(*) from tp_stock where store='S001'")));
+            Assert.Equal(5L, Convert.ToInt64(Local("select qty from tp_stock where sku='ST100103M'")));
         }
 
         [Fact]

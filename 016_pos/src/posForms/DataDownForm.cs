@@ -15,7 +15,7 @@ namespace pos.WinFacade.posForms
         /// 下载项目(界面上的顺序)
         /// </summary>
         public static readonly string[] ItemNames = new string[] {
-            "货号", "款号", "颜色", "尺码", "属性", "款号价格",
+            "货号", "款号", "颜色", "尺码", "属性", "款号价格", "库存",
             "店铺", "员工", "用户", "系统参数", "付款方式",
             "POS折扣政策", "VIP资料", "VIP类型", "VIP折扣", "代金券" };
 
@@ -52,6 +52,7 @@ namespace pos.WinFacade.posForms
                 case "尺码": return down.GetTDefSize();
                 case "属性": return down.GetTDefAttrib();
                 case "款号价格": return down.GetTAccStylePrice();
+                case "库存": return down.GetTAccStock();
                 case "店铺": return down.GetTDefStore();
                 case "员工": return down.GetTDefEmp();
                 case "用户": return down.GetTSysUser();
