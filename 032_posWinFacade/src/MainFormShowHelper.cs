@@ -17,7 +17,7 @@ namespace pos.WinFacade
         public string DayTargetText { get { return _dayTargetText; } }
 
         /// <summary>
-        /// 读取本店本月、本日的目标和零售金额
+        /// 读取本店本月、本日的目标和零售金额 (零售金额按明细合计: 冲红单的表头同原单, 明细为负)
         /// </summary>
         public void GetTargetValue()
         {
@@ -33,9 +33,9 @@ namespace pos.WinFacade
                 double dayTarget = ToDouble(helper.ExecuteScalar(string.Format(
                     "select sum(Target) from TDefStoreDTarget where Store = '{0}' and Date = '{1}'", store, day)));
                 double monthAmount = ToDouble(helper.ExecuteScalar(string.Format(
-                    "select sum(TPayAmount) from TBusRetail where Store = '{0}' and BillDate like '{1}%'", store, month)));
+                    "select sum(b.FAmount) from TBusRetail a inner join TBusRetailDt b on a.MasterId = b.MasterId where a.Store = '{0}' and a.BillDate like '{1}%'", store, month)));
                 double dayAmount = ToDouble(helper.ExecuteScalar(string.Format(
-                    "select sum(TPayAmount) from TBusRetail where Store = '{0}' and BillDate like '{1}%'", store, day)));
+                    "select sum(b.FAmount) from TBusRetail a inner join TBusRetailDt b on a.MasterId = b.MasterId where a.Store = '{0}' and a.BillDate like '{1}%'", store, day)));
                 _monthTargetText = TargetText("月目标", monthTarget, monthAmount);
                 _dayTargetText = TargetText("日目标", dayTarget, dayAmount);
             }

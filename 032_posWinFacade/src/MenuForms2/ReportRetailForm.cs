@@ -126,7 +126,7 @@ namespace pos.WinFacade
 		}
 
 		/// <summary>
-		/// 单数、数量和金额的合计文字.
+		/// 单数、数量和金额的合计文字; 数量和金额按各单的商品明细合计 (冲红单的表头同原单, 明细为负).
 		/// </summary>
 		public static string GetTotalText(DataTable bills)
 		{
@@ -134,8 +134,13 @@ namespace pos.WinFacade
 			decimal amount = 0;
 			foreach(DataRow r in bills.Rows)
 			{
-				if(r["t_qty"] != DBNull.Value) qty += Convert.ToInt32(r["t_qty"]);
-				if(r["t_amount"] != DBNull.Value) amount += Convert.ToDecimal(r["t_amount"]);
+				td_saled_dtData dt = new td_saled_dtBL().GetRetailData(Convert.ToString(r["ref_no"]));
+				if(dt == null) continue;
+				foreach(DataRow d in dt.Tables["td_saled_dt"].Rows)
+				{
+					if(d["qty"] != DBNull.Value) qty += Convert.ToInt32(d["qty"]);
+					if(d["amount"] != DBNull.Value) amount += Convert.ToDecimal(d["amount"]);
+				}
 			}
 			return string.Format("合计  单数: {0}  数量: {1}  金额: {2:0.00}", bills.Rows.Count, qty, amount);
 		}
