@@ -193,15 +193,33 @@ namespace MenuForms2Tests
         }
 
         [Fact]
-        public void RetailTotalNetsReturnBills()
+        public void RetailTotalNetsReversedBills()
         {
-            DataTable bills = new DataTable();
-            bills.Columns.Add("t_qty", typeof(int));
-            bills.Columns.Add("t_amount", typeof(decimal));
-            bills.Rows.Add(2, 538.2m);
-            bills.Rows.Add(-1, -269.1m);
-            bills.Rows.Add(DBNull.Value, DBNull.Value);
-            Assert.Equal("合计  单数: 3  数量: 1  金额: 269.10", ReportRetailForm.GetTotalText(bills));
+            // K3 is K1 reversed (零售单冲红): the header as it was, the lines negated
+            MenuFormsFixture.Exec("insert into td_saled (ref_no,post_date,state,t_qty,t_amount) values (?,'2020-01-02',1,2,682.2),(?,'2020-01-02',1,2,538.2),(?,'2020-01-02',1,2,682.2)", "K1", "K2", "K3");
+            MenuFormsFixture.Exec("insert into td_saled_dt (ref_no,qty,amount) values (?,2,682.2),(?,2,538.2),(?,-2,-682.2)", "K1", "K2", "K3");
+            DataTable bills = new td_saledBL().GetDataRefNo(new DateTime(2020, 1, 2), new DateTime(2020, 1, 2)).Tables["td_saled"];
+            Assert.Equal("合计  单数: 3  数量: 2  金额: 538.20", ReportRetailForm.GetTotalText(bills));
+        }
+    }
+
+    /// <summary>
+    /// The sale screen's 日/月 figures from head office's retail bills (the stand-in).
+    /// </summary>
+    [Collection("MenuForms2")]
+    public class TargetValueTests
+    {
+        [Fact]
+        public void DayAmountNetsReversedBills()
+        {
+            // S001R9000003 is S001R9000001 reversed and transferred: the header as it was, the lines negated
+            ProxyTTDbHelper hq = new ProxyTTDbHelper();
+            Assert.True(hq.ExecuteNonQuery(string.Format("insert into TBusRetail (MasterId,BillDate,Store,TPayAmount) values ('S001R9000001','{0}','S001',682.2),('S001R9000002','{0}','S001',538.2),('S001R9000003','{0}','S001',682.2)", DateTime.Today.ToString("yyyy-MM-dd"))));
+            Assert.True(hq.ExecuteNonQuery("insert into TBusRetailDt (MasterId,Qty,FAmount) values ('S001R9000001',2,682.2),('S001R9000002',2,538.2),('S001R9000003',-2,-682.2)"));
+            pos.Win32UICommon.GlobalVars.StoreId = "S001";
+            MainFormShowHelper helper = new MainFormShowHelper();
+            helper.GetTargetValue();
+            Assert.Equal("日目标:未设定 完成:538.20", helper.DayTargetText);
         }
     }
 }
