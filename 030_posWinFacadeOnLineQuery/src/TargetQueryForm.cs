@@ -106,8 +106,8 @@ namespace pos.WinFacade.OnLineQuery
 			this.Cursor = Cursors.WaitCursor;
 			DataTable targets = OnLineQueryHelper.HqTable("select [Date] as BillDate, Target from TDefStoreDTarget where Store = '"
 				+ store + "' and [Date] like '" + month + "%'", "Targets");
-			DataTable amounts = OnLineQueryHelper.HqTable("select BillDate, sum(TPayAmount) as Amount from TBusRetail where Charged = 1 and Store = '"
-				+ store + "' and BillDate like '" + month + "%' group by BillDate", "Amounts");
+			DataTable amounts = OnLineQueryHelper.HqTable("select a.BillDate, sum(b.FAmount) as Amount from TBusRetail a inner join TBusRetailDt b on a.MasterId = b.MasterId where a.Charged = 1 and a.Store = '"
+				+ store + "' and a.BillDate like '" + month + "%' group by a.BillDate", "Amounts");
 			DataTable monthTargets = OnLineQueryHelper.HqTable("select Target from TDefStoreMTarget where Store = '"
 				+ store + "' and [Month] = '" + month + "'", "MonthTargets");
 			this.Cursor = Cursors.Default;
