@@ -113,5 +113,64 @@ namespace HqTests
             Assert.True(tran.AcceptBill("ZT2026001", "E001"));
             Assert.False(tran.AcceptBill("ZT2026001", "E001"));
         }
+
+        [Fact]
+        public void CardMadeTodayIsListedUpToToday()
+        {
+            ProxyTSpecCustDeliver cust = new ProxyTSpecCustDeliver();
+            // TSpecCardEditForm saves a short date; TSpecCardForm lists up to today as text
+            DataSet ds = cust.GetAllByCardNo("TK0002");
+            ds.Tables["TSpecCard"].Rows[0]["MakeDate"] = DateTime.Today;
+            Assert.True(cust.SaveData_Card(ds));
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            DataSet list = cust.GetCardAllBySql("select a.* from TSpecCard a where a.CardNo='TK0002' and a.MakeDate>='" + today + "' and a.MakeDate<='" + today + "'");
+            Assert.Equal(1, list.Tables["TSpecCard"].Rows.Count);
+        }
+
+        [Fact]
+        public void UsersLowestDiscountIsARate()
+        {
+            // TCustDeliverEditForm takes it as the least 实补折扣; E001's PosDis is 800 thousandths
+            Assert.Equal(0.8m, decimal.Parse(new ProxyTSpecCustDeliver().GetPosDiscountByUser("E001")));
+        }
+
+        [Fact]
+        public void DeliveryUsesUpTheCardAndTheOrder()
+        {
+            ProxyTSpecCustDeliver cust = new ProxyTSpecCustDeliver();
+            decimal spent = Convert.ToDecimal(cust.GetAllByCardNo("TK0001").Tables["TSpecCard"].Rows[0]["Expenditure"]);
+            DataSet bill = new DataSet();
+            DataTable m = bill.Tables.Add("T_Cust_Deliver_Mstr");
+            m.Columns.Add("CustDlvNo"); m.Columns.Add("PactNo"); m.Columns.Add("Store");
+            m.Rows.Add("FH0000000001", "HT2026001", "S001");
+            DataTable d = bill.Tables.Add("T_Cust_Deliver_Det");
+            d.Columns.Add("CustDlvNo"); d.Columns.Add("CardSku"); d.Columns.Add("Cardno"); d.Columns.Add("Sku");
+            d.Columns.Add("Price", typeof(decimal)); d.Columns.Add("Qty", typeof(int));
+            d.Rows.Add("FH0000000001", "TK0001-001", "TK0001", "ST100101M", 209.3m, 1);
+            Assert.True(cust.SaveData_CustDeliverMstrAndDet(bill));
+            Assert.Equal(1, Result(cust.RunProc("PChgSpecCust_PosUseDis", "FH0000000001", "E001", "1", "0.7", "0")));
+            // the form's 可用余额 is TotalAmount - Expenditure, its 已提数 the order's DeliverQty (1 seeded + 1)
+            DataSet card = cust.GetAllByCardNo("TK0001");
+            Assert.Equal(spent + 209.3m, Convert.ToDecimal(card.Tables["TSpecCard"].Rows[0]["Expenditure"]));
+            Assert.Equal(2, Convert.ToInt32(card.Tables["TSpecGrpOrderStyle"].Rows[0]["DeliverQty"]));
+        }
+
+        [Fact]
+        public void AcceptedTransferInIsNotOfferedAgain()
+        {
+            ProxyTSpecTranMstr tran = new ProxyTSpecTranMstr();
+            DataSet bill = new DataSet();
+            DataTable m = bill.Tables.Add("TSpecTranMstr");
+            m.Columns.Add("BillNo"); m.Columns.Add("OutDate"); m.Columns.Add("Orig"); m.Columns.Add("Dest"); m.Columns.Add("Status", typeof(int));
+            m.Rows.Add("ZT2026002", "2026-12-09", "S009", "S001", 300);
+            DataTable d = bill.Tables.Add("TSpecTranDet");
+            d.Columns.Add("BillNo"); d.Columns.Add("CardNo"); d.Columns.Add("CardSku"); d.Columns.Add("QtyOut", typeof(int));
+            d.Rows.Add("ZT2026002", "TK0001", "TK0001-001", 1);
+            Assert.True(tran.SaveData_TSpecTranMstrAndDet(bill));
+            Assert.True(tran.AcceptBill("ZT2026002", "E001"));
+            // TSpecTranForm offers 验收 by the listed status
+            object status = new ProxyTTDbHelper().ExecuteDataSet("select a.* from TSpecTranMstr a where a.BillNo='ZT2026002'").Tables[0].Rows[0]["Status"];
+            Assert.False(pos.Win32UITeamSale.TSpecTranForm.CanAccept(status));
+        }
     }
 }

@@ -166,12 +166,13 @@ namespace HqStandIn
         }
 
         /// <summary>
-        /// 日期写成 "yyyy-MM-dd HH:mm:ss"，与 getdate() 和种子数据同一格式，逻辑值写成 0/1。
+        /// 日期写成 "yyyy-MM-dd HH:mm:ss"，与 getdate() 同一格式；没有时刻的日期写成 "yyyy-MM-dd"，与种子数据
+        /// 同一格式，文字比较 <= '当天' 时同总部的日期比较一样包括当天。逻辑值写成 0/1。
         /// </summary>
         public static object ToDb(object v)
         {
             if (v == null) return DBNull.Value;
-            if (v is DateTime) return ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            if (v is DateTime) return ((DateTime)v).ToString(((DateTime)v).TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             if (v is bool) return ((bool)v) ? 1 : 0;
             return v;
         }

@@ -285,7 +285,8 @@ namespace HqStandIn
 
         /// <summary>
         /// 发货单改用实际折扣（PChgSpecCust_PosUseDis）：发货单号、用户、标志、实际折扣、充值金额。
-        /// 单的预付款为充值金额，并记下操作人；明细保留客户端送来的（合同的）价格。
+        /// 单的预付款为充值金额，并记下操作人；明细保留客户端送来的（合同的）价格。单的金额计入卡的已领金额，
+        /// 卡的订单各流水码的已提数为各发货单上该流水码的数量之和。
         /// </summary>
         private static string ChgSpecCust(SqliteConnection c, object[] v)
         {
@@ -294,6 +295,10 @@ namespace HqStandIn
             decimal.TryParse(Convert.ToString(v[4]), out amt);
             if (HqDb.Exec(c, "update T_Cust_Deliver_Mstr set Prepay=@Amt,Opr=@User,OpDate=getdate() where CustDlvNo=@No",
                 "@Amt", amt, "@User", Convert.ToString(v[1]), "@No", no) == 0) return "发货单［" + no + "］不存在！";
+            HqDb.Exec(c, "update TSpecCard set Expenditure=ifnull(Expenditure,0)+(select sum(Price*Qty) from T_Cust_Deliver_Det where CustDlvNo=@No and Cardno=TSpecCard.CardNo)" +
+                " where CardNo in (select Cardno from T_Cust_Deliver_Det where CustDlvNo=@No)", "@No", no);
+            HqDb.Exec(c, "update TSpecGrpOrderStyle set DeliverQty=(select sum(Qty) from T_Cust_Deliver_Det where CardSku=TSpecGrpOrderStyle.CardSku)" +
+                " where CardSku in (select CardSku from T_Cust_Deliver_Det where CustDlvNo=@No)", "@No", no);
             return null;
         }
 
@@ -323,12 +328,12 @@ namespace HqStandIn
             return null;
         }
 
-        /// <summary>用户（员工）可给的最低折扣 TDefEmp.PosDis；没有时为空串。</summary>
+        /// <summary>用户（员工）可给的最低折扣：TDefEmp.PosDis 以千分计（800 为 0.8），同登录时的读法；没有时为空串。</summary>
         [WebMethod]
         public string GetPosDiscountByUser(string userId)
         {
             object o = Value("select PosDis from TDefEmp where EmpId=@EmpId", "@EmpId", userId);
-            return o == null ? string.Empty : o.ToString();
+            return o == null ? string.Empty : (Convert.ToDecimal(o) / 1000).ToString();
         }
     }
 
@@ -356,14 +361,14 @@ namespace HqStandIn
         }
 
         /// <summary>
-        /// 调入确认（PACPSpecTran）：未确认的单记下确认人、时间和调入日期，没有调入数的行按调出数调入。
+        /// 调入确认（PACPSpecTran）：未确认的单记下确认人、时间和调入日期，状态为已验收（400），没有调入数的行按调出数调入。
         /// </summary>
         [WebMethod]
         public bool AcceptBill(string billno, string userid)
         {
             return InTransaction((c, tx) =>
             {
-                if (HqDb.Exec(c, "update TSpecTranMstr set Accepter=@User,AcceptDate=getdate(),InDate=substr(getdate(),1,10) where BillNo=@BillNo and ifnull(Accepter,'')=''",
+                if (HqDb.Exec(c, "update TSpecTranMstr set Accepter=@User,AcceptDate=getdate(),InDate=substr(getdate(),1,10),Status=400 where BillNo=@BillNo and ifnull(Accepter,'')=''",
                     "@User", userid, "@BillNo", billno) == 0) return false;
                 HqDb.Exec(c, "update TSpecTranDet set QtyIn=QtyOut where BillNo=@BillNo and ifnull(QtyIn,0)=0", "@BillNo", billno);
                 return true;
