@@ -63,12 +63,12 @@ insert into TAccStylePrice (FlowNo,Style,BuyerId,Fob,FPrice,DPrice,Price,Discoun
  (4,'ST1001','B002',120,299,299,299,1.0,0,0,0,0,0,0,'2026-01-01',0,1,1,299);
 
 insert into TAccStock (FlowNo,Store,Sku,Qty,QtyOut,QtyIn,PreQty,Retail) values
- (1,'S001','ST100101S',10,0,10,10,0),(2,'S001','ST100101M',12,0,12,12,0),(3,'S001','ST100101L',8,0,8,8,0),(4,'S001','ST100103M',5,0,5,5,0),
+ (1,'S001','ST100101S',10,0,10,10,0),(2,'S001','ST100101M',12,0,14,14,2),(3,'S001','ST100101L',8,0,8,8,0),(4,'S001','ST100103M',5,0,5,5,0),
  (5,'S001','ST100204S',6,0,6,6,0),(6,'S001','ST100204M',6,0,6,6,0),(7,'S001','ST100303M',9,0,9,9,0),(8,'S001','ST100303L',7,0,7,7,0);
 
 insert into TDefPayWay (PayWay,PayWayName) values (1,'现金'),(2,'银行卡'),(3,'储值卡'),(4,'会员卡'),(5,'代金券');
 
-insert into VDefSex (Sex,SexName) values (1,'男'),(2,'女');
+insert into VDefSex (Sex,SexName) values (0,'女'),(1,'男');
 insert into TDefVipType (VipType,VipTypeName,Grade,IsActive,IsDefineCard) values (1,'普通会员',1,1,0),(2,'金卡会员',2,1,0);
 insert into TDefVipDis (VipDisId,VipType,Brand,NormalDis,TwiceDis) values (1,1,'01',0.95,0.95),(2,2,'01',0.85,0.9),(3,2,'02',0.88,0.9);
 insert into TDefVipUpRule (FlowNo,VipType,UpAmount,UpDay) values (1,2,5000,365);
@@ -108,7 +108,7 @@ insert into TPersnWorkClass (ClassID,ClassName,StoreID,BeginTime,EndTime) values
 insert into TDefCustEx (ExId,CustType,ExName,ValueType,ShowOrder) values (1,1,'职业',1,1),(2,1,'喜好风格',1,2),(3,1,'备注',0,3);
 insert into TDefCustExTxt (ExId,CustType,TxtId,TxtName) values (1,1,'01','教师'),(1,1,'02','工程师'),(2,1,'01','休闲');
 
--- 几张单据：一张已记账的零售单，一张调整单，一张调拨单，一张配货单，一张盘点单，一张装箱单，一条消息。
+-- 几张单据：一张已记账的零售单，一张调整单，两张调拨单（发往本店的一张，本店发出、待出库记账的一张），一张配货单，一张盘点单，一张装箱单，一条消息。
 insert into TBusRetail (MasterId,BillDate,Store,VipNo,PayWay,PayAmount,TicketAmount,TPayAmount,HangUp,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState,RefNo,TicketFAmount,DisModified,MyHour,MyMinute,MySecond,Manager,flag,CardNO,Ext1) values
  ('S001R00000001','2026-12-01','S001','S0010001',1,538,0,538,0,'E002','2026-12-01 10:15:00',1,1,1,0,'',1,'R20261201001',0,0,'10','15','00','E001',0,'C0001','');
 insert into TBusRetailDt (DetailId,MasterId,Sku,Qty,Fob,DPrice,Price,FPrice,DAmount,Amount,FAmount,Sales,RetailPrice,RetailDiscount,SkuLine,TicketDisc) values
@@ -125,8 +125,10 @@ insert into TBusAdj (MasterId,BillDate,Store,AdjType,Opr,OpDate,Checked,Accepted
 insert into TBusAdjDt (DetailId,MasterId,Sku,Qty,Fob,Cost) values (1,'S001A00000001','ST100204S',-1,180,180);
 
 insert into TBusTran (MasterId,NewDate,BillDate,TranType,Orig,Dest,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
+ ('S001T00000001','2026-12-10','2026-12-10',1,'S001','S002','E001','2026-12-10 09:30:00',1,0,0,0,'北京店补货调拨',0),
  ('S009T00000001','2026-12-03','2026-12-03',1,'S009','S001','E001','2026-12-03 14:00:00',1,0,1,0,'补货调拨',0);
-insert into TBusTranDt (DetailId,MasterId,Sku,QtyTran,QtyOut,QtyIn,Fob) values (1,'S009T00000001','ST100303M',10,10,0,150);
+insert into TBusTranDt (DetailId,MasterId,Sku,QtyTran,QtyOut,QtyIn,Fob) values (1,'S009T00000001','ST100303M',10,10,0,150),
+ (2,'S001T00000001','ST100101S',2,0,0,120),(3,'S001T00000001','ST100204M',1,0,0,180);
 
 insert into TBusSale (MasterId,NewDate,BillDate,SaleType,Orig,Dest,Opr,OpDate,Checker,CheckDate,Charger,ChargeDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
  ('S009S00000001','2026-12-04','2026-12-04',1,'S009','S001','E001','2026-12-04 11:00:00','E001','2026-12-04 11:30:00','E001','2026-12-04 16:00:00',1,0,1,0,'春季新品配货',0),
@@ -151,12 +153,12 @@ insert into TSpecConsumer (ConsumerNo,ConsumerName,CorpPerson,TelNo,Address,Area
 insert into TSpecPact (PactNo,PactDate,CurrYear,CurrSea,SelfCorp,ConsumerNo,ConsumerName,TaxRate,RetailAmt,FactAmt,Discount,PrePay,IsPay,Dept,EmpNo,EmpName) values ('HT2026001','2026-03-01','2026','1','上海直营公司','K001','上海银行黄浦支行',0.13,29900,20930,0.7,10000,1,'团购部','E001','李店长');
 insert into TSpecPactDet (FlowNo,PactNo,Style,StyleName,Qty,RetailPrice,FactPrice,Discount,StartDate,EndDate) values (1,'HT2026001','ST1001','男式纯棉衬衫',100,299,209.3,0.7,'2026-03-01','2026-12-31');
 insert into TSpecCard (ConsumerNo,PactNo,CardNo,CardName,Mobil,Dept,CardType,CardInfo,TotalAmount,Expenditure,SupDis,CanSaleProm,CanChange,IsSurvey,IsPrint,EndDate,MakeCard,MakeDate,Status,RemainAmount,Discount,ReceiveAmount,PayAmount,MarkDis) values
- ('K001','HT2026001','TK0001','赵敏','13700000001','营业部',1,'团购卡',1000,0,0.7,0,1,1,0,'2027-12-31','E001','2026-12-05',1,1000,0.7,1000,0,1),
- ('K002','HT2026001','TK0002','钱多','13700000002','营业部',2,'礼品卡',300,0,0.9,0,0,0,0,'2027-12-31','E001','2026-12-08',1,300,0.9,300,0,1),
- ('K003','HT2026001','TK0003','吴用','13700000003','营业部',2,'礼品卡',200,0,0.9,0,0,0,0,'2027-12-31','E001','2026-12-09',1,200,0.9,200,0,1);
+ ('K001','HT2026001','TK0001','赵敏','13700000001','营业部',1,'团购卡',1000,0,0.7,0,1,1,0,'2027-12-31','E001','2026-12-05',1,1000,0.7,700,0,1),
+ ('K002','HT2026001','TK0002','钱多','13700000002','营业部',2,'礼品卡',300,0,0.9,0,0,0,0,'2027-12-31','E001','2026-12-08',1,300,0.9,270,0,1),
+ ('K003','HT2026001','TK0003','吴用','13700000003','营业部',2,'礼品卡',200,0,0.9,0,0,0,0,'2027-12-31','E001','2026-12-09',1,200,0.9,180,0,1);
 insert into TSpecGrpOrder_Mstr (GrpOrderNo,Status) values ('GO2026001','100');
 insert into TSpecGrpOrderStyle (GrpOrderNo,CardNo,CardSku,ConsumerName,Sex,DeptName,Surveyor,Creator,Sku,Style,Clr,Size,Price,Qty,Amount,PlanQty,InQty,OutQty,AccQty,DeliverQty,Status) values
- ('GO2026001','TK0001','TK0001-001','赵敏',0,'营业部','E001','E001','ST100101M','ST1001','01','M',209.3,2,418.6,2,2,0,0,0,100);
+ ('GO2026001','TK0001','TK0001-001','赵敏',0,'营业部','E001','E001','ST100101M','ST1001','01','M',209.3,2,418.6,2,2,0,0,1,100);
 insert into TSpecSpec (SizeGId,SpecNo,SpecName) values ('G1','01','身高');
 insert into TSpecOrdSize (GrpOrderNo,CardSku,RowNo,SizeGId,SpecNo,Size,OffSet) values ('GO2026001','TK0001-001',1,'G1','01',175,0);
 insert into TSysBillIdGen (BillType,TypeName,IdCol,InTbl,Format,DateFormat,NumLen,memo) values
@@ -176,6 +178,8 @@ insert into TDefWeather (Weather,Remark) values (1,'晴'),(2,'多云'),(3,'阴')
 insert into TDefTempera (Tempera,Remark) values (1,'寒冷'),(2,'凉爽'),(3,'温暖'),(4,'炎热');
 insert into TDefDateWea (FlowNo,SysDate,Store,Weather,Tempera) values (1,'2026-12-01','S001',2,8);
 insert into TCntCustCnt (Store,SysDate,CustCnt) values ('S001','2026-12-01',326);
+-- 本店当月（替身启动之日所在的月）的销售目标。
+insert into TDefStoreMTarget (FlowNo,Store,[Month],Target) values (1,'S001',strftime('%Y-%m','now','localtime'),150000);
 insert into TBusBeSpeak (MasterId,BillDate,Orig,Dest,Opr,OpDate,Checked,Accepted,Charged,Abolished,Remark,TransState) values
  ('S001B00000001','2026-12-05','S009','S001','E001','2026-12-05 10:00:00',0,0,0,0,'补货',0);
 insert into TBusBeSpeakDt2 (DetailId,MasterId,Sku,Qty) values (1,'S001B00000001','ST100204M',4);
