@@ -153,7 +153,7 @@ insert into TSpecConsumer (ConsumerNo,ConsumerName,CorpPerson,TelNo,Address,Area
 insert into TSpecPact (PactNo,PactDate,CurrYear,CurrSea,SelfCorp,ConsumerNo,ConsumerName,TaxRate,RetailAmt,FactAmt,Discount,PrePay,IsPay,Dept,EmpNo,EmpName) values ('HT2026001','2026-03-01','2026','1','上海直营公司','K001','上海银行黄浦支行',0.13,29900,20930,0.7,10000,1,'团购部','E001','李店长');
 insert into TSpecPactDet (FlowNo,PactNo,Style,StyleName,Qty,RetailPrice,FactPrice,Discount,StartDate,EndDate) values (1,'HT2026001','ST1001','男式纯棉衬衫',100,299,209.3,0.7,'2026-03-01','2026-12-31');
 insert into TSpecCard (ConsumerNo,PactNo,CardNo,CardName,Mobil,Dept,CardType,CardInfo,TotalAmount,Expenditure,SupDis,CanSaleProm,CanChange,IsSurvey,IsPrint,EndDate,MakeCard,MakeDate,Status,RemainAmount,Discount,ReceiveAmount,PayAmount,MarkDis) values
- ('K001','HT2026001','TK0001','赵敏','13700000001','营业部',1,'团购卡',1000,0,0.7,0,1,1,0,'2027-12-31','E001','2026-12-05',1,1000,0.7,700,0,1),
+ ('K001','HT2026001','TK0001','赵敏','13700000001','营业部',1,'团购卡',1000,209.3,0.7,0,1,1,0,'2027-12-31','E001','2026-12-05',1,790.7,0.7,553.49,0,1),
  ('K002','HT2026001','TK0002','钱多','13700000002','营业部',2,'礼品卡',300,0,0.9,0,0,0,0,'2027-12-31','E001','2026-12-08',1,300,0.9,270,0,1),
  ('K003','HT2026001','TK0003','吴用','13700000003','营业部',2,'礼品卡',200,0,0.9,0,0,0,0,'2027-12-31','E001','2026-12-09',1,200,0.9,180,0,1);
 insert into TSpecGrpOrder_Mstr (GrpOrderNo,Status) values ('GO2026001','100');

@@ -285,8 +285,8 @@ namespace HqStandIn
 
         /// <summary>
         /// 发货单改用实际折扣（PChgSpecCust_PosUseDis）：发货单号、用户、标志、实际折扣、充值金额。
-        /// 单的预付款为充值金额，并记下操作人；明细保留客户端送来的（合同的）价格。单的金额计入卡的已领金额，
-        /// 卡的订单各流水码的已提数为各发货单上该流水码的数量之和。
+        /// 单的预付款为充值金额，并记下操作人；明细保留客户端送来的（合同的）价格。卡的已领金额为各发货单上该卡的金额
+        /// 之和，订单各流水码的已提数为各发货单上该流水码的数量之和（改单再存时照样）。
         /// </summary>
         private static string ChgSpecCust(SqliteConnection c, object[] v)
         {
@@ -295,7 +295,7 @@ namespace HqStandIn
             decimal.TryParse(Convert.ToString(v[4]), out amt);
             if (HqDb.Exec(c, "update T_Cust_Deliver_Mstr set Prepay=@Amt,Opr=@User,OpDate=getdate() where CustDlvNo=@No",
                 "@Amt", amt, "@User", Convert.ToString(v[1]), "@No", no) == 0) return "发货单［" + no + "］不存在！";
-            HqDb.Exec(c, "update TSpecCard set Expenditure=ifnull(Expenditure,0)+(select sum(Price*Qty) from T_Cust_Deliver_Det where CustDlvNo=@No and Cardno=TSpecCard.CardNo)" +
+            HqDb.Exec(c, "update TSpecCard set Expenditure=(select sum(Price*Qty) from T_Cust_Deliver_Det where Cardno=TSpecCard.CardNo)" +
                 " where CardNo in (select Cardno from T_Cust_Deliver_Det where CustDlvNo=@No)", "@No", no);
             HqDb.Exec(c, "update TSpecGrpOrderStyle set DeliverQty=(select sum(Qty) from T_Cust_Deliver_Det where CardSku=TSpecGrpOrderStyle.CardSku)" +
                 " where CardSku in (select CardSku from T_Cust_Deliver_Det where CustDlvNo=@No)", "@No", no);
