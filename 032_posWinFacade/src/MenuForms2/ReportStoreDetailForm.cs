@@ -165,10 +165,10 @@ namespace pos.WinFacade
 		private void ApplyFilter()
 		{
 			if(_detail == null) return;
+			grid.MyDataSource.DataSource = _detail.DefaultView;
 			string k = RowFilterLike(txtKey.Text);
 			_detail.DefaultView.RowFilter = k.Length == 0 ? string.Empty
 				: string.Format("style like '%{0}%' or style_name like '%{0}%' or sku like '%{0}%'", k);
-			grid.MyDataSource.DataSource = _detail.DefaultView;
 			object qty = _detail.Compute("sum(qty)", _detail.DefaultView.RowFilter);
 			object amount = _detail.Compute("sum(amount)", _detail.DefaultView.RowFilter);
 			lblTotal.Text = string.Format("合计  条码数: {0}  库存数量: {1}  吊牌金额: {2:0.00}", _detail.DefaultView.Count,
