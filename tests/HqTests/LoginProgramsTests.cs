@@ -1,7 +1,11 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using pos.ClientConfig;
+using pos.Win32UICommon;
+using pos.WinFacade.posForms;
 using pos.WinWSProxy.TBusRetailWS;
 using Xunit;
 
@@ -18,22 +22,32 @@ namespace HqTests
             HqFixture.UseClientSettings();
         }
 
-        [Fact]
-        public void TransferSendsUnsentBillsToHeadOfficeAndMarksThemSent()
+        /// <summary>
+        /// A fresh local database with one finished, unsent bill refno (one line of 269) and head
+        /// office's retail service.
+        /// </summary>
+        private static TBusRetailPWS OneUnsentBill(string refno)
         {
             if (File.Exists("pos.db")) File.Delete("pos.db");
             Assert.True(DbUpdateManager.RunSql());
-            OleDbHelp.ExecuteNonQuery(CommandType.Text, "insert into td_saled (ref_no,op_date,store,opr,post_date,state,transstate,payway,payamount,t_amount)" +
-                " values ('K01S00100000001','2026-12-13 10:00:00','S001','E001','2026-12-13',1,0,'1',269,269)");
-            OleDbHelp.ExecuteNonQuery(CommandType.Text, "insert into td_saled_dt (ref_no,line,sku,qty,price,discount,fprice,amount,sales)" +
-                " values ('K01S00100000001',1,'ST100101M',1,299,0.9,269,269,'E002')");
-            OleDbHelp.ExecuteNonQuery(CommandType.Text, "insert into td_saled_dt1 (ref_no,line,payway,paynum,PrePayId) values ('K01S00100000001',1,'1',269,'')");
-            OleDbHelp.ExecuteNonQuery(CommandType.Text, "insert into TBusRetailDtUser (MasterId,UserID) values ('K01S00100000001','E002')");
+            OleDbHelp.ExecuteNonQuery(CommandType.Text, "insert into td_saled (ref_no,op_date,store,opr,post_date,state,transstate,payway,payamount,t_amount,t_qty,ticketamount,ticketfamount)" +
+                " values ('" + refno + "','2026-12-13 10:00:00','S001','E001','2026-12-13',1,0,'1',269,269,1,0,0)");
+            OleDbHelp.ExecuteNonQuery(CommandType.Text, "insert into td_saled_dt (ref_no,line,sku,qty,price,discount,fprice,amount,sales,TicketDisc)" +
+                " values ('" + refno + "',1,'ST100101M',1,299,0.9,269,269,'E002',0)");
+            OleDbHelp.ExecuteNonQuery(CommandType.Text, "insert into td_saled_dt1 (ref_no,line,payway,paynum,PrePayId) values ('" + refno + "',1,'1',269,'')");
+            OleDbHelp.ExecuteNonQuery(CommandType.Text, "insert into TBusRetailDtUser (MasterId,UserID) values ('" + refno + "','E002')");
+            TBusRetailPWS ws = new TBusRetailPWS();
+            ws.Url = XmlAppConfig.ServerURL + "TBusRetailPWS.asmx";
+            return ws;
+        }
+
+        [Fact]
+        public void TransferSendsUnsentBillsToHeadOfficeAndMarksThemSent()
+        {
+            TBusRetailPWS ws = OneUnsentBill("K01S00100000001");
 
             Assert.Equal(1, PosTransfer.Program.Transfer());
 
-            TBusRetailPWS ws = new TBusRetailPWS();
-            ws.Url = XmlAppConfig.ServerURL + "TBusRetailPWS.asmx";
             TBusRetailData back = ws.GetDataByMasterId("K01S00100000001");
             Assert.Equal(269.0, Convert.ToDouble(back.Tables["TBusRetail"].Rows[0]["TPayAmount"]));
             Assert.Equal("2026-12-13", back.Tables["TBusRetail"].Rows[0]["BillDate"]);
@@ -41,6 +55,39 @@ namespace HqTests
             Assert.Equal("E002", back.Tables["TBusRetailDtUser"].Rows[0]["UserID"]);
             Assert.Equal(1L, Convert.ToInt64(OleDbHelp.ExecuteScalar("select transstate from td_saled where ref_no='K01S00100000001'")));
             Assert.Equal(0, PosTransfer.Program.Transfer());
+        }
+
+        [Fact]
+        public void ReversalOfASentBillIsSentToo()
+        {
+            TBusRetailPWS ws = OneUnsentBill("K01S00100000002");
+            Assert.Equal(1, PosTransfer.Program.Transfer());
+            GlobalVars.StoreId = "S001";
+
+            // 零售单冲红 of the sent bill, its confirmation and its result answered Yes
+            using (RetailReverseForm form = new RetailReverseForm())
+            using (Timer t = new Timer { Interval = 200 })
+            {
+                form.Show();
+                ((TextBox)Member(form, "tbMasterId")).Text = "K01S00100000002";
+                form.GetType().GetMethod("btnQuery_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f.GetType().Name == "MessageBoxForm") { f.DialogResult = DialogResult.Yes; break; }
+                };
+                t.Start();
+                form.GetType().GetMethod("btnRetRev_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                string refno = ((DataSet)Member(form, "data")).Tables["td_saled"].Rows[0]["ref_no"].ToString();
+
+                Assert.Equal(1, PosTransfer.Program.Transfer());
+                Assert.Equal(-269.0, Convert.ToDouble(ws.GetDataByMasterId(refno).Tables["TBusRetailDt"].Rows[0]["Amount"]));
+            }
+        }
+
+        private static object Member(Form form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
     }
 }

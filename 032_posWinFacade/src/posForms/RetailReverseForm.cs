@@ -433,6 +433,7 @@ namespace pos.WinFacade.posForms
 						{
 							newsalerow[tmpcol.ColumnName] = drsaled[tmpcol.ColumnName];
 						}
+						newsalerow["transstate"] = 0;
 						newsale.Tables["td_saled"].Rows.Add(newsalerow);
 
 						DataSet newsaledt = new td_saled_dtData();
