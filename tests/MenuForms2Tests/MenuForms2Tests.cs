@@ -165,6 +165,9 @@ namespace MenuForms2Tests
             MenuFormsFixture.Exec("insert into td_saled_dt (ref_no,sku,style,qty,amount) values (?,?,?,?,?)", "R1", "RS1-M", "RS1", 3, 600.0);
             MenuFormsFixture.Exec("insert into td_saled_dt (ref_no,sku,style,qty,amount) values (?,?,?,?,?)", "R1", "RS1-M", "RS1", -1, -200.0);
             MenuFormsFixture.Exec("insert into td_saled_dt (ref_no,sku,style,qty,amount) values (?,?,?,?,?)", "R2", "RS1-M", "RS1", 5, 1000.0);
+            // a gift line (amount 0, stored as an integer) in the first group, then one of 269.10
+            MenuFormsFixture.Exec("insert into td_saled_dt (ref_no,sku,style,qty,amount) values (?,?,?,?,?)", "R1", "RS1-L", "RS1", 1, 0.0);
+            MenuFormsFixture.Exec("insert into td_saled_dt (ref_no,sku,style,qty,amount) values (?,?,?,?,?)", "R1", "RS1-S", "RS1", 1, 269.1);
             MenuFormsFixture.Exec("insert into tp_stock (store,sku,style,qty) values (?,?,?,?)", "S001", "RS1-M", "RS1", 4);
             MenuFormsFixture.Exec("insert into tp_stock (store,sku,style,qty) values (?,?,?,?)", "s001", "RS1-M", "RS1", 1);
             MenuFormsFixture.Exec("insert into tp_stock (store,sku,style,qty) values (?,?,?,?)", "S001", "RS2-S", "RS2", 6);
@@ -182,6 +185,7 @@ namespace MenuForms2Tests
             Assert.Equal(3, sold[0]["saleqty"]);
             Assert.Equal(400m, sold[0]["saleamount"]);
             Assert.Equal(5, sold[0]["stockqty"]);
+            Assert.Equal(269.1m, t.Select("sku='RS1-S'")[0]["saleamount"]);
             DataRow[] stockOnly = t.Select("sku='RS2-S'");
             Assert.Equal("长裙", stockOnly[0]["style_name"]);
             Assert.Equal(0, stockOnly[0]["saleqty"]);

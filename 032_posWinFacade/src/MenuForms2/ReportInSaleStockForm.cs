@@ -33,7 +33,7 @@ namespace pos.WinFacade
 					"select b.sku,b.style,c.style_name,b.clr,b.[size],"
 					+ "sum(case when b.qty<0 then -b.qty else 0 end) as inqty,"
 					+ "sum(case when b.qty>0 then b.qty else 0 end) as saleqty,"
-					+ "sum(b.amount) as saleamount "
+					+ "total(b.amount) as saleamount "
 					+ "from td_saled a inner join td_saled_dt b on a.ref_no=b.ref_no left join tc_style c on b.style=c.style "
 					+ "where a.state=1 and a.post_date>=? and a.post_date<=? "
 					+ "group by b.sku,b.style,c.style_name,b.clr,b.[size]",
