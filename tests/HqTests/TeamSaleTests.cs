@@ -134,25 +134,53 @@ namespace HqTests
             Assert.Equal(0.8m, decimal.Parse(new ProxyTSpecCustDeliver().GetPosDiscountByUser("E001")));
         }
 
+        /// <summary>Saves a one-line delivery bill on TK0001 and its top-up, as TCustDeliverEditForm does.</summary>
+        private static void SaveDelivery(ProxyTSpecCustDeliver cust, string no, string cardSku)
+        {
+            DataSet bill = new DataSet();
+            DataTable m = bill.Tables.Add("T_Cust_Deliver_Mstr");
+            m.Columns.Add("CustDlvNo"); m.Columns.Add("PactNo"); m.Columns.Add("Store");
+            m.Rows.Add(no, "HT2026001", "S001");
+            DataTable d = bill.Tables.Add("T_Cust_Deliver_Det");
+            d.Columns.Add("CustDlvNo"); d.Columns.Add("CardSku"); d.Columns.Add("Cardno"); d.Columns.Add("Sku");
+            d.Columns.Add("Price", typeof(decimal)); d.Columns.Add("Qty", typeof(int));
+            d.Rows.Add(no, cardSku, "TK0001", "ST100101M", 209.3m, 1);
+            Assert.True(cust.SaveData_CustDeliverMstrAndDet(bill));
+            Assert.Equal(1, Result(cust.RunProc("PChgSpecCust_PosUseDis", no, "E001", "1", "0.7", "0")));
+        }
+
         [Fact]
         public void DeliveryUsesUpTheCardAndTheOrder()
         {
             ProxyTSpecCustDeliver cust = new ProxyTSpecCustDeliver();
             decimal spent = Convert.ToDecimal(cust.GetAllByCardNo("TK0001").Tables["TSpecCard"].Rows[0]["Expenditure"]);
-            DataSet bill = new DataSet();
-            DataTable m = bill.Tables.Add("T_Cust_Deliver_Mstr");
-            m.Columns.Add("CustDlvNo"); m.Columns.Add("PactNo"); m.Columns.Add("Store");
-            m.Rows.Add("FH0000000001", "HT2026001", "S001");
-            DataTable d = bill.Tables.Add("T_Cust_Deliver_Det");
-            d.Columns.Add("CustDlvNo"); d.Columns.Add("CardSku"); d.Columns.Add("Cardno"); d.Columns.Add("Sku");
-            d.Columns.Add("Price", typeof(decimal)); d.Columns.Add("Qty", typeof(int));
-            d.Rows.Add("FH0000000001", "TK0001-001", "TK0001", "ST100101M", 209.3m, 1);
-            Assert.True(cust.SaveData_CustDeliverMstrAndDet(bill));
-            Assert.Equal(1, Result(cust.RunProc("PChgSpecCust_PosUseDis", "FH0000000001", "E001", "1", "0.7", "0")));
+            SaveDelivery(cust, "FH0000000001", "TK0001-001");
             // the form's 可用余额 is TotalAmount - Expenditure, its 已提数 the order's DeliverQty (1 seeded + 1)
             DataSet card = cust.GetAllByCardNo("TK0001");
             Assert.Equal(spent + 209.3m, Convert.ToDecimal(card.Tables["TSpecCard"].Rows[0]["Expenditure"]));
             Assert.Equal(2, Convert.ToInt32(card.Tables["TSpecGrpOrderStyle"].Rows[0]["DeliverQty"]));
+        }
+
+        [Fact]
+        public void DeliveryLeavesTheCardsBalanceAtWhatIsNotSpent()
+        {
+            ProxyTSpecCustDeliver cust = new ProxyTSpecCustDeliver();
+            SaveDelivery(cust, "FH0000000028", "TK0001-002");
+            // 充值 (SpecCardMoneyEditForm) opens at 卡面余额 (ReceiveAmount - PayAmount) / Discount, the same as 提货's 可用余额
+            DataRow card = cust.GetAllByCardNo("TK0001").Tables["TSpecCard"].Rows[0];
+            decimal remain = Math.Max(Convert.ToDecimal(card["TotalAmount"]) - Convert.ToDecimal(card["Expenditure"]), 0);
+            Assert.Equal(new[] { remain, Math.Round(Convert.ToDecimal(card["ReceiveAmount"]) - remain * Convert.ToDecimal(card["Discount"]), 2) },
+                new[] { Convert.ToDecimal(card["RemainAmount"]), Convert.ToDecimal(card["PayAmount"]) });
+        }
+
+        [Fact]
+        public void EditedDeliveryReadsTheCardAndTheOrderWithoutItself()
+        {
+            ProxyTSpecCustDeliver cust = new ProxyTSpecCustDeliver();
+            // TCustDeliverEditForm adds the bill's own lines (seeded: one at 209.3 on TK0001-001) to what it reads
+            DataSet card = cust.GetAllByCardNo("TK0001"), edit = cust.GetAllByCustNo("FH2612050001");
+            Assert.Equal(Convert.ToDecimal(card.Tables["TSpecCard"].Rows[0]["Expenditure"]) - 209.3m, Convert.ToDecimal(edit.Tables["TSpecCard"].Rows[0]["Expenditure"]));
+            Assert.Equal(Convert.ToInt32(card.Tables["TSpecGrpOrderStyle"].Rows[0]["DeliverQty"]) - 1, Convert.ToInt32(edit.Tables["TSpecGrpOrderStyle"].Rows[0]["DeliverQty"]));
         }
 
         [Fact]

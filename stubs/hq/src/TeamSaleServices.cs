@@ -132,6 +132,13 @@ namespace HqStandIn
                 if (card.Rows.Count == 0) return true;
                 CardDetails(c, ds, card.Rows[0]["CardNo"].ToString(), true);
                 Deliver(c, ds, custNo);
+                // 编辑时窗体在卡的已领金额与订单的已提数上再加本单，故答复的不含本单
+                foreach (DataRow d in ds.Tables["T_Cust_Deliver_Det"].Select("Cardno='" + card.Rows[0]["CardNo"] + "'"))
+                {
+                    card.Rows[0]["Expenditure"] = Convert.ToDecimal(card.Rows[0]["Expenditure"]) - Convert.ToDecimal(d["Price"]) * Convert.ToInt32(d["Qty"]);
+                    foreach (DataRow o in ds.Tables["TSpecGrpOrderStyle"].Select("CardSku='" + d["CardSku"] + "'"))
+                        o["DeliverQty"] = Convert.ToInt32(o["DeliverQty"]) - Convert.ToInt32(d["Qty"]);
+                }
                 return true;
             });
         }
@@ -286,7 +293,8 @@ namespace HqStandIn
         /// <summary>
         /// 发货单改用实际折扣（PChgSpecCust_PosUseDis）：发货单号、用户、标志、实际折扣、充值金额。
         /// 单的预付款为充值金额，并记下操作人；明细保留客户端送来的（合同的）价格。卡的已领金额为各发货单上该卡的金额
-        /// 之和，订单各流水码的已提数为各发货单上该流水码的数量之和（改单再存时照样）。
+        /// 之和，订单各流水码的已提数为各发货单上该流水码的数量之和（改单再存时照样）；卡的余额为卡面金额减已领金额（不小于 0），
+        /// 实扣为实收减余额按卡的折扣之值。
         /// </summary>
         private static string ChgSpecCust(SqliteConnection c, object[] v)
         {
@@ -296,6 +304,8 @@ namespace HqStandIn
             if (HqDb.Exec(c, "update T_Cust_Deliver_Mstr set Prepay=@Amt,Opr=@User,OpDate=getdate() where CustDlvNo=@No",
                 "@Amt", amt, "@User", Convert.ToString(v[1]), "@No", no) == 0) return "发货单［" + no + "］不存在！";
             HqDb.Exec(c, "update TSpecCard set Expenditure=(select sum(Price*Qty) from T_Cust_Deliver_Det where Cardno=TSpecCard.CardNo)" +
+                " where CardNo in (select Cardno from T_Cust_Deliver_Det where CustDlvNo=@No)", "@No", no);
+            HqDb.Exec(c, "update TSpecCard set RemainAmount=max(TotalAmount-Expenditure,0),PayAmount=round(ReceiveAmount-max(TotalAmount-Expenditure,0)*Discount,2)" +
                 " where CardNo in (select Cardno from T_Cust_Deliver_Det where CustDlvNo=@No)", "@No", no);
             HqDb.Exec(c, "update TSpecGrpOrderStyle set DeliverQty=(select sum(Qty) from T_Cust_Deliver_Det where CardSku=TSpecGrpOrderStyle.CardSku)" +
                 " where CardSku in (select CardSku from T_Cust_Deliver_Det where CustDlvNo=@No)", "@No", no);
