@@ -95,9 +95,11 @@ namespace EldaLor.UtilityLibrary
                 //绑定数据
                 MyDataSource = new MyBindingSource();
                 // Mono's DataGridView keeps the field map it took when it was bound, so a new
-                // DataSource or DataMember on the binding source is taken up by binding again.
+                // DataSource or DataMember on the binding source, or a column added to its table,
+                // is taken up by binding again.
                 MyDataSource.DataSourceChanged += new EventHandler(MyDataSource_BindingChanged);
                 MyDataSource.DataMemberChanged += new EventHandler(MyDataSource_BindingChanged);
+                MyDataSource.ListChanged += new ListChangedEventHandler(MyDataSource_ListChanged);
                 // This assigns directly to DataSource. The MyIsBindSourceUsed setter is not used,
                 // so MyDataSource must exist before this point.
                 if (MyIsBindSourceUsed)
@@ -129,6 +131,12 @@ namespace EldaLor.UtilityLibrary
                 this.DataSource = null;
                 this.DataSource = MyDataSource;
             }
+        }
+
+        private void MyDataSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded)
+                MyDataSource_BindingChanged(sender, e);
         }
 
         /// <summary>

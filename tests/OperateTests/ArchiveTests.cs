@@ -1,7 +1,10 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
+using EldaLor.UtilityLibrary;
 using pos.ClientConfig;
+using pos.ServerDataModel;
 using pos.Win32UIOnOperate.MatrixGen;
 using pos.Win32UIOnOperate.ServerAccessEntity;
 using pos.Win32UITeamSale;
@@ -66,6 +69,31 @@ namespace OperateTests
             Assert.Equal("5", a1["S"]);
             Assert.Equal("1", a1["L"]);
             Assert.Equal(6, a1["Qty"]);
+        }
+
+        /// <summary>
+        /// 团购客户提货 binds its grid before the card's order counts become columns of the delivery
+        /// lines; the grid shows them all the same.
+        /// </summary>
+        [Fact]
+        public void DeliveryGridShowsOrderedAndCollectedCounts()
+        {
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (TCustDeliverEditForm form = new TCustDeliverEditForm())
+            {
+                typeof(TCustDeliverEditForm).GetMethod("InitGrid", own).Invoke(form, null);
+                TSpecCustDeliverData data = (TSpecCustDeliverData)typeof(TCustDeliverEditForm).GetField("custData", own).GetValue(form);
+                MyDataGridView grid = (MyDataGridView)typeof(TCustDeliverEditForm).GetField("gridStyle", own).GetValue(form);
+                data.EnforceConstraints = false;
+                DataRow order = data.TSpecGrpOrderStyle.NewRow();
+                order["GrpOrderNo"] = "G1"; order["CardNo"] = "TK0001"; order["CardSku"] = "TK0001-001"; order["Qty"] = 3; order["DeliverQty"] = 1;
+                data.TSpecGrpOrderStyle.Rows.Add(order);
+                data.T_Cust_Deliver_Det.Rows.Add("FH1", "TK0001-001", "TK0001", "赵敏", false, "营业部", "ST100101M", "ST1001");
+                TCustDeliverEditForm.AddFlag4Cust(data, "LockStyle");
+                TCustDeliverEditForm.GetQty4Cust(data, "OrderQty", "CustQty");
+                Assert.Equal(3, grid[grid.MyGetColIndex("OrderQty"), 0].Value);
+                Assert.Equal(1, grid[grid.MyGetColIndex("CustQty"), 0].Value);
+            }
         }
     }
 }
