@@ -184,6 +184,17 @@ namespace HqTests
         }
 
         [Fact]
+        public void EditedDeliveryLinesCarryTheirAmount()
+        {
+            // TCustDeliverEditForm's 金额 column shows the lines' Amount, which head office works out as price times quantity
+            pos.ServerDataModel.TSpecCustDeliverData data = new pos.ServerDataModel.TSpecCustDeliverData();
+            data.Merge(new ProxyTSpecCustDeliver().GetAllByCustNo("FH2612050001"));
+            Assert.NotEmpty(data.T_Cust_Deliver_Det.Rows);
+            foreach (pos.ServerDataModel.TSpecCustDeliverData.T_Cust_Deliver_DetRow d in data.T_Cust_Deliver_Det.Rows)
+                Assert.Equal(Convert.ToDecimal(d["Price"]) * Convert.ToInt32(d["Qty"]), d["Amount"]);
+        }
+
+        [Fact]
         public void AcceptedTransferInIsNotOfferedAgain()
         {
             ProxyTSpecTranMstr tran = new ProxyTSpecTranMstr();
