@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace HqTests
@@ -42,6 +44,31 @@ namespace HqTests
                 "<Item><varName>MyDSN</varName><varValue>PosLocal</varValue></Item>" +
                 "<Item><varName>ServerURL</varName><varValue>http://127.0.0.1:" + Port + "/PosWebServices/</varValue></Item></AppConfig>");
             Assert.True(pos.ClientConfig.XmlAppConfig.LoadXmlConfig());
+        }
+
+        /// <summary>Runs a click handler of form while a timer closes each message box it shows with answer.</summary>
+        public static void Click(Form form, string handler, DialogResult answer = DialogResult.Cancel)
+        {
+            using (Timer t = new Timer { Interval = 200 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f.GetType().Name == "MessageBoxForm") { f.DialogResult = answer; break; }
+                };
+                t.Start();
+                form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+        }
+
+        public static object Field(Form form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static TextBox Box(Form form, string name)
+        {
+            return (TextBox)Field(form, name);
         }
 
         private int Shell(string script, string args)

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using pos.ClientConfig;
 using pos.Win32UICommon;
@@ -66,28 +65,16 @@ namespace HqTests
 
             // 零售单冲红 of the sent bill, its confirmation and its result answered Yes
             using (RetailReverseForm form = new RetailReverseForm())
-            using (Timer t = new Timer { Interval = 200 })
             {
                 form.Show();
-                ((TextBox)Member(form, "tbMasterId")).Text = "K01S00100000002";
-                form.GetType().GetMethod("btnQuery_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                        if (f.GetType().Name == "MessageBoxForm") { f.DialogResult = DialogResult.Yes; break; }
-                };
-                t.Start();
-                form.GetType().GetMethod("btnRetRev_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-                string refno = ((DataSet)Member(form, "data")).Tables["td_saled"].Rows[0]["ref_no"].ToString();
+                HqFixture.Box(form, "tbMasterId").Text = "K01S00100000002";
+                HqFixture.Click(form, "btnQuery_Click");
+                HqFixture.Click(form, "btnRetRev_Click", DialogResult.Yes);
+                string refno = ((DataSet)HqFixture.Field(form, "data")).Tables["td_saled"].Rows[0]["ref_no"].ToString();
 
                 Assert.Equal(1, PosTransfer.Program.Transfer());
                 Assert.Equal(-269.0, Convert.ToDouble(ws.GetDataByMasterId(refno).Tables["TBusRetailDt"].Rows[0]["Amount"]));
             }
-        }
-
-        private static object Member(Form form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
     }
 }

@@ -28,26 +28,6 @@ namespace HqTests
             return t.Rows.Cast<DataRow>().Sum(r => Convert.ToInt32(r[col]));
         }
 
-        /// <summary>Runs a click handler of form while a timer presses OK on the message box it shows.</summary>
-        private static void Click(Form form, string handler)
-        {
-            using (Timer t = new Timer { Interval = 200 })
-            {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                        if (f.GetType().Name == "MessageBoxForm") { f.Close(); break; }
-                };
-                t.Start();
-                form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-            }
-        }
-
-        private static TextBox Box(Form form, string name)
-        {
-            return (TextBox)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void AdjustmentFormWritesEachLineWithItsStoreFob()
         {
@@ -61,10 +41,10 @@ namespace HqTests
                 form.Show();
                 foreach (string sku in new[] { "ST100101M", "ST100103M" })
                 {
-                    Box(form, "txtSku").Text = sku;
-                    Click(form, "btnAdd_Click");
+                    HqFixture.Box(form, "txtSku").Text = sku;
+                    HqFixture.Click(form, "btnAdd_Click");
                 }
-                Click(form, "btnSave_Click");
+                HqFixture.Click(form, "btnSave_Click");
             }
             // the store's price of ST1001 has fob 120
             DataTable lines = adj.GetListDtByBillId(id).Tables["TBusAdjDt"];
@@ -78,8 +58,8 @@ namespace HqTests
             using (TDefVipEditForm form = new TDefVipEditForm(VipBillState.Edit, "S0010002"))
             {
                 form.Show();
-                Box(form, "txtPhone").Text = "021-12345678";
-                Click(form, "btnSave_Click");
+                HqFixture.Box(form, "txtPhone").Text = "021-12345678";
+                HqFixture.Click(form, "btnSave_Click");
             }
             ProxyTTDbHelper db = new ProxyTTDbHelper();
             Assert.Equal("021-12345678", db.ExecuteScalar("select Phone from TDefVip where VipNo='S0010002'").ToString());
