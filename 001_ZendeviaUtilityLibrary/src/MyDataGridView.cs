@@ -745,7 +745,11 @@ namespace Zendevia.UtilityLibrary
         {
             // The second argument keeps the copied data on the clipboard after the application
             // exits.
-            Clipboard.SetDataObject(GetClipboardContent(), true);
+            DataObject content = GetClipboardContent();
+            if (null != content)
+            {
+                Clipboard.SetDataObject(content, true);
+            }
         }
 
         ///<summary>
