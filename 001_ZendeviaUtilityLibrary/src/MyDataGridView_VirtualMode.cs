@@ -121,9 +121,9 @@ namespace Zendevia.UtilityLibrary
                 MyIsBindSourceUsed = false;
                 ReadOnly = false;
                 EditMode = DataGridViewEditMode.EditOnEnter;
-                // Sizes the unbound grid from the index of the row just added. If e.RowIndex is 4,
-                // RowCount becomes 5.
-                RowCount = e.RowIndex + 1;
+                // Sizes the unbound grid from the index and count of the rows just added. If
+                // e.RowIndex is 0 and e.RowCount is 5, RowCount becomes 5.
+                RowCount = e.RowIndex + e.RowCount;
             }
         }
 
