@@ -140,6 +140,7 @@ namespace EldaLor.DatabaseLibrary
         public DbDataReader ExecuteReader(string cmdtext, CommandType cmdtype, params DbParameter[] parms)
         {
             DbConnection conn = MyDbProviderManager.GetDbProviderFactory(dbType).CreateConnection();
+            DbDataReader reader = null;
             try
             {
                 conn.ConnectionString = connString;
@@ -150,7 +151,6 @@ namespace EldaLor.DatabaseLibrary
                 AddDbCommandParameters(cmd, parms);
 
                 DbTransaction trans = null;
-                DbDataReader reader = null;
                 try
                 {
                     conn.Open();
@@ -175,7 +175,8 @@ namespace EldaLor.DatabaseLibrary
             }
             finally
             {
-                if (conn != null) ((IDisposable)conn).Dispose();
+                // A returned reader owns the connection and closes it when the reader is closed.
+                if (conn != null && reader == null) ((IDisposable)conn).Dispose();
             }
         }
 
