@@ -102,6 +102,8 @@ namespace EldaLor.PrinterTool
         static XtraReport GetCurrentTemplate(SysTreeItemData item)
         {
             MyPrintData.TSysPrtListRow selectedTemplate = null;
+            if (null == CachedPrintData)
+                return null;
             for (int i = 0; i < CachedPrintData.TSysPrtList.Count; ++i)
             {
                 // Only a row marked IsDefault is taken, and the first match in list order wins.
