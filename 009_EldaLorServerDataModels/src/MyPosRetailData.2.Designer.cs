@@ -101,7 +101,6 @@ namespace EldaLor.ServerDataModels {
                 this.columnSku.MaxLength = 20;
                 this.columnQty.AllowDBNull = false;
                 this.columnAmount.AllowDBNull = false;
-                this.columnPrice.ReadOnly = true;
                 this.columnDiscount.AllowDBNull = false;
                 this.columnSkuStatus.AllowDBNull = false;
                 this.columnSales.AllowDBNull = false;
