@@ -814,7 +814,9 @@ namespace EldaLor.UtilityLibrary
         {
             // The content is placed on the clipboard so it stays available after the application
             // exits. GetClipboardContent returns null when nothing is selected.
-            Clipboard.SetDataObject(this.GetClipboardContent(), true);
+            DataObject content = this.GetClipboardContent();
+            if (null == content) return;
+            Clipboard.SetDataObject(content, true);
         }
 
         private void menu1AutoWidth_Click(object sender, EventArgs e)
@@ -843,9 +845,9 @@ namespace EldaLor.UtilityLibrary
                         string colValue = String.Empty;
                         for (int j = 0; j < this.Columns.Count; j++)
                         {
-                            // Null cells are skipped entirely rather than written as empty fields,
-                            // so columns can shift left in rows that contain nulls.
-                            if (null == this[j, i].Value) continue;
+                            // Null cells are written as empty fields, so columns stay aligned in
+                            // rows that contain nulls.
+                            if (null == this[j, i].Value) { colValue += "\t"; continue; }
                             colValue += this[j, i].Value.ToString()+"\t";                            
                         }
                         str.WriteLine(colValue);
@@ -1132,7 +1134,7 @@ namespace EldaLor.UtilityLibrary
             
             // The switch to virtual mode happens only once, on the first RowsAdded while still
             // bound and with data present. Clearing MyIsBindSourceUsed sets DataSource to null,
-            // which drops the bound rows. RowCount is then set from the event's row index so the
+            // which drops the bound rows. RowCount is then set from the event's row index and count so the
             // grid keeps showing that many rows, now served from virtualTable.
             if (MyIsBindSourceUsed && virtualTable.Rows.Count > 0)
             {
@@ -1142,7 +1144,7 @@ namespace EldaLor.UtilityLibrary
 
                 this.ReadOnly = false;
                 this.EditMode = DataGridViewEditMode.EditOnEnter;
-                this.RowCount = e.RowIndex + 1;
+                this.RowCount = e.RowIndex + e.RowCount;
             }
         }
 
@@ -1271,8 +1273,8 @@ namespace EldaLor.UtilityLibrary
                         // Draw the grid lines (only the right and bottom lines;
                         // DataGridView takes care of the others).
                         if (e.RowIndex < this.Rows.Count - 1 &&
-                            this.Rows[e.RowIndex + 1].Cells[e.ColumnIndex].Value.ToString() !=
-                            e.Value.ToString())
+                            Convert.ToString(this.Rows[e.RowIndex + 1].Cells[e.ColumnIndex].Value) !=
+                            Convert.ToString(e.Value))
                             e.Graphics.DrawLine(gridLinePen, e.CellBounds.Left,
                                 e.CellBounds.Bottom - 1, e.CellBounds.Right - 1,
                                 e.CellBounds.Bottom - 1);
@@ -1288,7 +1290,7 @@ namespace EldaLor.UtilityLibrary
                             // 0 always draws it. Merging compares the rows in their current
                             // display order, so sorting or filtering changes how rows are grouped.
                             if (e.RowIndex <= 0 ||
-                            this.Rows[e.RowIndex - 1].Cells[e.ColumnIndex].Value.ToString() !=
+                            Convert.ToString(this.Rows[e.RowIndex - 1].Cells[e.ColumnIndex].Value) !=
                             e.Value.ToString())
                             {
                                 e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font,
