@@ -149,8 +149,9 @@ namespace POS
                     // Matching by interface name alone accepts any interface called ISingleModule,
                     // whatever its namespace. Only the first matching type is created, and it
                     // needs a parameterless constructor.
-                    if (null != assemTypes[i].GetInterface("ISingleModule")
-                        || assemTypes[i].IsSubclassOf(typeof(SingleModuleBase)))
+                    if (!assemTypes[i].IsAbstract
+                        && (null != assemTypes[i].GetInterface("ISingleModule")
+                        || assemTypes[i].IsSubclassOf(typeof(SingleModuleBase))))
                     {
                         // The as cast gives null for a SingleModuleBase subclass that does not
                         // implement ISingleModule, so that assembly loads no module.
