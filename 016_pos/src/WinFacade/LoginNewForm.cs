@@ -141,7 +141,7 @@ namespace pos.WinFacade
             {
                 remoteverddata.ReadXml(Path.Combine(localdir, verdata));
             }
-            if (remoteverddata == null)
+            if (remoteverddata.Tables.Count == 0)
             {
                 return false;
             }
