@@ -42,9 +42,9 @@ namespace pos.ClientDataAccess.DABase
 		/// <returns></returns>
 		public static int ExecuteNonQuery(string cmdText,bool hasTrans)
 		{
-			// hasTrans is ignored here; this overload always runs without a transaction and closes
-			// the connection afterwards.
-			return ExecuteNonQuery(CommandType.Text,cmdText);
+			// With hasTrans the transactional overload is used; otherwise the command runs without a
+			// transaction and the connection is closed afterwards.
+			return hasTrans ? ExecuteNonQuery(CommandType.Text,cmdText,true) : ExecuteNonQuery(CommandType.Text,cmdText);
 		}
 		
 
@@ -66,6 +66,7 @@ namespace pos.ClientDataAccess.DABase
                 _connection.Open();
 
             OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+            cmd.CommandType = type;
 
             int val = 0;
             try
@@ -96,6 +97,7 @@ namespace pos.ClientDataAccess.DABase
                 _connection.Open();
 
             OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+            cmd.CommandType = type;
 
             if (hasTrans && _transaction != null)
             {
@@ -237,19 +239,21 @@ namespace pos.ClientDataAccess.DABase
             {
                 _connection.ConnectionString = _conString;
             }
-            if (_connection.State != ConnectionState.Open)
-                _connection.Open();
+            if (cmd.Connection == null)
+                cmd.Connection = _connection;
+            if (cmd.Connection.State != ConnectionState.Open)
+                cmd.Connection.Open();
 
             try
             {
-                // The command is run on whatever connection it carries; only the shared connection
-                // is opened here.
+                // The command is run on the connection it carries, or on the shared connection
+                // when it has none; that connection is opened here.
                 OdbcDataReader d = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 return d;
             }
             catch (Exception exp)
             {
-                _connection.Close();
+                cmd.Connection.Close();
                 ClientLogManager.WriteError(exp);
                 return null;
             }
@@ -276,6 +280,7 @@ namespace pos.ClientDataAccess.DABase
                 _connection.Open();
 
             OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+            cmd.CommandType = type;
 
             try
             {
