@@ -55,13 +55,13 @@ namespace pos.ClientDataAccess
             string brand=row["brand"].ToString().Replace("'", "''");
             string disc1 = row["discount1"].ToString().Replace("'", "''");
             string disc2 = row["discount2"].ToString().Replace("'", "''");
-            // abolished is read but never used; every inserted row gets abolished = 0.
-            string abolished=row["abolished"].ToString();
+            // abolished is written as 0 or 1; a missing value is stored as 0.
+            string abolished = (row["abolished"] == DBNull.Value ? 0 : Convert.ToInt32(row["abolished"])).ToString(CultureInfo.InvariantCulture);
 
             // All values, numeric ones included, are written as quoted strings, so the database
             // must accept the text form of discount1 and discount2.
             string sqlCmd = "insert into tc_custlevelbrand(disc_type,brand,discount1,discount2,abolished) values('"
-                +discType+"','"+brand+"','"+disc1+"','"+disc2+"',0)"	;
+                +discType+"','"+brand+"','"+disc1+"','"+disc2+"',"+abolished+")"	;
 			// True only when at least one row was inserted; a failed command returns a negative
 			// count and gives false.
 			return OleDbHelp.ExecuteNonQuery(CommandType.Text, sqlCmd)>0;
