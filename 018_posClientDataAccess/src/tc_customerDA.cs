@@ -167,7 +167,7 @@ namespace pos.ClientDataAccess
             catch (Exception exc)
             {
                 ClientLogManager.WriteError(exc);
-                return true;
+                return false;
             }
         }
 
