@@ -130,7 +130,7 @@ namespace pos.ClientDataAccess
 			}
 
 			string mySql="insert into tc_sku(sku,style,clr,[size],pname,fcode,skuout,printsku,abolished) values('"+SqlText(Fsku)+"','"+SqlText(Fstyle)+"','"+SqlText(Fclr)+
-				"','"+SqlText(Fsize)+"','"+SqlText(Fpname)+"','"+SqlText(Ffcode)+"','"+SqlText(Fskuout)+"','"+SqlText(Fprintsku)+"',0)";
+				"','"+SqlText(Fsize)+"','"+SqlText(Fpname)+"','"+SqlText(Ffcode)+"','"+SqlText(Fskuout)+"','"+SqlText(Fprintsku)+"','"+SqlText(Fabolished)+"')";
 
 			int result=OleDbHelp.ExecuteNonQuery(System.Data.CommandType.Text,mySql);
 			return result>=0;
