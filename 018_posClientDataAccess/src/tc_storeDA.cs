@@ -84,17 +84,17 @@ namespace pos.ClientDataAccess
             string link_man = EscapeText(row["link_man"].ToString());
             string remark = EscapeText(row["remark"].ToString());
             string buyer_id = EscapeText(row["buyer_id"].ToString());
-            // abolished is read, but the statement below always inserts '0' for it.
-            string abolished = row["abolished"].ToString();          
+            // abolished is read and inserted below; an empty value becomes '0'.
+            string abolished = EscapeText(row["abolished"].ToString());          
             string PosDiscrib = EscapeText(row["PosDiscrib"].ToString());
             decimal number;
             // A value that does not parse as an invariant-culture number becomes 0, so text cannot
-            // reach the unquoted numeric slot; "1,234.5" passes, "abc" becomes 0.
-            if(renshu.Length == 0 || !decimal.TryParse(renshu, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
+            // reach the unquoted numeric slot; "1234.5" passes, "1,234.5" and "abc" become 0.
+            if(renshu.Length == 0 || !decimal.TryParse(renshu, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out number))
             {
                 renshu = "0";
             }
-            if(mianj.Length == 0 || !decimal.TryParse(mianj, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
+            if(mianj.Length == 0 || !decimal.TryParse(mianj, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out number))
             {
                 mianj = "0";
             }
@@ -120,8 +120,12 @@ namespace pos.ClientDataAccess
             {
                 dist_prop = "0";
             }
+            if(abolished.Length == 0)
+            {
+                abolished = "0";
+            }
             // Manager is not in this column list, while the DataSet insert below writes it.
-            string sql ="insert into tc_store(store,st_name,renshu,mianj,pxmb,rxmb,lockcash,sflag,dist_prop,st_address,tel,fax,link_man,remark,buyer_id,abolished,PosDiscrib) values('"+store+"','"+st_name+"',"+renshu+","+mianj+",'"+pxmb+"','"+rxmb+"','"+lockcash+"','"+sflag+"','"+dist_prop+"','"+st_address+"','"+tel+"','"+fax+"','"+link_man+"','"+remark+"','"+buyer_id+"','0','"+PosDiscrib+"')";
+            string sql ="insert into tc_store(store,st_name,renshu,mianj,pxmb,rxmb,lockcash,sflag,dist_prop,st_address,tel,fax,link_man,remark,buyer_id,abolished,PosDiscrib) values('"+store+"','"+st_name+"',"+renshu+","+mianj+",'"+pxmb+"','"+rxmb+"','"+lockcash+"','"+sflag+"','"+dist_prop+"','"+st_address+"','"+tel+"','"+fax+"','"+link_man+"','"+remark+"','"+buyer_id+"','"+abolished+"','"+PosDiscrib+"')";
             int count = OleDbHelp.ExecuteNonQuery(CommandType.Text, sql);
             // Success means at least one row was inserted.
             return count > 0;
