@@ -453,8 +453,9 @@ namespace pos.ClientDataAccess
         /// <returns></returns>
         public bool DeleteBillByRefNo(string refno)
         {
-            // No transaction is begun here and each delete is called with false, so each one
-            // stands alone; an earlier delete is not undone if a later one fails.
+            // All deletes run with true inside one transaction, so an earlier delete is undone
+            // if a later one fails.
+            OleDbHelp.BeginTransaction();
             try
             {
                 td_saledDA mainDA = new td_saledDA(false);
@@ -464,17 +465,18 @@ namespace pos.ClientDataAccess
 
                 // Payments and line items are deleted before the header, and the used vouchers
                 // last, matched by the same number as master id.
-                bool result = payDA.DeleteByRefNo(refno, false);
+                bool result = payDA.DeleteByRefNo(refno, true);
                 // The &= operator has no short-circuit, so every delete runs even after one has
                 // returned false; the result is true only if all four succeed.
-                result &= skuDA.DeleteByRefNo(refno, false);
-                result &= mainDA.DeleteByRefNo(refno, false);
-                result &= vouDA.DeleteByMasterID(refno, false);
+                result &= skuDA.DeleteByRefNo(refno, true);
+                result &= mainDA.DeleteByRefNo(refno, true);
+                result &= vouDA.DeleteByMasterID(refno, true);
+                OleDbHelp.CommitTransaction();
                 return result;
             }
             catch (Exception e)
             {
-                // This rollback is called even though this method never began a transaction.
+                // Undoes every delete made in the transaction begun above.
                 OleDbHelp.RollbackTransaction();
                 ClientLogManager.WriteError(e);
                 return false;
