@@ -109,7 +109,7 @@ namespace pos.ClientDataAccess
 		/// </summary>
 		public td_saledData GetVipData(string vip)
 		{
-            string sql = "select op_data,ref_no,store,t_qty,t_amount from td_saled where vipno= '"+EscapeSql(vip)+"'";
+            string sql = "select op_date,ref_no,store,t_qty,t_amount from td_saled where vipno= '"+EscapeSql(vip)+"'";
 			return (td_saledData)FillDataSet(new td_saledData(),sql,"td_saled");
 		}
 
@@ -431,17 +431,24 @@ namespace pos.ClientDataAccess
 
             string sMaxRefNo = string.Empty;
 
-            // This reader is not closed by this method.
+            // The reader is closed before this method returns.
             if (dr == null) return string.Empty;
 
-            // MAX over no rows still gives one row holding null, which ToString turns into an
-            // empty string.
-            if (dr.HasRows)
+            try
             {
-                if (dr.Read())
+                // MAX over no rows still gives one row holding null, which ToString turns into an
+                // empty string.
+                if (dr.HasRows)
                 {
-                    sMaxRefNo = dr[0].ToString();
+                    if (dr.Read())
+                    {
+                        sMaxRefNo = dr[0].ToString();
+                    }
                 }
+            }
+            finally
+            {
+                dr.Close();
             }
 
             return sMaxRefNo;
