@@ -110,8 +110,7 @@ namespace pos.ClientDataModel
         }
 
         /// <summary>
-        /// Builds a field-by-field copy of this item; RunObj is not among the copied fields, so the
-        /// copy keeps String.Empty there.
+        /// Builds a field-by-field copy of this item.
         /// </summary>
         public SysTreeItemData MyCopy()
         {
@@ -123,6 +122,7 @@ namespace pos.ClientDataModel
             item.ShowIco = this.ShowIco;
             item.WinType = this.WinType;
             item.DllFile = this.DllFile;
+            item.RunObj = this.RunObj;
             item.DirLevel = this.DirLevel;
             item.ParentDir = this.ParentDir;
             item.IsNode = this.IsNode;
