@@ -14,7 +14,7 @@ namespace pos.ClientEntity
     {
         public string ErrorMessage
         {
-            get { return _singlePolicy.ErrorMessage; }
+            get { return _singlePolicy == null ? string.Empty : _singlePolicy.ErrorMessage; }
         }
 
         private string _storeId = string.Empty;
