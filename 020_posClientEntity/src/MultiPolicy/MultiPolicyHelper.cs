@@ -173,9 +173,8 @@ namespace pos.ClientEntity.MultiPolicy
                         {
                             if (tmpqty != nums - 1)
                             {
-                                // A zero recomputed total gives a NaN or infinite share here; no
-                                // guard is applied.
-                                int tmpInt = (int)(double.Parse(row["amount"].ToString()) * fAmt / totalskuamount);
+                                // A zero recomputed total splits the fixed total evenly instead.
+                                int tmpInt = totalskuamount == 0 ? (int)(fAmt / nums) : (int)(double.Parse(row["amount"].ToString()) * fAmt / totalskuamount);
                                 row["amount"] = tmpInt;
                                 fAmt1 += tmpInt;
                                 fAmt2 = fAmt - fAmt1;
