@@ -835,6 +835,7 @@ namespace pos.ClientEntity.MultiPolicy
         protected void CalcNewPrice_Helper(bool ishasvip) 
         {
             MPolicyRecInfo[] mps = GetPolicyList(ishasvip);
+            if (mps == null) return;
             SkuRecInfo[] skus = GenSkuRecInfos(mps);
             SkuRecInfo[] skuscon = GetConCurrentList(skus);
             MPolicyRecInfo[] finmps = null;
@@ -888,7 +889,7 @@ namespace pos.ClientEntity.MultiPolicy
                 finmps = mps;
             }
             // table is null when the promotion query failed. In that case mps is null, and
-            // GenSkuRecInfos has already thrown.
+            // the method has already returned.
             if (table == null) return ;
             if (finmps == null) return;
             for (int i = 0; i < finmps.Length; i++)
@@ -942,16 +943,19 @@ namespace pos.ClientEntity.MultiPolicy
                     //gift
                     if (curTypeNew == 3 && curExeTypeNew == 1)
                     {
-                        // Splits every sale line into single units numbered 1, 2, 3… Tier ranges
+                        // Splits every sale line the promotion covers into single units numbered 1, 2, 3… Tier ranges
                         // ("from" up to "to") then pick exact unit positions. Rows are walked from
                         // last to first, so the numbering starts at the end of the sale.
                         DataTable newsaleBase = _skuData.Tables["td_saled_dt"].Clone();
                         int line = 1;
+                        List<object> origLines = new List<object>();
                         for (int z = _skuData.Tables["td_saled_dt"].Rows.Count - 1; z >= 0; z--)
                         {
                             DataRow tmpDr = _skuData.Tables["td_saled_dt"].Rows[z];
                             if (tmpDr.RowState == DataRowState.Deleted) continue;
+                            if (!IsSkuInSkuAL(tmpDr["line"].ToString(), finmps[i].SkuAL)) continue;
                             int tmpQty = Convert.ToInt32(tmpDr["qty"]);
+                            object origLine = tmpDr["line"];
                             for (int eachQty = 0; eachQty < tmpQty; eachQty++)
                             {
                                 // This is the same row object, so the source row's line is
@@ -959,6 +963,10 @@ namespace pos.ClientEntity.MultiPolicy
                                 DataRow rDr = tmpDr;
                                 rDr["line"] = line;
                                 newsaleBase.ImportRow(rDr);
+                                DataRow unitDr = newsaleBase.Rows[newsaleBase.Rows.Count - 1];
+                                unitDr["qty"] = 1;
+                                unitDr["amount"] = unitDr["fprice"];
+                                origLines.Add(origLine);
                                 line++;
                             }
                             tmpDr.Delete();
@@ -994,6 +1002,7 @@ namespace pos.ClientEntity.MultiPolicy
                            
                             foreach (DataRow rDr in newsaleBase.Rows)
                             {
+                                rDr["line"] = origLines[Convert.ToInt32(rDr["line"]) - 1];
                                 // Merges units back into one line for each sku and final price,
                                 // and adds up quantity and amount. Lines that get different
                                 // discounts stay as separate lines.
@@ -1043,6 +1052,7 @@ namespace pos.ClientEntity.MultiPolicy
                             }
                             foreach (DataRow rDr in newsaleBase.Rows)
                             {
+                                rDr["line"] = origLines[Convert.ToInt32(rDr["line"]) - 1];
                                 DataRow[] drs = _skuData.Tables["td_saled_dt"].Select(String.Format("sku = '{0}' and fprice = {1}", rDr["sku"], rDr["fprice"]));
                                 if (drs.Length == 0)
                                 {
