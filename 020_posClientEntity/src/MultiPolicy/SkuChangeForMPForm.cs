@@ -491,8 +491,8 @@ namespace pos.ClientEntity.MultiPolicy
                 newRow["discount"] = 1;
             else
                 newRow["discount"] = newprice / oldPrice;
-            // Amount is the unit price, not multiplied by qty.
-            newRow["amount"] = newprice;
+            // Amount is the unit price multiplied by qty.
+            newRow["amount"] = newprice * qty;
             newRow["sales"] = sales;
             newRow["MyStatus"] = 0;
             // A positive price marks the line as a trade-up (status 5); zero marks it as a gift
