@@ -268,6 +268,13 @@ namespace pos.ClientEntity.TotalPolicy
                         {
                             currTP.IsTPValid = false;
                         }
+                        // With IsOr, a policy that has lines starts invalid, so at least one
+                        // condition has to hold.
+                        bool hasSku = currTP.IsTPValid;
+                        if (hasSku && tpskucollection.IsOr)
+                        {
+                            currTP.IsTPValid = false;
+                        }
 
                         for (int j = 0; j < tpskucollection.SubItemsObj.Length; j++)
                         {
@@ -280,8 +287,8 @@ namespace pos.ClientEntity.TotalPolicy
                             }
 
                             // Once the flag is false, the remaining sub-items are not examined,
-                            // even when IsOr is set.
-                            if (!currTP.IsTPValid)
+                            // unless IsOr is set. A policy that matched no line is never examined.
+                            if (!hasSku || (!currTP.IsTPValid && !tpskucollection.IsOr))
                                 break;
 
                             if (tpskucollection.SubItemsObj[j].SubSiType == TPSIType.Qty)
@@ -742,6 +749,10 @@ namespace pos.ClientEntity.TotalPolicy
                                             break;
                                     }
                                 }
+                            }
+                            if (selectType == 3 && execStyle == 2 && helplist.Count == 0)
+                            {
+                                currTP.IsTPValid = false;
                             }
                         }
                         else
@@ -1317,6 +1328,7 @@ namespace pos.ClientEntity.TotalPolicy
                     {
                         DataTable newTable = _skuData.Tables["td_saled_dt"].Clone();
                         int line = 1;
+                        List<object> origLines = new List<object>();
                         // Every executable line is exploded into one row per unit in newTable, and
                         // "line" is renumbered 1, 2, 3 and so on. The bands' Qty1 and Qty2 can
                         // then select unit positions by line. The loop walks backwards and only
@@ -1335,17 +1347,25 @@ namespace pos.ClientEntity.TotalPolicy
                             }
 
                             int bom = Convert.ToInt32(dr["qty"]);
+                            object origLine = dr["line"];
                             for (int m1 = 0; m1 < bom; m1++)
                             {
                                 DataRow currsaleRow = dr;
                                 // dr itself is renumbered before each import. It is deleted right
-                                // after, so the changed value never survives in the original
-                                // table.
+                                // after, or given its own line back, so the changed value never
+                                // survives in the original table.
                                 currsaleRow["line"] = line;
                                 newTable.ImportRow(currsaleRow);
+                                DataRow unitRow = newTable.Rows[newTable.Rows.Count - 1];
+                                unitRow["qty"] = 1;
+                                unitRow["amount"] = unitRow["fprice"];
+                                origLines.Add(origLine);
                                 line++;
                             }
-                            dr.Delete();
+                            if (exestyle == 1 || exestyle == 3)
+                                dr.Delete();
+                            else
+                                dr["line"] = origLine;
                         }
                         // Drops the exploded originals for good, so the merge below starts from
                         // the lines that were not executable.
@@ -1386,6 +1406,7 @@ namespace pos.ClientEntity.TotalPolicy
 
                             foreach (DataRow dr in newTable.Rows)
                             {
+                                dr["line"] = origLines[Convert.ToInt32(dr["line"]) - 1];
                                 // Merges the per-unit rows back: units with the same sku and the
                                 // same final price collapse into one row, and qty and amount are
                                 // rebuilt from them. A unit with a new sku/price pair is imported
@@ -1445,6 +1466,7 @@ namespace pos.ClientEntity.TotalPolicy
 
                             foreach (DataRow dr in newTable.Rows)
                             {
+                                dr["line"] = origLines[Convert.ToInt32(dr["line"]) - 1];
                                 DataRow[] rows = _skuData.Tables["td_saled_dt"].Select(string.Format("sku = '{0}' and fprice = {1}", dr["sku"], dr["fprice"]));
                                 if (rows.Length == 0)
                                 {
@@ -1473,7 +1495,7 @@ namespace pos.ClientEntity.TotalPolicy
                                         continue;
                                     }
                                     singlefprice = double.Parse(skuRow["fprice"].ToString());
-                                    double resultprice = 0;
+                                    double resultprice = singlefprice;
 
                                     // For type 3 with the non-start style, the first collected
                                     // band's rate applies to every line.
