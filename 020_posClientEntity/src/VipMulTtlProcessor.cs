@@ -55,6 +55,7 @@ namespace pos.ClientEntity
         {
             // This snapshot lets the sale be rerun in a new order if a member must go first.
             DataSet t_normalskudata = normalskudata.Copy();
+            DataSet t_vouchData = vouchData == null ? null : vouchData.Copy();
 
             //先清空上一次计算留下的数据
             GeneralRecords.PlyMultiValidList.Clear();
@@ -104,6 +105,7 @@ namespace pos.ClientEntity
                 //这里容错处理
                 //这里不能删除掉结果列表，因为循环过程中证明删除List元素不可行
                 normalskudata = t_normalskudata.Copy();
+                vouchData = t_vouchData.Copy();
                 _HasExecMultiPolicy = false;
                 _HasExecTotalPolicy = false;
 
