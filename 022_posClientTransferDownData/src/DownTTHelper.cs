@@ -86,12 +86,12 @@ namespace pos.ClientTransfer.DownData
                     if (row[dc.ColumnName] == DBNull.Value || row[dc.ColumnName] == null)
                     {
                         // Null date columns get today's date so Convert.ToDateTime below does not
-                        // fail on DBNull. Other nulls become empty strings, which are inserted as
-                        // ''.
+                        // fail on DBNull. Other nulls in value-type columns get the type's default
+                        // value, and the rest become empty strings, which are inserted as ''.
                         if (dc.ColumnName.ToUpper().Contains("DATE"))
                             row[dc.ColumnName] = DateTime.Now.ToString("yyyy-MM-dd");
                         else
-                            row[dc.ColumnName] = string.Empty;
+                            row[dc.ColumnName] = dc.DataType.IsValueType ? Activator.CreateInstance(dc.DataType) : (object)string.Empty;
                     }                    
                 }
 
@@ -256,12 +256,12 @@ namespace pos.ClientTransfer.DownData
                         if (dc.ColumnName.ToUpper().Contains("DATE"))
                             row[dc.ColumnName] = DateTime.Now.ToString("yyyy-MM-dd");
                         else
-                            row[dc.ColumnName] = string.Empty;
+                            row[dc.ColumnName] = dc.DataType.IsValueType ? Activator.CreateInstance(dc.DataType) : (object)string.Empty;
                     }
                 }
 
-                // Unlike the full reload, the dates here are passed as DateTime values, so their
-                // text comes from the current culture's default format.
+                // As in the full reload, the dates here are written as yyyy-MM-dd HH:mm:ss text,
+                // whatever the current culture.
                 strSql = string.Format(@"Insert into TDefVouchers ([BatchID],[StartNo],[EndNo],[VouchName],[VouchType],[StartDate],[EndDate],[ParValue],[Store],[IsLimit],[Status],[Remark],[Creator],[CreateDate],[Enabler],[EnableDate],[prefix],[flowlen],[LimitType],[AmtLimit],[Discount],[Ext1],[Ext2],[Ext3])
                             Values('{0}',
                             '{1}',
@@ -283,17 +283,17 @@ namespace pos.ClientTransfer.DownData
                     SqlEscape(row[EndNo]),
                     SqlEscape(row[VouchName]),
                     SqlEscape(row[VouchType]),
-                    Convert.ToDateTime(row[StartDate]),
-                    Convert.ToDateTime(row[EndDate]),
+                    Convert.ToDateTime(row[StartDate]).ToString("yyyy-MM-dd HH:mm:ss"),
+                    Convert.ToDateTime(row[EndDate]).ToString("yyyy-MM-dd HH:mm:ss"),
                     SqlEscape(row[ParValue]),
                     SqlEscape(row[Store]),
                     Convert.ToInt16(row[IsLimit]),
                     SqlEscape(row[Status]),
                     SqlEscape(row[Remark]),
                     SqlEscape(row[Creator]),
-                    Convert.ToDateTime(row[CreateDate]),
+                    Convert.ToDateTime(row[CreateDate]).ToString("yyyy-MM-dd HH:mm:ss"),
                     SqlEscape(row[Enabler]),
-                    Convert.ToDateTime(row[EnableDate]),
+                    Convert.ToDateTime(row[EnableDate]).ToString("yyyy-MM-dd HH:mm:ss"),
                     SqlEscape(row[Prefix]),
                     SqlEscape(row[FlowLen]),
                     SqlEscape(row["LimitType"]), SqlEscape(row["AmtLimit"]), SqlEscape(row["Discount"]),
