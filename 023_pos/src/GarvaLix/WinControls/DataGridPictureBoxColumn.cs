@@ -116,6 +116,7 @@ namespace GarvaLix.WinControls
 			Rectangle paintBounds = bounds;
 			graph.FillRectangle(backBrush, paintBounds);
 			graph.DrawImageUnscaled(photo, paintBounds.X, paintBounds.Y, paintBounds.Width, paintBounds.Height);
+			photo.Dispose();
 		}
 
 		protected override void SetColumnValueAtRow(CurrencyManager source, int rowNum, object ovalue)
