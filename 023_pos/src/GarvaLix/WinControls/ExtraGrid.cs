@@ -699,7 +699,8 @@ namespace GarvaLix.WinControls
 				}
 
 				g.Dispose();
-				this.CurTableStyle.GridColumnStyles[col].Width = (Int32)iColWidth + 5;
+				if(this.CurTableStyle.GridColumnStyles[col].Width > 0)
+					this.CurTableStyle.GridColumnStyles[col].Width = (Int32)iColWidth + 5;
 			}
 		}
 		/// <summary>
@@ -759,6 +760,7 @@ namespace GarvaLix.WinControls
 					base.OnMouseDown (e); 
 				else
 				{
+					this.GridMouseDown(this, e);
 					this.CurrentCell = new DataGridCell(hit.Row,hit.Column);//这行解决跳行问题
 					this.CurrentRowIndex = hit.Row;//这行解决闪问题
 				}
