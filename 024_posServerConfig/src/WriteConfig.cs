@@ -21,11 +21,12 @@ namespace pos.ServerConfig
 
         static WriteConfig()
         {
+            configPath = AppDomain.CurrentDomain.BaseDirectory;
             if (!configPath.EndsWith("\\"))
             {
                 configPath += "\\";
             }
-            configFileName += ".config";
+            configFileName = configPath + Path.GetFileName(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
             //初始化xml
             configDoc.XmlResolver = null;
             configDoc.Load(configFileName);
