@@ -27,8 +27,8 @@ namespace pos.ServerDataAccess.OnLineSOS
             " where MasterId=@MasterId";
 
         /// <summary>
-        /// Item lines are written to TBusBeSpeakDt2, while GetTranDtDataAll and GetDataDtByBillId
-        /// read from TBusBeSpeakDt, so saved lines are not read back through this class.
+        /// Item lines are written to TBusBeSpeakDt2, the same table GetTranDtDataAll and
+        /// GetDataDtByBillId read from.
         /// </summary>
         private const string m_insertRetailDt = "Insert into TBusBeSpeakDt2(MasterId,Sku,Qty,FPrice) "
             + " Values(@MasterId,@Sku,@Qty,@FPrice)";
@@ -72,13 +72,13 @@ order by a.MasterId desc";
         /// </summary>
         private const string mabolishbill = "PAboBespeak";
 
-        private const string mGetBeSpeakDtDataAll = "select * from TBusBeSpeakDt";
+        private const string mGetBeSpeakDtDataAll = "select * from TBusBeSpeakDt2";
 
         /// <summary>
         /// Inner joins drop lines whose Sku has no TDefSku row or whose style has no TDefStyle row.
         /// The unqualified masterid refers to the line table's column.
         /// </summary>
-        private const string mgetdtByBillId = @" select a.*,b.PName,c.Style,c.StyleName,b.Clr,b.Size,c.SizeGId from TBusBeSpeakDt a
+        private const string mgetdtByBillId = @" select a.*,b.PName,c.Style,c.StyleName,b.Clr,b.Size,c.SizeGId from TBusBeSpeakDt2 a
  inner join TDefSku b on a.Sku = b.Sku
  inner join TDefStyle c on c.Style = b.Style
  where masterid=@MasterId";
@@ -342,7 +342,6 @@ order by a.MasterId desc";
         /// <returns></returns>
         public TBusBeSpeakData GetTranDtDataAll()
         {
-            // Reads from TBusBeSpeakDt but fills the TBusBeSpeakDt2 table of the dataset.
             return (TBusBeSpeakData)FillDataSet(new TBusBeSpeakData(), mGetBeSpeakDtDataAll, "TBusBeSpeakDt2");
         }
 

@@ -66,8 +66,7 @@ namespace HqStandIn
         }
 
         /// <summary>
-        /// 订货单明细。025 的语句读 TBusBeSpeakDt，而 SaveData 写入 TBusBeSpeakDt2；替身从写入的
-        /// TBusBeSpeakDt2 读回。
+        /// 订货单明细 (TBusBeSpeakDt2)。
         /// </summary>
         [WebMethod]
         public DataSet GetDataDtByBillId(string billid)
