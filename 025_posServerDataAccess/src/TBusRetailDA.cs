@@ -79,7 +79,7 @@ namespace pos.ServerDataAccess
         /// Payment rows are keyed by MasterId plus Line. One receipt can hold several payment ways.
         /// </summary>
         private const string m_insertRetailDtPw = "Insert into TBusRetailDtpw(MasterId, Line, PayWay, PayAmount,PrePayId) values(@MasterId, @Line, @PayWay, @PayAmount,@PrePayId)";
-        private const string m_updateRetailDtPw = "Update TBusRetailDtpw set MasterId = @MasterId, Line = @Line, PayWay = @PayWay, PayAmount = @PayAmount,PrePayId = @PrePayId ";
+        private const string m_updateRetailDtPw = "Update TBusRetailDtpw set MasterId = @MasterId, Line = @Line, PayWay = @PayWay, PayAmount = @PayAmount,PrePayId = @PrePayId where MasterId = @MasterId and Line = @Line ";
         /// <summary>
         /// Deletes every payment row of the receipt. The adapter runs it once for each deleted row,
         /// and any deleted row clears them all.
@@ -253,7 +253,14 @@ where FlowNo = @FlowNo";
 											   new SqlParameter("@MyHour",SqlDbType.VarChar,2,"MyHour"),
 											   new SqlParameter("@MyMinute",SqlDbType.VarChar,2,"MyMinute"),
 											   new SqlParameter("@MySecond",SqlDbType.VarChar,2,"MySecond"),
-											   new SqlParameter("@Manager",SqlDbType.VarChar,20,"Manager")
+											   new SqlParameter("@Manager",SqlDbType.VarChar,20,"Manager"),
+											   new SqlParameter("@flag", DBCustomType.Small.type,DBCustomType.Small.length,"flag"),
+											   new SqlParameter("@CardNO",SqlDbType.VarChar,20,"CardNO"),
+											   new SqlParameter("@Ext1",SqlDbType.VarChar,50,"Ext1"),
+											   new SqlParameter("@Ext2",SqlDbType.VarChar,50,"Ext2"),
+											   new SqlParameter("@Ext3",SqlDbType.VarChar,50,"Ext3"),
+											   new SqlParameter("@Ext4",SqlDbType.VarChar,50,"Ext4"),
+											   new SqlParameter("@Ext5",SqlDbType.VarChar,50,"Ext5")
 									  };
 			// Each parameter takes its value from the DataRow column named in SourceColumn when
 			// the adapter processes that row.
@@ -279,7 +286,14 @@ where FlowNo = @FlowNo";
 											   new SqlParameter("@MyHour",SqlDbType.VarChar,2,"MyHour"),
 											   new SqlParameter("@MyMinute",SqlDbType.VarChar,2,"MyMinute"),
 											   new SqlParameter("@MySecond",SqlDbType.VarChar,2,"MySecond"),
-											   new SqlParameter("@Manager",SqlDbType.VarChar,20,"Manager")
+											   new SqlParameter("@Manager",SqlDbType.VarChar,20,"Manager"),
+											   new SqlParameter("@flag", DBCustomType.Small.type,DBCustomType.Small.length,"flag"),
+											   new SqlParameter("@CardNO",SqlDbType.VarChar,20,"CardNO"),
+											   new SqlParameter("@Ext1",SqlDbType.VarChar,50,"Ext1"),
+											   new SqlParameter("@Ext2",SqlDbType.VarChar,50,"Ext2"),
+											   new SqlParameter("@Ext3",SqlDbType.VarChar,50,"Ext3"),
+											   new SqlParameter("@Ext4",SqlDbType.VarChar,50,"Ext4"),
+											   new SqlParameter("@Ext5",SqlDbType.VarChar,50,"Ext5")
 									  };
 			AddCommandParms(DBUpdateCommand, parmUpdate);
 
@@ -351,7 +365,12 @@ where FlowNo = @FlowNo";
 											new SqlParameter("@TotalDisType", SqlDbType.TinyInt, 1, "TotalDisType"),
 											new SqlParameter("@TotalDisContent", SqlDbType.VarChar, 255, "TotalDisContent"),
 											new SqlParameter("@TotalDisResultValue", SqlDbType.Float, 8, "TotalDisResultValue"),
-											new SqlParameter("@TicketDisc", SqlDbType.Float, 8, "TicketDisc")
+											new SqlParameter("@TicketDisc", SqlDbType.Float, 8, "TicketDisc"),
+											new SqlParameter("@Ext1",SqlDbType.VarChar,50,"Ext1"),
+											new SqlParameter("@Ext2",SqlDbType.VarChar,50,"Ext2"),
+											new SqlParameter("@Ext3",SqlDbType.VarChar,50,"Ext3"),
+											new SqlParameter("@Ext4",SqlDbType.VarChar,50,"Ext4"),
+											new SqlParameter("@Ext5",SqlDbType.VarChar,50,"Ext5")
 								  };
 			AddCommandParms(DBInsertCommand, parmSavedt);
 
@@ -387,6 +406,11 @@ where FlowNo = @FlowNo";
 											new SqlParameter("@TotalDisContent", SqlDbType.VarChar, 255, "TotalDisContent"),
 											new SqlParameter("@TotalDisResultValue", SqlDbType.Float, 8, "TotalDisResultValue"),
 											new SqlParameter("@TicketDisc", SqlDbType.Float, 8, "TicketDisc")									             
+											,new SqlParameter("@Ext1",SqlDbType.VarChar,50,"Ext1"),
+											new SqlParameter("@Ext2",SqlDbType.VarChar,50,"Ext2"),
+											new SqlParameter("@Ext3",SqlDbType.VarChar,50,"Ext3"),
+											new SqlParameter("@Ext4",SqlDbType.VarChar,50,"Ext4"),
+											new SqlParameter("@Ext5",SqlDbType.VarChar,50,"Ext5")
 									  };
 			AddCommandParms(DBUpdateCommand, parmUpdatedt);
 
@@ -464,7 +488,14 @@ where FlowNo = @FlowNo";
 											   new SqlParameter("@MyHour",SqlDbType.VarChar,2,"MyHour"),
 											   new SqlParameter("@MyMinute",SqlDbType.VarChar,2,"MyMinute"),
 											   new SqlParameter("@MySecond",SqlDbType.VarChar,2,"MySecond"),
-											   new SqlParameter("@Manager",SqlDbType.VarChar,20,"Manager")
+											   new SqlParameter("@Manager",SqlDbType.VarChar,20,"Manager"),
+											   new SqlParameter("@flag", DBCustomType.Small.type,DBCustomType.Small.length,"flag"),
+											   new SqlParameter("@CardNO",SqlDbType.VarChar,20,"CardNO"),
+											   new SqlParameter("@Ext1",SqlDbType.VarChar,50,"Ext1"),
+											   new SqlParameter("@Ext2",SqlDbType.VarChar,50,"Ext2"),
+											   new SqlParameter("@Ext3",SqlDbType.VarChar,50,"Ext3"),
+											   new SqlParameter("@Ext4",SqlDbType.VarChar,50,"Ext4"),
+											   new SqlParameter("@Ext5",SqlDbType.VarChar,50,"Ext5")
 									  };
             AddCommandParms(DBInsertCommand, parmSave);
 
@@ -488,7 +519,14 @@ where FlowNo = @FlowNo";
 											   new SqlParameter("@MyHour",SqlDbType.VarChar,2,"MyHour"),
 											   new SqlParameter("@MyMinute",SqlDbType.VarChar,2,"MyMinute"),
 											   new SqlParameter("@MySecond",SqlDbType.VarChar,2,"MySecond"),
-											   new SqlParameter("@Manager",SqlDbType.VarChar,20,"Manager")
+											   new SqlParameter("@Manager",SqlDbType.VarChar,20,"Manager"),
+											   new SqlParameter("@flag", DBCustomType.Small.type,DBCustomType.Small.length,"flag"),
+											   new SqlParameter("@CardNO",SqlDbType.VarChar,20,"CardNO"),
+											   new SqlParameter("@Ext1",SqlDbType.VarChar,50,"Ext1"),
+											   new SqlParameter("@Ext2",SqlDbType.VarChar,50,"Ext2"),
+											   new SqlParameter("@Ext3",SqlDbType.VarChar,50,"Ext3"),
+											   new SqlParameter("@Ext4",SqlDbType.VarChar,50,"Ext4"),
+											   new SqlParameter("@Ext5",SqlDbType.VarChar,50,"Ext5")
 									  };
             AddCommandParms(DBUpdateCommand, parmUpdate);
 
@@ -550,7 +588,12 @@ where FlowNo = @FlowNo";
 											new SqlParameter("@TotalDisType", SqlDbType.TinyInt, 1, "TotalDisType"),
 											new SqlParameter("@TotalDisContent", SqlDbType.VarChar, 255, "TotalDisContent"),
 											new SqlParameter("@TotalDisResultValue", SqlDbType.Float, 8, "TotalDisResultValue"),
-											new SqlParameter("@TicketDisc", SqlDbType.Float, 8, "TicketDisc")
+											new SqlParameter("@TicketDisc", SqlDbType.Float, 8, "TicketDisc"),
+											new SqlParameter("@Ext1",SqlDbType.VarChar,50,"Ext1"),
+											new SqlParameter("@Ext2",SqlDbType.VarChar,50,"Ext2"),
+											new SqlParameter("@Ext3",SqlDbType.VarChar,50,"Ext3"),
+											new SqlParameter("@Ext4",SqlDbType.VarChar,50,"Ext4"),
+											new SqlParameter("@Ext5",SqlDbType.VarChar,50,"Ext5")
 								  };
             AddCommandParms(DBInsertCommand, parmSavedt);
 
@@ -586,6 +629,11 @@ where FlowNo = @FlowNo";
 											new SqlParameter("@TotalDisContent", SqlDbType.VarChar, 255, "TotalDisContent"),
 											new SqlParameter("@TotalDisResultValue", SqlDbType.Float, 8, "TotalDisResultValue"),
 											new SqlParameter("@TicketDisc", SqlDbType.Float, 8, "TicketDisc")									             
+											,new SqlParameter("@Ext1",SqlDbType.VarChar,50,"Ext1"),
+											new SqlParameter("@Ext2",SqlDbType.VarChar,50,"Ext2"),
+											new SqlParameter("@Ext3",SqlDbType.VarChar,50,"Ext3"),
+											new SqlParameter("@Ext4",SqlDbType.VarChar,50,"Ext4"),
+											new SqlParameter("@Ext5",SqlDbType.VarChar,50,"Ext5")
 									  };
             AddCommandParms(DBUpdateCommand, parmUpdatedt);
 
@@ -626,7 +674,8 @@ where FlowNo = @FlowNo";
 											new SqlParameter("@MasterId", DBCustomType.String.type, DBCustomType.String.length,"MasterId"),
 											new SqlParameter("@Line", DBCustomType.Number.type, DBCustomType.Number.length,"Line"),
 											new SqlParameter("@PayWay", DBCustomType.Small.type, DBCustomType.Small.length,"PayWay"),
-											new SqlParameter("@PayAmount", SqlDbType.Decimal, 9, "PayAmount")
+											new SqlParameter("@PayAmount", SqlDbType.Decimal, 9, "PayAmount"),
+											new SqlParameter("@PrePayId", SqlDbType.NVarChar, 20, "PrePayId")
 								  };
             AddCommandParms(DBInsertCommand, parmSavedtpw);
 
@@ -636,7 +685,8 @@ where FlowNo = @FlowNo";
 											new SqlParameter("@MasterId", DBCustomType.String.type, DBCustomType.String.length,"MasterId"),
 											new SqlParameter("@Line", DBCustomType.Number.type, DBCustomType.Number.length,"Line"),
 											new SqlParameter("@PayWay", DBCustomType.Small.type, DBCustomType.Small.length,"PayWay"),
-											new SqlParameter("@PayAmount", SqlDbType.Decimal, 9, "PayAmount")
+											new SqlParameter("@PayAmount", SqlDbType.Decimal, 9, "PayAmount"),
+											new SqlParameter("@PrePayId", SqlDbType.NVarChar, 20, "PrePayId")
 									  };
             AddCommandParms(DBUpdateCommand, parmUpdatedtpw);
 
