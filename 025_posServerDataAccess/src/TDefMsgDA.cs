@@ -280,8 +280,8 @@ namespace pos.ServerDataAccess
             string content = dr["Content"].ToString();
 
             string sql = "Insert into TDefMsg(Sender,SendTime,Title,Content) " +
-                " Values(@Sender,@SendTime,@Title,@Content)  ";
-            string maxIdsql = "select max(MessageId) from TDefMsg";
+                " Values(@Sender,@SendTime,@Title,@Content); select SCOPE_IDENTITY()  ";
+            object obj = null;
             DBInsertCommand.Parameters.Clear();
             DBInsertCommand.CommandType = CommandType.Text;
             DBInsertCommand.CommandText = sql;
@@ -298,7 +298,7 @@ namespace pos.ServerDataAccess
                     DBOpen();
                 // The message row has to exist before the recipient rows, because the recipients
                 // need its MessageId.
-                DBInsertCommand.ExecuteNonQuery();
+                obj = DBInsertCommand.ExecuteScalar();
             }
             catch (SqlException se)
             {
@@ -310,10 +310,9 @@ namespace pos.ServerDataAccess
                 LogManager.WriteError(e);
                 return false;
             }
-            // The new message's id is read back as the largest MessageId in TDefMsg. If the query
-            // returns null, the recipients are not saved and the method returns false.
-            object obj = sExecuteScalar(maxIdsql, CommandType.Text);
-            if (obj == null)
+            // The new message's id is returned by the insert itself through SCOPE_IDENTITY(). If
+            // it is null, the recipients are not saved and the method returns false.
+            if (obj == null || obj is DBNull)
             {
                 return false;
             }
