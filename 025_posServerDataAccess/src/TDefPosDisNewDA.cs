@@ -25,7 +25,7 @@ namespace pos.ServerDataAccess
 		/// </summary>
 		public TDefPosDisDataNew GetData_AllValid()
 		{	
-			return(TDefPosDisDataNew)this.FillDataSet(new TDefPosDisDataNew(),GETALLPREFIX,"TableTDefPosDisData");
+			return(TDefPosDisDataNew)this.FillDataSet(new TDefPosDisDataNew(),String.Format(GETALLPREFIX,"$ALL"),"TableTDefPosDisData");
 		}
 
 		/// <summary>
