@@ -662,7 +662,7 @@ namespace pos.ServerDataAccess
             //MakeDate	datetime	MakeDate
             new SqlParameter("@MakeDate", DBCustomType.DateCurrent.type, DBCustomType.DateCurrent.length, "MakeDate"),
             //Status	int	Status
-            new SqlParameter("@Status", DBCustomType.Boolean.type, DBCustomType.Boolean.length, "Status"),
+            new SqlParameter("@Status", DBCustomType.Number.type, DBCustomType.Number.length, "Status"),
             //RemainAmount	money	RemainAmount
             new SqlParameter("@RemainAmount", DBCustomType.RealNumber.type, DBCustomType.RealNumber.length, "RemainAmount"),
             //Discount	money	Discount
@@ -726,7 +726,7 @@ namespace pos.ServerDataAccess
             //MakeDate	datetime	MakeDate
             new SqlParameter("@MakeDate", DBCustomType.DateCurrent.type, DBCustomType.DateCurrent.length, "MakeDate"),
             //Status	int	Status
-            new SqlParameter("@Status", DBCustomType.Boolean.type, DBCustomType.Boolean.length, "Status"),
+            new SqlParameter("@Status", DBCustomType.Number.type, DBCustomType.Number.length, "Status"),
             //RemainAmount	money	RemainAmount
             new SqlParameter("@RemainAmount", DBCustomType.RealNumber.type, DBCustomType.RealNumber.length, "RemainAmount"),
             //Discount	money	Discount
