@@ -164,10 +164,14 @@ namespace pos.ServerDataAccess
 		public bool UpdateTableState(string tablestate,int svalue,string storeid)
 		{
 			// The column name is bracketed with any ] doubled, so the whole argument is treated as
-			// one identifier. The value is an int, so it cannot carry quotes. This statement has
-			// no where clause and updates every row.
-			string strsql = "update tsystrans set "+QuoteColumn(tablestate)+"='"+svalue.ToString()+"' ";
-			return sExecuteNonQuery(strsql);
+			// one identifier. The value is an int, so it cannot carry quotes. This statement
+			// updates only the given store's row.
+			string strsql = "update tsystrans set "+QuoteColumn(tablestate)+"='"+svalue.ToString()+"' where store=@Store ";
+			SqlParameter[] parm = new SqlParameter[1] {
+														  new SqlParameter("@Store",DBCustomType.String.type,DBCustomType.String.length,"Store")
+													  };
+			parm[0].Value=storeid ?? "";
+			return sExecuteNonQuery(strsql,CommandType.Text,parm);
 		}
 
 		private static string QuoteColumn(string name)
