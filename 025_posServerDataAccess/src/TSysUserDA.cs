@@ -194,7 +194,7 @@ namespace pos.ServerDataAccess
 			" where a.UserId=b.EmpId " +
 			" and b.Store=c.Store " +
 			" and convert(bigint,a.RowVers) >= convert(bigint,d.MinRow)  " +
-			" and d.Store=@Store";
+			" and d.Store=@Store and b.Store = d.Store";
 		#endregion 
 }
 }
