@@ -37,6 +37,7 @@ namespace pos.ServerDataAccess
 			DBConnection = new SqlConnection (ConfigManager.conString); 
 			DBCommand	 = new SqlCommand();			
 			DBCommand.CommandTimeout = MYCMDTIMEOUT;
+			DBCommand.Connection = DBConnection;
 		}
 		/// <summary>
 		/// isFill true creates a connection and an adapter and leaves DBCommand as it was. isFill
@@ -132,7 +133,10 @@ namespace pos.ServerDataAccess
 			// after logging the text. Because the connection is already open, Fill leaves it open
 			// afterwards.
 			if (hasTrans)
-				BeginTransaction();
+			{
+				if (!bHasTrans) BeginTransaction();
+				DBSelectCommand.Transaction = DBTransaction;
+			}
 			else
 				DBOpen();
 
@@ -622,6 +626,7 @@ namespace pos.ServerDataAccess
 			DBCommand.CommandType = type;
 			DBCommand.CommandText = cmdText;
             
+			DBCommand.Parameters.Clear();
 			if (parms!=null)
 			{
 				foreach(SqlParameter parm in parms)
@@ -652,6 +657,7 @@ namespace pos.ServerDataAccess
 			}
 			DBOpen();
 			if(openError) return null;
+			DBCommand.Parameters.Clear();
 			DBCommand.CommandType = type;
 			DBCommand.CommandText = cmdText;
             
