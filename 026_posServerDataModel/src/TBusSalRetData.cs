@@ -121,6 +121,15 @@ namespace pos.ServerDataModel
 			table.Columns.Add(m_IsExchange,typeof(System.Boolean));
 			table.Columns.Add(m_ExchangeNo,typeof(System.String));
 			table.Columns.Add(m_InDate,typeof(System.String));
+			table.Columns.Add(m_TPreQty,typeof(System.Int32));
+			table.Columns.Add(m_TQtyOut,typeof(System.Int32));
+			table.Columns.Add(m_TQtyIn,typeof(System.Int32));
+			table.Columns.Add(m_TDAmount,typeof(System.Double));
+			table.Columns.Add(m_TDAmountOut,typeof(System.Double));
+			table.Columns.Add(m_TDAmountIn,typeof(System.Double));
+			table.Columns.Add(m_TPreFAmount,typeof(System.Double));
+			table.Columns.Add(m_TFAmountOut,typeof(System.Double));
+			table.Columns.Add(m_TFAmountIn,typeof(System.Double));
 			// The columns from here on are display text with no constants, filled in beside the
 			// stored fields; a writer must not send them back as table fields.
 			table.Columns.Add("OrigName",typeof(System.String));
