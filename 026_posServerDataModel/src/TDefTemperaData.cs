@@ -6,7 +6,7 @@ namespace pos.ServerDataModel {
 	/// </summary>
 	public class TDefTemperaData : DataSet{
         /// <summary>
-        /// The constant name and the table name passed to the constructor are not the same string.
+        /// The table name passed to the constructor is the value of this constant.
         /// </summary>
         public const string mTableTempera = "TDefTempera";
 		public const string m_Tempera = "Tempera";
@@ -16,7 +16,7 @@ namespace pos.ServerDataModel {
 
 			DataSetName = "TDefTemperaData";
 
-            DataTable dtTableTempera = new DataTable("mTableTempera");
+            DataTable dtTableTempera = new DataTable(mTableTempera);
             // Tempera is an Int16 code with a free-text remark.
             dtTableTempera.Columns.Add(m_Tempera, typeof(Int16));
             dtTableTempera.Columns.Add(m_Remark, typeof(String));
