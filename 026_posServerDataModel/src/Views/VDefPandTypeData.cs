@@ -10,7 +10,7 @@ namespace pos.ServerDataModel.Views {
         /// Callers should look the table up through this constant rather than a literal, so the two
         /// stay in step.
         /// </summary>
-        public const String mTableVDefPandType = "VDefTranType";
+        public const String mTableVDefPandType = "VDefPandType";
 		
 		/// <summary>
 		/// Declared as Int32 here; the TBusPand header declares its PandType column as Int16.

@@ -8,10 +8,6 @@ namespace pos.ServerDataModel.Views {
 	/// </summary>
 	public class VDefTranTypeData : DataSet{
 
-        /// <summary>
-        /// VDefPandTypeData registers its table under this same name, so the two cannot be merged
-        /// into one DataSet without a clash.
-        /// </summary>
         public const String _TableName = "VDefTranType";
 		public const String m_TranType = "TranType";
 		public const String m_TranTypeName = "TranTypeName";
