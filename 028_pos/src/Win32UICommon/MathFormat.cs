@@ -17,6 +17,8 @@ namespace pos.Win32UICommon
             int outvalue = (int)invalue;
             if (invalue - outvalue >= 0.5)
                 outvalue++;
+            else if (invalue - outvalue <= -0.5)
+                outvalue--;
             return outvalue;
         }
 
