@@ -677,12 +677,12 @@ namespace pos.Win32UIOnOperate
 			catch
 			{
 				System.Windows.Forms.MessageBox.Show("查询数据失败！");
+				DialogResult = System.Windows.Forms.DialogResult.None;
 				return;
 			}
 
 			// Setting DialogResult to None keeps the dialog open after a null result. A failure
-			// caught above returns without doing this, so the OK button's own result still closes
-			// the form.
+			// caught above sets it the same way before returning, so the form stays open there too.
 			if(_data==null)
 			{
 				MessageBox.Show("查询数据失败.");
