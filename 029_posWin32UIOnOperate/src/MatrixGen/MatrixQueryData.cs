@@ -34,6 +34,8 @@ namespace pos.Win32UIOnOperate.MatrixGen
 			// Needs the size table loaded by the base class. If a size id is already named Style,
 			// Clr, Qty and so on, Columns.Add throws for a duplicate name.
 			DataTable table = this.Tables[mTableMatrix];
+			if (table == null)
+				return;
 
 			MatrixColumn column1 = new MatrixColumn("Style",typeof(string));
 			table.Columns.Add(column1);
