@@ -395,13 +395,14 @@ namespace pos.Win32UIOnOperate.MatrixGen
  			this.Cursor = Cursors.WaitCursor;
 			ProxyTDefSku proxy = new ProxyTDefSku () ;
 			string sql = "select * from TDefStyle where Style like '" + this.tbStyle .Text.Trim ().Replace("'", "''") + "%' " ;
-			_styledata = proxy.GetStyleDataBySQL(sql);
-            if ( _styledata == null || _styledata.Tables["TDefStyle"] == null)
+			DataSet data = proxy.GetStyleDataBySQL(sql);
+            if ( data == null || data.Tables["TDefStyle"] == null)
             {
                 MessageBox.Show("查询款号出错.");
                 this.Cursor = Cursors.Default ;
                 return ;
             }
+            _styledata = data;
             foreach ( DataRow dr in _styledata.Tables["TDefStyle"].Rows )
             {
                 dr["selected"] = true;
