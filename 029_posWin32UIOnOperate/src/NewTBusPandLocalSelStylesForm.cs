@@ -329,13 +329,14 @@ namespace pos.Win32UIOnOperate
 
 		private void btnQuery_Click(object sender, System.EventArgs e)
 		{
-			_styledata=_styleobj.GetDataByVagueText(tbStyle.Text.Trim());
+			System.Data.DataSet newdata=_styleobj.GetDataByVagueText(tbStyle.Text.Trim());
 			// Keeps the previous results on screen when the search fails.
-			if(_styledata==null || _styledata.Tables["tc_style"]==null)
+			if(newdata==null || newdata.Tables["tc_style"]==null)
 			{
 				MessageBox.Show("查询数据出错！","Error!",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				return;
 			}
+			_styledata=newdata;
 			BindStyleGrid();
 		}
 
