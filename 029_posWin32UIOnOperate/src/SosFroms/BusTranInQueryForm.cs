@@ -277,6 +277,8 @@ namespace pos.Win32UIOnOperate.SosFroms
             catch
             {
                 MessageBox.Show("查询数据失败返回！");
+                _iserror = true;
+                DialogResult = DialogResult.None;
                 return;
             }
 
