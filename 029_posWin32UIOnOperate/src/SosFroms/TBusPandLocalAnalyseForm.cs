@@ -691,14 +691,16 @@ namespace pos.Win32UIOnOperate.SosFroms
 				// the input form, which is owned by the edit form.
 				TBusPandLocalInputForm frmparent = (TBusPandLocalInputForm)Owner.Owner;
 				
-				// Unsaved shelf data is saved first; if that fails the method returns with both
-				// buttons still disabled.
+				// Unsaved shelf data is saved first; if that fails both buttons are enabled again
+				// and the method returns.
 				if (!frmparent.IsLastChangeSaved)
 				{
 					bool isok = frmparent.SaveBoxData();
 					if (!isok)
 					{
 						MessageBox.Show("保存货架数据时失败，请重试.");
+						btnPrev.Enabled = true;
+						btnNext.Enabled = true;
 						return; 
 					}
 				}
