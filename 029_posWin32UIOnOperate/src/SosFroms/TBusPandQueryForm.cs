@@ -310,15 +310,17 @@ namespace pos.Win32UIOnOperate.SosFroms
 
 			try
 			{
-				// Any exception from the remote call shows a message and returns without setting
-				// IsError, and the button's OK result still closes the dialog; callers should
-				// check Data for null as well as IsError.
+				// Any exception from the remote call shows a message, sets IsError and resets
+				// DialogResult to None so the dialog stays open for another try.
 				_data = mypand.GetDataBySQL(_querySQL);
 			}
 			catch
 			{
 				MessageBox.Show("查询数据失败返回！");
 				this.Cursor = Cursors.Default;
+				_data = null;
+				_iserror = true;
+				this.DialogResult = DialogResult.None;
 				return;
 			}
 			// A null result sets IsError and resets DialogResult to None so the dialog stays open
