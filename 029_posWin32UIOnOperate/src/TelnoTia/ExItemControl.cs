@@ -89,8 +89,8 @@ namespace pos.Win32UIOnOperate.TelnoTia
 				}
 				else
 				{
-					// The check box reads as "1" or "0". The setter below parses bool text, and
-					// anything unparseable unchecks it.
+					// The check box reads as "1" or "0". The setter below accepts "1" or bool text,
+					// and anything else unchecks it.
 					return CheckBox.Checked ? "1" : "0";
 				}
 			}
@@ -110,7 +110,7 @@ namespace pos.Win32UIOnOperate.TelnoTia
 					if (bool.TryParse(value, out c))
 						CheckBox.Checked = c;
 					else
-						CheckBox.Checked = false;
+						CheckBox.Checked = value == "1";
 				}
 			}
 		}
