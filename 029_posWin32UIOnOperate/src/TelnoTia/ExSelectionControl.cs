@@ -140,10 +140,8 @@ namespace pos.Win32UIOnOperate.TelnoTia
 		{
 			if(_IndexChangedEvent!=null)
 			{
-				EldaLor.UtilityLibrary.MyComboBox comboBox=(EldaLor.UtilityLibrary.MyComboBox)sender;
-				// Expects the sender's Tag to hold an ExItemControl; if the Tag holds anything
-				// else, this cast throws.
-				ExItemControl item=(ExItemControl)(comboBox.Tag);
+				// Looks up the ExItemControl that owns the sender's combo box.
+				ExItemControl item=FindExItem(sender);
 
                 _IndexChangedEvent(sender, new ExSelectionEventArgs(item));
 			}
@@ -153,10 +151,19 @@ namespace pos.Win32UIOnOperate.TelnoTia
 		{
 			if(_ExTextChangedEvent!=null)
 			{
-				EldaLor.UtilityLibrary.MyTextBox textBox=(EldaLor.UtilityLibrary.MyTextBox)sender;
-				ExItemControl item=(ExItemControl)(textBox.Tag);
+				ExItemControl item=FindExItem(sender);
 				_ExTextChangedEvent(sender,new ExSelectionEventArgs(item));
 			} 
+		}
+
+		private ExItemControl FindExItem(object sender)
+		{
+			for(int i=0;i<ExItems.Length;i++)
+			{
+				if(ExItems[i]!=null && (ExItems[i].ComboBox==sender || ExItems[i].TextBox==sender))
+					return ExItems[i];
+			}
+			return null;
 		}
 
 		/// <summary>
