@@ -255,9 +255,9 @@ namespace pos.WinFacade.OnLineQuery
 		private void SetCurStatusValue()//为相应的变量赋值
 		{
 			int j = this.dtDate.Value.ToString().Length;
-			// The last visible row is the total row added after the query, and it has no OpDate,
+			// The last row of the bound view is the total row added after the query, and it has no OpDate,
 			// so it opens no detail.
-			if(this.ListGrid.VisibleRowCount == 0 || this.ListGrid.CurrentRowIndex == this.ListGrid.VisibleRowCount - 1)
+			if(this.ListGrid.VisibleRowCount == 0 || _data == null || this.ListGrid.CurrentRowIndex == _data.Tables[0].DefaultView.Count - 1)
 				return ;
 			// Cuts the seconds and minutes off the hour's OpDate, then adds the bounds of that
 			// hour, giving an inclusive range that runs from :00:00.000 to :59:59.999.
@@ -272,7 +272,7 @@ namespace pos.WinFacade.OnLineQuery
 		{
             if (this.ListGrid.VisibleRowCount == 0)
                 return;
-			if(this.ListGrid.CurrentRowIndex == this.ListGrid.VisibleRowCount - 1) return;
+			if(_data == null || this.ListGrid.CurrentRowIndex == _data.Tables[0].DefaultView.Count - 1) return;
 			SetCurStatusValue();
 			WareSalesQuarterDtViewForm frmView = new WareSalesQuarterDtViewForm(_begintime,_endtime, StrFormat.GetDateShortDateString(dtDate.Value));
 			frmView.Show();
@@ -332,14 +332,12 @@ namespace pos.WinFacade.OnLineQuery
 		}
 		
 		/// <summary>
-		/// Takes the two hour digits out of OpDate by using the length of the picker's own DateTime
-		/// string as the format length, so OpDate must be text in that same culture format. For
-		/// example, a 19-character value gives Substring(11,2).
+		/// Takes the two hour digits out of OpDate by parsing it as a DateTime, so OpDate must be
+		/// text in the current culture format.
 		/// </summary>
 		private string ModifyDateToQuarter(string time)
 		{
-			int j = this.dtDate.Value.ToString().Length;
-			time = time.Substring(j-8,2);
+			time = DateTime.Parse(time).ToString("HH");
 			time = time + "点";
 			return time;
 		}
