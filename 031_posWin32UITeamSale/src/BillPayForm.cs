@@ -294,10 +294,15 @@ namespace pos.Win32UITeamSale
                 dr.PayAmount =(Decimal)this.TotalAmount;
                 payData.TSpecCardPay.Rows.Add(dr);
             }
-            // The dialog closes with OK whether the save succeeded or failed; the outcome is shown
-            // only in the message box.
+            // The dialog closes with OK only when the save succeeded; the outcome is shown in the
+            // message box.
             bool isok = custObj.SaveData_CardPay(payData);
             MessageBox.Show("付款信息保存" + (isok ? "成功！" : "失败！"));
+            if (!isok)
+            {
+                DialogResult = DialogResult.None;
+                return;
+            }
             DialogResult = DialogResult.OK;
 
         }
@@ -395,13 +400,14 @@ namespace pos.Win32UITeamSale
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
+            if (myComboxPayWay.SelectedValue == null) return;
             bool isfind = false;
             int irow = 0;
             for (int i = 0; i < payData.TSpecCardPay.Rows.Count; i++)
             {
                 if (payData.TSpecCardPay.Rows[i].RowState != DataRowState.Deleted)
                 {
-                    // Assumes a pay way is selected; a null SelectedValue would throw here.
+                    // A pay way is selected here; the method returns earlier when none is.
                     if (myComboxPayWay.SelectedValue.ToString() == payData.TSpecCardPay.Rows[i]["payway"].ToString())
                     {
                         isfind = true;
