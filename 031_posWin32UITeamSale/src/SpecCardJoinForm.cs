@@ -347,8 +347,8 @@ namespace pos.Win32UITeamSale
                 toCard,  GlobalVars.UserId, this.txtRemainAmount.Text, this.txtReceiveAmount.Text,
                  this.numDiscount.Value.ToString(),this.textSupDis.Value.ToString(),
                  this.cbCanChange.Checked ? "1" : "0");
-            DataTable tab = tmp.Tables[0];
-            if (tab.Rows.Count > 0)
+            DataTable tab = (tmp != null && tmp.Tables.Count > 0) ? tmp.Tables[0] : null;
+            if (tab != null && tab.Rows.Count > 0)
             {
                 int retValue = Convert.ToInt32(tab.Rows[0][0]);
                 string msg = Convert.ToString(tab.Rows[0][1]);
@@ -541,7 +541,12 @@ namespace pos.Win32UITeamSale
 
         private void myDataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0) this.BindOrigCard();
+            if (e.ColumnIndex == 0)
+            {
+                this.myDataGridView1.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                this.myDataGridView1.MyDataSource.EndEdit();
+                this.BindOrigCard();
+            }
         }
 
         protected override void Dispose(bool disposing)
