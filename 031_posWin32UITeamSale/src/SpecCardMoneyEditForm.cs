@@ -166,6 +166,7 @@ namespace pos.Win32UITeamSale
                 reStoreMoney = Convert.ToDecimal(this.txtReturn.Text);
 
             DataRow dr = cardData.TSpecCard.Rows[0];
+            object[] oldValues = dr.ItemArray;
             // 实存  输入金额=实收金额
             dr[this.cardData.TSpecCard.ReceiveAmountColumn.ColumnName] = this.txtReceiveAmount.Text;
             // 余额  输入金额=余额
@@ -180,6 +181,7 @@ namespace pos.Win32UITeamSale
             // never called and the dialog stays open.
             if (!dataproxy.SaveData_Card(cardData))//保存BD
             {
+                RestoreRow(dr, oldValues);
                 MessageBox.Show(ModeText+"失败，请重试。");
                 return;
             }
@@ -202,7 +204,21 @@ namespace pos.Win32UITeamSale
                 {
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 }
+                else
+                {
+                    RestoreRow(dr, oldValues);
+                }
             }
+            else
+            {
+                RestoreRow(dr, oldValues);
+            }
+        }
+
+        private static void RestoreRow(DataRow dr, object[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+                if (!Equals(dr[i], values[i])) dr[i] = values[i];
         }
 
         /// <summary>
