@@ -129,7 +129,7 @@ namespace pos.Win32UITeamSale
                 int.TryParse(currRow[custQtyCol].ToString(), out custQty);
                 int validateQty = 0;
                 if (!(int.TryParse(e.FormattedValue.ToString(), out validateQty)
-                    && (validateQty <= orderQty - custQty || !Convert.ToBoolean(currRow[custFlagCol]))))
+                    && ((validateQty >= 0 && validateQty <= orderQty - custQty) || !Convert.ToBoolean(currRow[custFlagCol]))))
                 {
                     // Cancelling keeps the focus in the cell until the user enters a value that
                     // passes.
@@ -727,7 +727,10 @@ namespace pos.Win32UITeamSale
                         // limit of 0.9 and a stored rate of 0.8, the minimum becomes 0.8.
                         if (dr[fieldName].ToString().Trim() == "") continue;
                         decimal ct1 = Convert.ToDecimal(dr[fieldName].ToString());
-                        ((NumericUpDown)ctl).Minimum = ct1 > Convert.ToDecimal(PosDiscount) ? Convert.ToDecimal(PosDiscount) : ct1;
+                        decimal posDis;
+                        if (!decimal.TryParse(PosDiscount, out posDis))
+                            posDis = ((NumericUpDown)ctl).Minimum;
+                        ((NumericUpDown)ctl).Minimum = ct1 > posDis ? posDis : ct1;
                         ((NumericUpDown)ctl).Value = ct1;
 
                         if (bos == BillOperateState.View)
