@@ -161,6 +161,12 @@ namespace pos.Win32UITeamSale
             {
                 drNew = custData.TSpecCard.Rows[0];
             }
+            decimal decCheck;
+            if (!decimal.TryParse(textTotalAmount.Text.Trim(), out decCheck) || !decimal.TryParse(textExpenditure.Text.Trim(), out decCheck))
+            {
+                MessageBox.Show("金额不能为空或格式不正确。");
+                return;
+            }
             DataBind(PanelCard, drNew, CurrentState, false);
 
 
