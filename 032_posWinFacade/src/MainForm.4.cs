@@ -626,6 +626,11 @@ namespace pos.WinFacade
                        }
                        // In the copy kept in DiscountDt, the Store column holds the voucher
                        // number.
+                       if (_voucherData.Tables["TBusVouchersUse"].Select(string.Format("{0} = '{1}'", "VouchNo", this.txtVourch.Text.Trim())).Length > 0)
+                       {
+                           this.ShowSbMessage(string.Format("{1}[{0}]还没有领用!", this.txtVourch.Text.Trim(),"券"));
+                           return;
+                       }
                        dr["Store"] = this.txtVourch.Text.Trim();
                        DiscountDt.ImportRow(dr);
                    }
@@ -773,18 +778,18 @@ namespace pos.WinFacade
         //新单据
         private void opNewBill()
         {
-            // Discount vouchers are cleared before the question, so they are gone even if the user
-            // answers No.
-            DiscountDt.Clear();
+            // Discount vouchers are cleared only when a new bill is actually started.
             if (this.rtGrid.VisibleRowCount != 0)
             {
                 if (MessageBox.Show("存在未保存的零售数据.是否继续？", "提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
+                    DiscountDt.Clear();
                     NewBillOperate();
                 }
             }
             else
             {
+                DiscountDt.Clear();
                 NewBillOperate();
             }
         }
