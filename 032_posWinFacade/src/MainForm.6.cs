@@ -431,19 +431,9 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", SqlText(_formState.
                 //付款成功
                 #region 保存数据
                 var isDeleted = true;
-                // A bill recalled from hang-up has its held copy deleted first. If that fails,
-                // nothing is saved.
-                if (_formState.IsBillFromHangup)
-                {
-                    //如果是挂单转入的单据，就必须先删除挂单单据
-                    var td_saledBill = new td_saledBillBL();
-                    isDeleted = td_saledBill.DeleteBillByRefNo(_formState.CurRefNo);
-                    if (!isDeleted)
-                    {
-                        MessageBox.Show("删除挂单数据失败.");
-                        return;
-                    }
-                }
+                // A bill recalled from hang-up has its held copy deleted only after the sale is
+                // saved, so its number is kept here.
+                var hangupRefNo = _formState.CurRefNo;
                 #endregion
 
                 var dtotalamount = _formState.TotalAmount;
@@ -586,6 +576,16 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", SqlText(_formState.
                 }
                 if (bRet)
                 {
+                    if (_formState.IsBillFromHangup)
+                    {
+                        //如果是挂单转入的单据，就必须删除挂单单据
+                        var td_saledBill = new td_saledBillBL();
+                        isDeleted = td_saledBill.DeleteBillByRefNo(hangupRefNo);
+                        if (!isDeleted)
+                        {
+                            MessageBox.Show("删除挂单数据失败.");
+                        }
+                    }
                     // The whole-bill discount is cleared only after a successful save.
                     DiscountDt.Clear();
                     #region 先插入储值卡或会员卡交易记录
@@ -595,6 +595,7 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", SqlText(_formState.
                     {
                         int typeprecard = 0;
                         int typevipcard = 0;
+                        bool cardTypesRead = true;
                         try
                         {
                             sys_parmBL tempparmbl = new sys_parmBL();
@@ -611,13 +612,13 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", SqlText(_formState.
                         catch
                         {
                             MessageBox.Show("获取储值卡或会员卡付款方式失败！");
-                            return;
+                            cardTypesRead = false;
                         }
 
                         foreach (DataRow r in ds7.Tables["td_saled_dt1"].Rows)
                         {
                             // Only payment rows carrying a card number touch card balances.
-                            if (r["PrePayId"].ToString() == string.Empty)
+                            if (!cardTypesRead || r["PrePayId"].ToString() == string.Empty)
                                 continue;
                             //trans prepayid 
                             int iPayWay = Convert.ToInt32(r["payway"]);
