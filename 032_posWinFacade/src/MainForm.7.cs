@@ -482,7 +482,7 @@ namespace pos.WinFacade
             pos.ClientDataModel.td_saled_dt1Data payData = disBLL.GetPayWay(refno);
 
             pos.ClientLogic.TBusVouchersUseBL vBLL = new pos.ClientLogic.TBusVouchersUseBL();
-            _voucherData = vBLL.GetDataByMasterID(refno);
+            var voucherData = vBLL.GetDataByMasterID(refno);
 
             // Any missing header, detail, payment or voucher table aborts the restore before any
             // form state is changed.
@@ -492,7 +492,7 @@ namespace pos.WinFacade
                 || payData.Tables["td_saled_dt1"] == null
                 || oData.Tables["td_saled"].Rows.Count == 0
                 || dataset.Tables["td_saled_dt"].Rows.Count == 0
-                || _voucherData == null || _voucherData.Tables["TBusVouchersUse"] == null)
+                || voucherData == null || voucherData.Tables["TBusVouchersUse"] == null)
             {
                 MessageBox.Show("获取挂单数据失败.");
                 Cursor = Cursors.Default;
@@ -501,6 +501,17 @@ namespace pos.WinFacade
             
             //恢复挂单分离，考虑控件更新
             DataRow r = oData.Tables["td_saled"].Rows[0];
+
+            // The control's Value can't be set outside MinDate..MaxDate, so such bills are refused
+            // before the grid is cleared.
+            if (DateTime.Parse(r["post_date"].ToString()) < dtBillDate.MinDate
+                || DateTime.Parse(r["post_date"].ToString()) > dtBillDate.MaxDate)
+            {
+                MessageBox.Show("只能处理日期在" + dtBillDate.MinDate.ToString() + "和" + dtBillDate.MaxDate + "之间,其他日期的挂单必须删除后重新制单");
+                Cursor = Cursors.Default;
+                return;
+            }
+
             _formState.CurRefNo = r["ref_no"].ToString();
             _formState.VipNo = r["vipno"].ToString();
             _formState.VipCardNo = r["ref_box"].ToString();
@@ -526,16 +537,6 @@ namespace pos.WinFacade
             tbSalesName.Text = pos.Win32UICommon.GlobalVars.SalesName + "(" + pos.Win32UICommon.GlobalVars.SalesId + ")";
 
 
-            // The control's Value can't be set outside MinDate..MaxDate, so such bills are refused
-            // before the grid is cleared.
-            if (DateTime.Parse(r["post_date"].ToString()) < dtBillDate.MinDate
-                || DateTime.Parse(r["post_date"].ToString()) > dtBillDate.MaxDate)
-            {
-                MessageBox.Show("只能处理日期在" + dtBillDate.MinDate.ToString() + "和" + dtBillDate.MaxDate + "之间,其他日期的挂单必须删除后重新制单");
-                Cursor = Cursors.Default;
-                return;
-            }
-
             dtBillDate.Value = DateTime.Parse(r["post_date"].ToString());
 
             if (!_formState.CanInput)
@@ -549,7 +550,8 @@ namespace pos.WinFacade
             // Current lines and vouchers are discarded here, after the user has confirmed losing
             // unsaved rows.
             _skuDtData.Clear();
-            _voucherData.Clear();
+            _voucherData = voucherData;
+            BindVoucherDataSet(_voucherData);
 
             foreach (DataRow dr in dataset.Tables["td_saled_dt"].Rows)
             {
