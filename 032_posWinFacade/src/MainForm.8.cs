@@ -811,7 +811,7 @@ namespace pos.WinFacade
                 // Removes every discount row tied to this voucher, meaning rows whose Store equals
                 // the voucher number and whose VouchType is "4". This runs even when no
                 // voucher-use row matched.
-                foreach (DataRow dr in DiscountDt.Rows)
+                foreach (DataRow dr in DiscountDt.Select())
                 {
                     if (dr.RowState == DataRowState.Deleted)
                     {
