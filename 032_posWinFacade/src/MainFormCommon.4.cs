@@ -557,6 +557,8 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", EscapeSqlLiteral(_f
                         catch
                         {
                             MessageBox.Show("获取储值卡或会员卡付款方式失败！");
+                            bpf.Close();
+                            this.NewBillOperate();
                             return;
                         }
                         decimal dCardNum = 0;
@@ -713,10 +715,14 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                                 tempStr += string.Format("{0},", tempChuzhika);
                             }
                             // The trailing comma is dropped from the card list. If the list is
-                            // empty, ChuZhiKaHao is not set and keeps its earlier value.
+                            // empty, ChuZhiKaHao is cleared.
                             if (tempStr.EndsWith(","))
                             {
                                 this.retailprintf.ChuZhiKaHao = tempStr.Substring(0, tempStr.Length - 1);
+                            }
+                            else
+                            {
+                                this.retailprintf.ChuZhiKaHao = string.Empty;
                             }
                             if (bpf.MutiPayWayId.Count > 0)
                             {
