@@ -60,7 +60,7 @@ namespace pos.WinFacade.PicForms
 		/// <param name="picpath">图片文件路径</param>
 		public SkuPictureForm(string picpath):this()
 		{
-			_skupicpath = picpath;
+			SkuPicPath = picpath;
 		}
 
 		/// <summary>
@@ -316,6 +316,7 @@ namespace pos.WinFacade.PicForms
 			get {return _skupicpath;}
 			set
 			{
+				Image oldImage = pbSku.Image;
 				_skupicpath = value;
 				// An empty path clears the picture; a null value throws on Length.
 				if(_skupicpath.Length != 0)
@@ -323,8 +324,7 @@ namespace pos.WinFacade.PicForms
 					if (System.IO.File.Exists(_skupicpath))
 					{
 						// The Bitmap is built from the file path, so a file that exists but is not
-						// a readable image throws here, and the previous image is replaced without
-						// being disposed.
+						// a readable image throws here, and the previous image stays shown.
 						pbSku.Image = new Bitmap(_skupicpath);
 						this.SetPbSku();
 					}
@@ -336,6 +336,10 @@ namespace pos.WinFacade.PicForms
 				else
 				{
 					pbSku.Image = null;
+				}
+				if (oldImage != null)
+				{
+					oldImage.Dispose();
 				}
 			}
 		}
