@@ -947,6 +947,7 @@ namespace pos.WinFacade.posForms
             catch
             {
                 MessageBox.Show("查询数据失败返回！");
+                btnOk.Enabled = false;
                 return;
             }
 
@@ -1482,6 +1483,8 @@ namespace pos.WinFacade.posForms
 
         private void menuItem2_Click(object sender, System.EventArgs e)
         {
+            if (!btnDiscount.Enabled)
+                return;
             btnDiscount_Click(sender, e);
         }
 
