@@ -413,7 +413,7 @@ namespace pos.WinFacade.posForms
 		{
 			if(DialogResult.Yes == MessageBox.Show("确定冲红？","提示",MessageBoxButtons.YesNo,MessageBoxIcon.Warning))
 			{
-				if( data != null &&  dtdata != null && data.Tables["td_saled"] != null && dtdata.Tables["td_saled_dt"] !=null )
+				if( data != null &&  dtdata != null && data.Tables["td_saled"] != null && dtdata.Tables["td_saled_dt"] !=null && paydata != null && paydata.Tables["td_saled_dt1"] != null )
 				{
 					if(data.Tables["td_saled"].Rows.Count > 0)
 					{
@@ -467,8 +467,7 @@ namespace pos.WinFacade.posForms
 
                         //支付方式
                         DataSet newpaydt = new td_saled_dt1Data();
-                        // paydata is not in the guard above, but it is only set non-null together
-                        // with dtdata in the query handler, which checks both tables.
+                        // paydata and its table are checked in the guard above together with dtdata.
                         foreach (DataRow tmppaydtrow in paydata.Tables["td_saled_dt1"].Rows)
                         { 
                             if(tmppaydtrow.RowState!=DataRowState.Deleted)
