@@ -370,7 +370,11 @@ namespace sys.UtilityLibrary
             // The second argument keeps the copied data on the clipboard after the application
             // exits. GetClipboardContent uses the current selection, so what is copied depends on
             // the selection mode chosen in the menu.
-            Clipboard.SetDataObject(this.GetClipboardContent(), true);
+            DataObject content = this.GetClipboardContent();
+            if (null != content)
+            {
+                Clipboard.SetDataObject(content, true);
+            }
         }
 
         private void menu1ExportText_Click(object sender, EventArgs e)
@@ -385,8 +389,8 @@ namespace sys.UtilityLibrary
                 // prompt below offers to open it.
                 using (System.IO.StreamWriter wTxtFile = new System.IO.StreamWriter(saveFileDialog1.FileName, false, System.Text.Encoding.Default))
                 {
-                    // Each grid row becomes one line, and every non-null cell value is followed by
-                    // a tab, so a line ends with a trailing tab. Hidden columns are written too,
+                    // Each grid row becomes one line, and every cell value (empty for null) is
+                    // followed by a tab, so a line ends with a trailing tab. Hidden columns are written too,
                     // because the loop runs over all columns.
                     for (int iRow = 0; iRow < this.Rows.Count; iRow++)
                     {
@@ -396,6 +400,7 @@ namespace sys.UtilityLibrary
                         {
                             if (null == this[iCol, iRow].Value)
                             {
+                                strLineTemp += "\t";
                                 continue;
                             }
                             strLineTemp += this[iCol, iRow].Value.ToString() + "\t";
