@@ -34,7 +34,7 @@ namespace pelvoria.SynoVan
 
         public static int ExecuteNonQuery(string cmdText, bool hasTrans)
         {
-            return ExecuteNonQuery(CommandType.Text, cmdText);
+            return hasTrans ? ExecuteNonQuery(CommandType.Text, cmdText, true) : ExecuteNonQuery(CommandType.Text, cmdText);
         }
 
         public static int ExecuteNonQuery(CommandType type, string cmdText)
@@ -54,6 +54,7 @@ namespace pelvoria.SynoVan
             }
             if (_connection.State != ConnectionState.Open) _connection.Open();
             OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+            cmd.CommandType = type;
             int num = 0;
             try
             {
@@ -78,6 +79,7 @@ namespace pelvoria.SynoVan
             // as it is.
             if (_connection.State == ConnectionState.Closed) _connection.Open();
             OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+            cmd.CommandType = type;
             if (hasTrans && _transaction != null)
             {
                 cmd.Transaction = _transaction;
@@ -213,6 +215,7 @@ namespace pelvoria.SynoVan
             }
             if (_connection.State != ConnectionState.Open) _connection.Open();
             OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+            cmd.CommandType = type;
             try
             {
                 Object ret = cmd.ExecuteScalar();
