@@ -208,7 +208,7 @@ namespace pelvoria.SynoVan
 			catch(Exception e)
 			{
 				VelmeTia.ClientLogManager.WriteError(e);
-				return true;
+				return false;
 			}
 		}
 
