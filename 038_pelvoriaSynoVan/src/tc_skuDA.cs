@@ -73,7 +73,7 @@ namespace pelvoria.SynoVan
 			}
 
 			string cmdtext = "insert into tc_sku(sku,style,clr,[size],pname,fcode,skuout,printsku,abolished) values('" +sku+"','"+style+"','" + clr+"','"+size + 
-				"','"+pname+"','"+fcode+"','"+skuout+"','"+printsku+"',0)";
+				"','"+pname+"','"+fcode+"','"+skuout+"','"+printsku+"',"+abolished+")";
 
 			int affectRowNum = OleDbHelp.ExecuteNonQuery(CommandType.Text, cmdtext);
 			return (affectRowNum>=0);
