@@ -220,7 +220,6 @@ namespace pelvoria.SynoVan
     				new OleDbParameter("@remark",OleDbType.VarChar,255 ,"remark" ),
     				new OleDbParameter("@buyer_id",OleDbType.VarChar,20 ,"buyer_id" ),
     				new OleDbParameter("@abolished",OleDbType.TinyInt,1 ,"abolished" ),
-    				new OleDbParameter("@Manager",OleDbType.VarChar,20 ,"Manager" ),
                     new OleDbParameter("@PosDiscrib",OleDbType.VarChar,4000 ,"PosDiscrib" )
             };
 
