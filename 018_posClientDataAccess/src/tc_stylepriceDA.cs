@@ -80,13 +80,13 @@ namespace pos.ClientDataAccess
             string convip = EscapeSql( row[ "convip" ].ToString() );
             string pot = EscapeSql( row[ "pot" ].ToString() );
             string fob = EscapeSql( row[ "fob" ].ToString() );
-            string abolished = row[ "abolished" ].ToString();
+            string abolished = EscapeSql( row[ "abolished" ].ToString() );
 
 
             // Numbers are spliced as quoted text, so their ToString form must be one the database
             // converts back to a number. A DBNull field becomes an empty string.
             string sqlText = "insert into tc_styleprice(store,style,fprice,convip,pot,fob,abolished) "
-                                + "values('" + store + "','" + style + "','" + fprice + "','" + convip + "','" + pot + "','" + fob + "',0)";
+                                + "values('" + store + "','" + style + "','" + fprice + "','" + convip + "','" + pot + "','" + fob + "','" + abolished + "')";
             // Success needs at least one inserted row.
             return OleDbHelp.ExecuteNonQuery( CommandType.Text, sqlText ) > 0;
         }
@@ -225,7 +225,7 @@ namespace pos.ClientDataAccess
             string txtsql = "select  a.fprice, b.attrib20, b.style_name, c.*  "
                                   + " from tc_styleprice AS a, tc_style AS b, tc_sku AS c  "
                                   + "where b.style=a.style and c.style = a.style "
-                                  + "and a.store = '" + EscapeSql( store ) + "' ";
+                                  + "and a.store = '" + EscapeSql( store ) + "' and c.sku = '" + EscapeSql( sku ) + "' ";
             // store must not be null, because Trim is called on it. A non-blank store also matches
             // the code with its last character dropped: store AB1 matches rows for AB1 or AB. A
             // blank store keeps the single equality query above.
@@ -234,7 +234,7 @@ namespace pos.ClientDataAccess
                 txtsql = "select  a.fprice, b.attrib20, b.style_name, c.*  "
                          + " from tc_styleprice AS a, tc_style AS b, tc_sku AS c  "
                          + "where b.style=a.style and c.style = a.style "
-                         + "and (a.store = '" + EscapeSql( store ) + "' or a.store='" + EscapeSql( store.Substring( 0, store.Trim().Length - 1 ) ) + "') ";
+                         + "and (a.store = '" + EscapeSql( store ) + "' or a.store='" + EscapeSql( store.Substring( 0, store.Trim().Length - 1 ) ) + "') and c.sku = '" + EscapeSql( sku ) + "' ";
             }
             return ( tc_stylepriceData )this.FillDataSet( new tc_stylepriceData(), txtsql, "tc_styleprice", CommandType.Text, false );
         }
@@ -251,7 +251,7 @@ namespace pos.ClientDataAccess
             string txtsql = "select  a.fprice, b.attrib20, b.style_name, c.*  "
                                   + " from tc_styleprice AS a, tc_style AS b, tc_sku AS c  "
                                   + "where b.style=a.style and c.style = a.style "
-                                  + "and a.store = '" + EscapeSql( store ) + "' ";
+                                  + "and a.store = '" + EscapeSql( store ) + "' and a.style = '" + EscapeSql( serial ) + "' ";
             // Same store rule as GetDataByLocalSku, including the null precondition and the
             // one-character-shorter fallback.
             if ( store.Trim().Length > 0 )
@@ -259,7 +259,7 @@ namespace pos.ClientDataAccess
                 txtsql = "select  a.fprice, b.attrib20, b.style_name, c.*  "
                                   + " from tc_styleprice AS a, tc_style AS b, tc_sku AS c  "
                                   + "where b.style=a.style and c.style = a.style "
-                                  + "and (a.store = '" + EscapeSql( store ) + "' or a.store='" + EscapeSql( store.Substring( 0, store.Trim().Length - 1 ) ) + "') ";
+                                  + "and (a.store = '" + EscapeSql( store ) + "' or a.store='" + EscapeSql( store.Substring( 0, store.Trim().Length - 1 ) ) + "') and a.style = '" + EscapeSql( serial ) + "' ";
             }
             return ( tc_stylepriceData )this.FillDataSet( new tc_stylepriceData(), txtsql, "tc_styleprice", CommandType.Text, false );
         }
