@@ -103,7 +103,7 @@ namespace pelvoria.SynoVan
 		{
 			PrepareDelete();
 			myDbDataAdapter.DeleteCommand.CommandType = CommandType.Text;
-			myDbDataAdapter.DeleteCommand.CommandText= "delete from tc_tsysparm where parm_id = @parm_id";
+			myDbDataAdapter.DeleteCommand.CommandText= "delete from tc_tsysparm where parmid = @parmid";
 			myDbDataAdapter.DeleteCommand.Parameters.Add(_parms[0]);
 			try
 			{
@@ -121,12 +121,12 @@ namespace pelvoria.SynoVan
 		{
 			OleDbParameter[] parms = new OleDbParameter[6];
 
-			parms[0] = new OleDbParameter("@parm_id",OleDbType.VarChar,20,"parm_id");
-			parms[1] = new OleDbParameter("@parm_name",OleDbType.VarChar,255,"parm_name");
-			parms[2] = new OleDbParameter("@parm_value",OleDbType.VarChar,255,"parm_value");
-			parms[3] = new OleDbParameter("@value_type",OleDbType.SmallInt,2,"value_type");
-			parms[4] = new OleDbParameter("@is_system",OleDbType.Boolean,1,"is_system");
-			parms[5] = new OleDbParameter("@parm_type",OleDbType.VarChar,20,"parm_type");
+			parms[0] = new OleDbParameter("@parmid",OleDbType.VarChar,20,"parmid");
+			parms[1] = new OleDbParameter("@parmname",OleDbType.VarChar,255,"parmname");
+			parms[2] = new OleDbParameter("@parmvalue",OleDbType.VarChar,255,"parmvalue");
+			parms[3] = new OleDbParameter("@valuetype",OleDbType.SmallInt,2,"valuetype");
+			parms[4] = new OleDbParameter("@issystem",OleDbType.Boolean,1,"issystem");
+			parms[5] = new OleDbParameter("@parmtype",OleDbType.VarChar,20,"parmtype");
 			
 			return parms;
 		}//end GetParms
