@@ -61,17 +61,20 @@ namespace pelvoria.SynoVan
 		//删除小票时使用，删除小票及其关联的优惠券
 		public bool DeleteBillByRefNo(string refno)
 		{
+			OleDbHelp.BeginTransaction();
+
 			try
 			{
 				td_saledDA saledda = new td_saledDA(false);
 				td_saled_dtDA skuda = new td_saled_dtDA(false);
 				td_saled_dt1DA peda = new td_saled_dt1DA(false);
 				TBusVouchersUseDA busvoucherda= new TBusVouchersUseDA(false);
-				//DeleteByRefNo(不设置事务)
-				bool isok = peda.DeleteByRefNo(refno,false);
-				isok &= skuda.DeleteByRefNo(refno,false);
-				isok &= saledda.DeleteByRefNo(refno,false);
-				isok &= busvoucherda.DeleteByMasterID(refno,false);
+				//DeleteByRefNo(设置事务)
+				bool isok = peda.DeleteByRefNo(refno,true);
+				isok &= skuda.DeleteByRefNo(refno,true);
+				isok &= saledda.DeleteByRefNo(refno,true);
+				isok &= busvoucherda.DeleteByMasterID(refno,true);
+				OleDbHelp.CommitTransaction();
 				return isok;
 			}
 			catch(Exception ee)
