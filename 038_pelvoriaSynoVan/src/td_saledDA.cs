@@ -12,7 +12,7 @@ namespace pelvoria.SynoVan
     public class td_saledDA : _OleDbDABase
     {
         //获取所有销售记录
-        private const string mGetAll = "select * from tc_saled";
+        private const string mGetAll = "select * from td_saled";
 
         /// <summary>
         /// The parameterless form passes true to the base. _parms is built once per instance.
@@ -117,7 +117,7 @@ namespace pelvoria.SynoVan
         /// <returns></returns>
         public td_saledData GetVipData( string vip )
         {
-            string sqlText = "select op_data,ref_no,store,t_qty,t_amount from td_saled where vipno= '" + EscapeSql( vip ) + "'";
+            string sqlText = "select op_date,ref_no,store,t_qty,t_amount from td_saled where vipno= '" + EscapeSql( vip ) + "'";
             return ( td_saledData )this.FillDataSet( new td_saledData(), sqlText, "td_saled" );
         }
 
