@@ -154,17 +154,17 @@ namespace pelvoria.SynoVan
 
 		public bool InsertData(DataSet data)
 		{
-			if((data==null)||(data.Tables["td_saled"]==null))
+			if((data==null)||(data.Tables["td_saled_dt"]==null))
 				return false;
 			
 			OleDbHelp.BeginTransaction();
 			try
 			{
-				foreach(DataRow row in data.Tables["td_saled"].Rows)
+				foreach(DataRow row in data.Tables["td_saled_dt"].Rows)
 				{
 					if(row.RowState != System.Data.DataRowState.Deleted)
 					{
-						this.InsertRow(row);
+						this.InsertRow(row,true);
 					}
 				}
 				OleDbHelp.CommitTransaction();
