@@ -77,23 +77,14 @@ FROM TDefAttrib";
                 return false;
             }
 
+            List<string> sqlList = new List<string>();
             //执行sql语句-ADO.net
             sql = "delete from TDefAttribDef";
-            // A negative count is treated as failure. Deleting from an empty table returns 0 and
-            // goes on.
-            int deleteRow = OleDbHelp.ExecuteNonQuery(CommandType.Text, sql);
-            if (deleteRow < 0)
-            {
-                return false;
-            }
+            // Both deletes go into the same batch as the inserts, so the local tables are
+            // only replaced together with the new rows.
+            sqlList.Add(sql);
             sql = "delete from TDefAttrib";
-            deleteRow = OleDbHelp.ExecuteNonQuery(CommandType.Text, sql);
-            if (deleteRow < 0)
-            {
-                return false;
-            }
-
-            List<string> sqlList = new List<string>();
+            sqlList.Add(sql);
             //执行SQL语句
             foreach (DataRow row in sourceDataSet.Tables[0].Rows)
             {
@@ -121,7 +112,7 @@ Values({0},'{1}','{2}','{3}')";
                 sqlList.Add(sql);
             }
 
-            // All inserts run as one batch after both deletes.
+            // Both deletes and all inserts run as one batch.
             return OleDbHelp.ExecuteBatchNonQuery(sqlList.ToArray());
         }
         #endregion
