@@ -154,14 +154,14 @@ namespace pelvoria.WelreTro
                     }
 
                     // Nulls are filled in before formatting so the date conversions and quoting
-                    // below never see DBNull: a null date becomes today, anything else an empty
-                    // string.
+                    // below never see DBNull: a null date becomes today, a null value-type column
+                    // the type's default value, anything else an empty string.
                     if (dt[column.ColumnName] == DBNull.Value || dt[column.ColumnName] == null)
                     {
                         if (column.ColumnName.ToUpper().Contains("DATE"))
                             dt[column.ColumnName] = DateTime.Now.ToString("yyyy-MM-dd");
                         else
-                            dt[column.ColumnName] = string.Empty;
+                            dt[column.ColumnName] = column.DataType.IsValueType ? Activator.CreateInstance(column.DataType) : (object)string.Empty;
                     }
                 }
 
@@ -353,7 +353,7 @@ namespace pelvoria.WelreTro
                         if (column.ColumnName.ToUpper().Contains("DATE"))
                             dt[column.ColumnName] = DateTime.Now.ToString("yyyy-MM-dd");
                         else
-                            dt[column.ColumnName] = string.Empty;
+                            dt[column.ColumnName] = column.DataType.IsValueType ? Activator.CreateInstance(column.DataType) : (object)string.Empty;
                     }
                 }
 
