@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Data.Odbc;
 using System.IO;
 using EldaLor.CommonItfs;
@@ -41,6 +42,17 @@ public class DatabaseLibraryTests : IDisposable
         Assert.Equal(1, table.Rows.Count);
         Assert.Equal("红色", table.Rows[0]["name"]);
         Assert.Equal(1L, Convert.ToInt64(_db.ExecuteScalar("select count(*) from t", CommandType.Text)));
+    }
+
+    [Fact]
+    public void ReaderReturnsTheRows()
+    {
+        Assert.True(_db.ExecuteNonQuery("insert into t (id, name) values (1, '红色')", CommandType.Text));
+        using (DbDataReader reader = _db.ExecuteReader("select name from t", CommandType.Text))
+        {
+            Assert.True(reader.Read());
+            Assert.Equal("红色", reader.GetString(0));
+        }
     }
 
     [Fact]
