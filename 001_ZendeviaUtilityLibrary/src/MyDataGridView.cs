@@ -773,11 +773,10 @@ namespace Zendevia.UtilityLibrary
                     {
                         string lines = string.Empty;
                         // Each value is followed by a tab, so every line ends with a trailing tab.
-                        // A null cell is skipped with no tab at all, which leaves that line with
-                        // fewer fields.
+                        // A null cell is written as an empty field, so the columns stay aligned.
                         for (int j = 0; j < Columns.Count; j++)
                         {
-                            if (null == this[j, i].Value) continue;
+                            if (null == this[j, i].Value) { lines += "\t"; continue; }
                             lines += this[j, i].Value.ToString() + "\t";
                         }
                         sw.WriteLine(lines);
