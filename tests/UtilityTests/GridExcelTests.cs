@@ -98,6 +98,16 @@ namespace UtilityTests
         }
 
         [Fact]
+        public void CopyOnAnEmptyGridDoesNothing()
+        {
+            DataTable t = new DataTable("empty");
+            t.Columns.Add("sku", typeof(string));
+            MyDataGridView grid = MakeGrid(t);
+            ToolStripItem copy = grid.ContextMenuStrip.Items.Find("menu1Copy", true)[0];
+            copy.PerformClick();
+        }
+
+        [Fact]
         public void ReaderGivesNullForAFileThatIsNoWorkbookAndForAMissingSheet()
         {
             string file = Path.Combine(_dir, "bad.xls");
