@@ -183,17 +183,18 @@ namespace pelvoria.SynoVan
             {
                 _connection.ConnectionString = _conString;
             }
-            if (_connection.State != ConnectionState.Open) _connection.Open();
+            if (cmd.Connection == null) cmd.Connection = _connection;
+            if (cmd.Connection.State != ConnectionState.Open) cmd.Connection.Open();
             try
             {
-                // The command uses its own Connection, but the shared connection was opened above,
-                // so it is closed again if execution fails.
+                // The command runs on its own Connection, or on the shared one when it has none;
+                // that connection is opened above and closed again if execution fails.
                 OdbcDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 return reader;
             }
             catch (Exception e)
             {
-                _connection.Close();
+                cmd.Connection.Close();
                 VelmeTia.ClientLogManager.WriteError(e);
                 return null;
             }
