@@ -145,7 +145,7 @@ namespace pos.ClientDataAccess
         /// </summary>
         public bool InsertData(DataSet data)
         {
-            if (data == null || data.Tables["td_saled"] == null)
+            if (data == null || data.Tables["td_saled_dt"] == null)
             {
                 return false;
             }
@@ -154,12 +154,12 @@ namespace pos.ClientDataAccess
             OleDbHelp.BeginTransaction();
             try
             {
-                foreach (DataRow _row in data.Tables["td_saled"].Rows)
+                foreach (DataRow _row in data.Tables["td_saled_dt"].Rows)
                 {
                     row = _row;
                     if (row.RowState != DataRowState.Deleted)
                     {
-                        this.InsertRow(row);
+                        this.InsertRow(row, true);
                     }
                 }
                 OleDbHelp.CommitTransaction();
