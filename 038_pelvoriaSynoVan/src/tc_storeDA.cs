@@ -86,8 +86,8 @@ namespace pelvoria.SynoVan
                 sflag = "0";
             if (dist_prop.Length == 0)
                 dist_prop = "0";
-            // abolished is always inserted as '0', whatever the row holds, so a store added here
-            // starts out active.
+            if (abolished.Length == 0)
+                abolished = "0";
             string sql = "insert into tc_store(store,st_name,renshu,mianj,pxmb,rxmb,lockcash,sflag,dist_prop,st_address,tel,fax,link_man,remark,buyer_id,abolished,PosDiscrib) values('"
                             + EscapeSql(storeId) + "','"
                             + EscapeSql(st_name) + "','"
@@ -103,7 +103,8 @@ namespace pelvoria.SynoVan
                             + EscapeSql(fax) + "','"
                             + EscapeSql(link_man) + "','"
                             + EscapeSql(remark) + "','"
-                            + EscapeSql(buyer_id) + "','0','"
+                            + EscapeSql(buyer_id) + "','"
+                            + EscapeSql(abolished) + "','"
                             + EscapeSql(posdis)
                             + "')";
 
