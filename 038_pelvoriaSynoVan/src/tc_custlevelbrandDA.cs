@@ -59,8 +59,10 @@ namespace pelvoria.SynoVan
 			discount1=row["discount1"].ToString();
 			discount2=row["discount2"].ToString();
 			abolished = row["abolished"].ToString();
+			if(abolished.Length==0)
+				abolished="0";
 			
-			string cmdTxt="insert into tc_custlevelbrand(disc_type,brand,discount1,discount2,abolished) values('"+Escape(disc_type)+"','"+Escape(brand)+"','"+Escape(discount1)+"','"+Escape(discount2)+"',0)";
+			string cmdTxt="insert into tc_custlevelbrand(disc_type,brand,discount1,discount2,abolished) values('"+Escape(disc_type)+"','"+Escape(brand)+"','"+Escape(discount1)+"','"+Escape(discount2)+"','"+Escape(abolished)+"')";
 			int rtn=OleDbHelp.ExecuteNonQuery(CommandType.Text,cmdTxt);
 			return (rtn>0);
 		}
