@@ -58,9 +58,8 @@ namespace pos.ClientConfig
 		/// <returns>Affect rows</returns>
 		public static int ExecuteNonQuery(string cmdText, bool hasTrans)
 		{
-			// The hasTrans flag is ignored here; the statement always runs outside any open
-			// transaction and closes the connection.
-			return ExecuteNonQuery(CommandType.Text, cmdText);
+			// With hasTrans the statement joins the open transaction and the connection stays open.
+			return hasTrans ? ExecuteNonQuery(CommandType.Text, cmdText, true) : ExecuteNonQuery(CommandType.Text, cmdText);
 		}
 		public static int ExecuteNonQuery(CommandType type, string cmdText)
 		{
@@ -85,11 +84,10 @@ namespace pos.ClientConfig
 			//create a OleDb command and add it to the pool, then execute it
 			//
 			OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+			cmd.CommandType = type;
 			int val = 0;
 			try
 			{
-				// The command text is run as Text whatever type is passed, because type is never
-				// assigned to the command.
 				val = cmd.ExecuteNonQuery();
 			}
 			catch (OdbcException oEx)
@@ -129,6 +127,7 @@ namespace pos.ClientConfig
 			//create a OleDb command and add it to the pool, then execute it
 			//
 			OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+			cmd.CommandType = type;
 			if (hasTrans && null != _transaction)
 			{
 				//prepare the command
@@ -350,21 +349,22 @@ namespace pos.ClientConfig
 			{
 				_connection.ConnectionString = _conString;
 			}
-			if (ConnectionState.Open != _connection.State)
-				_connection.Open();
+			if (null == cmd.Connection)
+				cmd.Connection = _connection;
+			if (ConnectionState.Open != cmd.Connection.State)
+				cmd.Connection.Open();
 
 			
 			
 			try
 			{
-				// The command's own connection is used here; the shared connection is opened above
-				// but is what gets closed on failure.
+				// The command's own connection, or the shared one when it has none, is used here.
 				OdbcDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
 				return reader;
 			}
 			catch (Exception Ex)
 			{
-				_connection.Close();	// Must close when open fail
+				cmd.Connection.Close();	// Must close when open fail
 				ClientLogManager.WriteError(Ex);
 				return null;
 			}
@@ -396,8 +396,8 @@ namespace pos.ClientConfig
 			}
 			if (ConnectionState.Open != _connection.State)
 				_connection.Open();
-			// Only the command text is used; the type argument is not applied, so it runs as Text.
 			OdbcCommand cmd = new OdbcCommand(cmdText, _connection);
+			cmd.CommandType = type;
 			try
 			{
 				// Returns null both on error and when the query yields no rows, so callers cannot
