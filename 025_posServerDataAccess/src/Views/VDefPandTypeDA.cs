@@ -20,9 +20,7 @@ namespace pos.ServerDataAccess.Views
 
         public VDefPandTypeData DataAll()
         {
-            // Fills the table name "VDefTranType", not "VDefPandType". The dataset must define a
-            // table by that name.
-            return (VDefPandTypeData) this.FillDataSet(new VDefPandTypeData(), "select * from VDefPandType", "VDefTranType");
+            return (VDefPandTypeData) this.FillDataSet(new VDefPandTypeData(), "select * from VDefPandType", VDefPandTypeData.mTableVDefPandType);
         }
     }
 }
