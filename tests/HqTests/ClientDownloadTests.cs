@@ -1,10 +1,13 @@
 using System;
 using System.Data;
 using System.Data.Odbc;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using pos.ClientConfig;
+using pos.ClientLogic;
 using pos.ClientTransfer.DownData;
 using pos.WinFacade.posForms;
 using pos.WinWSProxy;
@@ -100,6 +103,40 @@ namespace HqTests
             Assert.True(inc.GetTDefVip());
             Assert.Equal("13911112222", Local("select fax from tc_customer where card_no='C0002'"));
             Assert.Equal("改名", Local("select vip_name from tc_customer where card_no='C0001'"));
+        }
+
+        [Fact]
+        public void IncrementalVoucherDownloadOnADayFirstMachineKeepsTheValidityDates()
+        {
+            Assert.True(FreshDownAll().GetTDefVouchers());
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                Assert.True(new DownIncre("S001").GetTDefVouchers(), "代金券");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(new DateTime(2099, 12, 31), Convert.ToDateTime(Local("select EndDate from TDefVouchers where BatchID='VB2026001'")));
+        }
+
+        [Fact]
+        public void VoucherDownloadTakesAVoucherWithNoAmountLimit()
+        {
+            ProxyTTDbHelper hq = new ProxyTTDbHelper();
+            Assert.True(hq.ExecuteNonQuery("update TDefVouchers set AmtLimit=null where BatchID='VB2026001'"));
+            try
+            {
+                Assert.True(FreshDownAll().GetTDefVouchers(), "代金券");
+                Assert.True(new DownIncre("S001").GetTDefVouchers(), "代金券");
+            }
+            finally
+            {
+                hq.ExecuteNonQuery("update TDefVouchers set AmtLimit=200 where BatchID='VB2026001'");
+            }
+            Assert.Equal(1, TBusVouchersUseBL.GetDataByBatch("VB2026001").Tables["TDefVouchers"].Rows.Count);
         }
 
         [Fact]
