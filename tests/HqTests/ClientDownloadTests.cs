@@ -140,6 +140,24 @@ namespace HqTests
         }
 
         [Fact]
+        public void AttributeDownloadThatFailsKeepsTheLocalAttributes()
+        {
+            Assert.True(FreshDownAll().GetTDefAttrib());
+            ProxyTTDbHelper hq = new ProxyTTDbHelper();
+            Assert.True(hq.ExecuteNonQuery("update TDefAttribDef set Length=null where AttribDefId=3"));
+            try
+            {
+                Assert.False(new DownAll("S001").GetTDefAttrib());
+            }
+            finally
+            {
+                hq.ExecuteNonQuery("update TDefAttribDef set Length=2 where AttribDefId=3");
+            }
+            Assert.Equal(4L, Convert.ToInt64(Local("select count(*) from TDefAttribDef")));
+            Assert.True(Convert.ToInt64(Local("select count(*) from TDefAttrib")) > 0);
+        }
+
+        [Fact]
         public void StoreSerialNeverMatchesWhateverThePassThroughWrites()
         {
             // StoreSerialForm reads the store (033 ProxyTDefStore) and compares POSSerialNo with the trimmed
