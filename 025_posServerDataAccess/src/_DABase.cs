@@ -166,7 +166,10 @@ namespace pos.ServerDataAccess
 		protected virtual DataSet FillDataSet(DataSet ds,string cmdText,string fillTable,bool hasTrans)
 		{
 			if (hasTrans)
-				BeginTransaction();
+			{
+				if (!bHasTrans) BeginTransaction();
+				DBSelectCommand.Transaction = DBTransaction;
+			}
 			else
 				DBOpen();
 
@@ -196,7 +199,10 @@ namespace pos.ServerDataAccess
 		protected virtual DataSet FillDataSet(DataSet ds,string cmdText,SqlParameter[] parms,string fillTable,bool hasTrans)
 		{
 			if (hasTrans)
-				BeginTransaction();
+			{
+				if (!bHasTrans) BeginTransaction();
+				DBSelectCommand.Transaction = DBTransaction;
+			}
 			else
 				DBOpen();
 
@@ -231,7 +237,10 @@ namespace pos.ServerDataAccess
 		protected virtual DataSet FillDataSet(DataSet ds,string cmdText,SqlParameter[] parms,string fillTable,bool hasTrans,CommandType type)
 		{
 			if (hasTrans)
-				BeginTransaction();
+			{
+				if (!bHasTrans) BeginTransaction();
+				DBSelectCommand.Transaction = DBTransaction;
+			}
 			else
 				DBOpen();
 
