@@ -959,7 +959,8 @@ namespace pos.ClientEntity.MultiPolicy
                             for (int eachQty = 0; eachQty < tmpQty; eachQty++)
                             {
                                 // This is the same row object, so the source row's line is
-                                // overwritten before it is copied and then deleted.
+                                // overwritten before it is copied and then deleted, or given its
+                                // own line back.
                                 DataRow rDr = tmpDr;
                                 rDr["line"] = line;
                                 newsaleBase.ImportRow(rDr);
@@ -969,7 +970,10 @@ namespace pos.ClientEntity.MultiPolicy
                                 origLines.Add(origLine);
                                 line++;
                             }
-                            tmpDr.Delete();
+                            if (iPartent == 1 || iPartent == 3)
+                                tmpDr.Delete();
+                            else
+                                tmpDr["line"] = origLine;
                         }
                         // Removes the original lines for good. The split units are merged back
                         // into the sale below.
