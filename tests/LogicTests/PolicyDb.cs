@@ -55,13 +55,20 @@ namespace LogicTests
             Policy("M01", 10, 2, "td_saled_dt.qty >= 2 and tc_sku.style='ST1'", "", 3, "50", Future, 0, 2, 1, 80);
             // total policy of T01: 10% off when the bill reaches 300
             Policy("T01", 20, 3, "td_saled.t_amount >= 300", "", 1, "0.9", Future, 0, 1, 0, 0);
+            // tiered policies: from the 2nd piece on half price; M02 for ST1 (multi), T02 and T03
+            // for the bill (T02 from the start point, T03 with style 0)
+            Policy("M02", 11, 2, "td_saled_dt.qty >= 2|999999|0.5 and tc_sku.style='ST1'", "", 1, "0", Future, 0, 3, 1, 0);
+            Policy("T02", 21, 3, "td_saled.t_qty >= 2|999999|0.5", "", 1, "0", Future, 0, 3, 1, 0);
+            Policy("T03", 22, 3, "td_saled.t_qty >= 2|999999|0.5", "", 1, "0", Future, 0, 3, 0, 0);
+            // T04: 10% off from 5 pieces or from 1000
+            Policy("T04", 23, 3, "td_saled.t_qty >= 5 or td_saled.t_amount >= 1000", "", 1, "0.9", Future, 0, 1, 0, 0);
         }
 
         private void Style(string style, string brand, decimal price)
         {
             Exec("insert into tc_style(style,style_name,Brand,attrib20,price,sizeg_id,abolished) values(?,?,?,?,?,?,?)",
                 style, "款" + style, brand, "", price, "G1", 0);
-            foreach (string store in new string[] { "S01", "M01", "T01", "V01" })
+            foreach (string store in new string[] { "S01", "M01", "T01", "V01", "M02", "T02", "T03", "T04" })
                 Exec("insert into tc_styleprice(style,store,fprice,fob,convip,pot) values(?,?,?,?,?,?)", style, store, price, price, 1, 0);
         }
 

@@ -147,6 +147,51 @@ namespace LogicTests
             Assert.Equal(120, Amount(bill, 3));
         }
 
+        private static decimal Sum(DataSet bill, string column, string sku)
+        {
+            return System.Math.Round(System.Convert.ToDecimal(bill.Tables["td_saled_dt"].Compute("sum(" + column + ")", "sku = '" + sku + "'")), 2);
+        }
+
+        [Fact]
+        public void TotalPolicyWithEitherConditionDoesNotApplyWhenBothFail()
+        {
+            DataSet bill = new td_saled_dtData();
+            PolicyDb.AddLine(bill, 1, "A001", "ST1", "B1", 2, 100, 1);
+            Assert.Equal(200, Amount(Pay("T04", "", bill), 1));
+            bill = new td_saled_dtData();
+            PolicyDb.AddLine(bill, 1, "A001", "ST1", "B1", 5, 100, 1);
+            Assert.Equal(450, Amount(Pay("T04", "", bill), 1));
+        }
+
+        [Fact]
+        public void TieredMultiPolicyPricesOnlyItsOwnPieces()
+        {
+            DataSet bill = new td_saled_dtData();
+            PolicyDb.AddLine(bill, 1, "B001", "ST2", "B1", 1, 120, 1);
+            PolicyDb.AddLine(bill, 2, "A001", "ST1", "B1", 2, 100, 1);
+            bill = Pay("M02", "", bill);
+            Assert.Equal(120, Sum(bill, "amount", "B001"));
+            Assert.Equal(2, Sum(bill, "qty", "A001"));
+            Assert.Equal(150, Sum(bill, "amount", "A001"));
+        }
+
+        [Fact]
+        public void TieredTotalPolicyKeepsQuantitiesAndPrices()
+        {
+            DataSet bill = new td_saled_dtData();
+            PolicyDb.AddLine(bill, 1, "A001", "ST1", "B1", 3, 100, 1);
+            PolicyDb.AddLine(bill, 2, "C001", "ST3", "B2", 1, 200, 0.5m);
+            bill = Pay("T02", "", bill);
+            Assert.Equal(3, Sum(bill, "qty", "A001"));
+            Assert.Equal(200, Sum(bill, "amount", "A001"));
+            Assert.Equal(100, Amount(bill, 2));
+            // a style without its own pricing step leaves the price as it is
+            bill = new td_saled_dtData();
+            PolicyDb.AddLine(bill, 1, "A001", "ST1", "B1", 3, 100, 1);
+            bill = Pay("T03", "", bill);
+            Assert.Equal(300, Amount(bill, 1));
+        }
+
         [Fact]
         public void MemberGetsTheRateOfHisTypeForTheBrand()
         {
