@@ -674,10 +674,12 @@ namespace pos.Win32UIOnOperate
                 if(!inputfrm.IsLastChangeSaved)
                 {
                     // Shelf data is saved before the results are copied back. If saving fails, the
-                    // copy is not made.
+                    // copy is not made and both buttons are enabled again.
                     if(!inputfrm.SaveBoxData())
                     {
                         MessageBox.Show("保存货架数据时失败，请重试.");
+                        btnPrev.Enabled=true;
+                        btnNext.Enabled=true;
                         return;
                     }
                 }
