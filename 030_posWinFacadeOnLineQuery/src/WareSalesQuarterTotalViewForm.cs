@@ -254,11 +254,11 @@ namespace pos.WinFacade.OnLineQuery
 
 		private void SetCurStatusValue()//为相应的变量赋值
 		{
-			int j = this.dtDate.Value.ToString().Length;
 			// The last row of the bound view is the total row added after the query, and it has no OpDate,
 			// so it opens no detail.
 			if(this.ListGrid.VisibleRowCount == 0 || _data == null || this.ListGrid.CurrentRowIndex == _data.Tables[0].DefaultView.Count - 1)
 				return ;
+			int j = this.ListGrid[ListGrid.CurrentRowIndex,ColOpDate].ToString().Length;
 			// Cuts the seconds and minutes off the hour's OpDate, then adds the bounds of that
 			// hour, giving an inclusive range that runs from :00:00.000 to :59:59.999.
 			_begintime = this.ListGrid[ListGrid.CurrentRowIndex,ColOpDate].ToString().Substring(0,j-6) + ":00:00.000";
