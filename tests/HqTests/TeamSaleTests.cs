@@ -211,5 +211,22 @@ namespace HqTests
             object status = new ProxyTTDbHelper().ExecuteDataSet("select a.* from TSpecTranMstr a where a.BillNo='ZT2026002'").Tables[0].Rows[0]["Status"];
             Assert.False(pos.Win32UITeamSale.TSpecTranForm.CanAccept(status));
         }
+
+        [Fact]
+        public void MoneyEditPressedAgainAfterARefusalTopsUpOnce()
+        {
+            // 充值 of 100 on a card head office refuses (not there), then Ok again as its message asks
+            DataTable t = new ProxyTSpecCustDeliver().GetAllByCardNo("TK0002").Tables["TSpecCard"];
+            t.Rows[0]["CardNo"] = "TK9999";
+            t.AcceptChanges();
+            using (pos.Win32UITeamSale.SpecCardMoneyEditForm f = new pos.Win32UITeamSale.SpecCardMoneyEditForm(t.Rows[0], 1))
+            {
+                f.Show();
+                HqFixture.Box(f, "txtStore").Text = "100";
+                HqFixture.Click(f, "btnOk_Click", System.Windows.Forms.DialogResult.OK);
+                HqFixture.Click(f, "btnOk_Click", System.Windows.Forms.DialogResult.OK);
+                Assert.Equal(270m + 100m, Convert.ToDecimal(HqFixture.Box(f, "txtReceiveAmount").Text));
+            }
+        }
     }
 }
