@@ -496,7 +496,7 @@ namespace pos.WinFacade
             myrs = mydb.GetDataByRefNo(refNo);
             myrs1 = mydb1.GetRetailAddStyleNameData(refNo);
             myrs3 = mydb3.GetPayWay(refNo);
-            _voucherData = myvoucheruse.GetDataByMasterID(refNo);
+            TBusVouchersUseData myvoucher = myvoucheruse.GetDataByMasterID(refNo);
             // The held bill is only loaded when the header, lines, payment rows and voucher table
             // are all present and there is at least one header row and one line row.
             if (myrs == null || myrs1 == null || myrs3 == null
@@ -504,13 +504,23 @@ namespace pos.WinFacade
                 || myrs1.Tables["td_saled_dt"] == null
                 || myrs3.Tables["td_saled_dt1"] == null || myrs.Tables["td_saled"].Rows.Count == 0 ||
                 myrs1.Tables["td_saled_dt"].Rows.Count == 0 
-                || _voucherData == null || _voucherData.Tables["TBusVouchersUse"] == null)
+                || myvoucher == null || myvoucher.Tables["TBusVouchersUse"] == null)
             {
                 MessageBox.Show("获取挂单数据失败.");
                 this.Cursor = Cursors.Default;
                 return;
             }
             DataRow tdrow = myrs.Tables["td_saled"].Rows[0];
+            // The bill date must fall within the date picker's range; setting Value outside
+            // MinDate or MaxDate would throw.
+            if (DateTime.Parse(tdrow["post_date"].ToString()) < dtBillDate.MinDate ||
+                        DateTime.Parse(tdrow["post_date"].ToString()) > dtBillDate.MaxDate)
+            {
+                MessageBox.Show("只能处理日期在" + dtBillDate.MinDate.ToString() + "和" + dtBillDate.MaxDate + "之间," +
+                "其他日期的挂单必须删除后重新制单");
+                this.Cursor = Cursors.Default;
+                return;
+            }
             _formState.CurRefNo = tdrow["ref_no"].ToString();
             _formState.VipNo = tdrow["vipno"].ToString();
             // This card number is overwritten below by the one looked up through vipno.
@@ -533,16 +543,6 @@ namespace pos.WinFacade
             tbDisTypeText.Text = _formState.VipDisTypeText;
             tbRefNo.Text = _formState.CurRefNo;
             tbSalesName.Text = GlobalVars.SalesName + "(" + GlobalVars.SalesId + ")";
-            // The bill date must fall within the date picker's range; setting Value outside
-            // MinDate or MaxDate would throw.
-            if (DateTime.Parse(tdrow["post_date"].ToString()) < dtBillDate.MinDate ||
-                        DateTime.Parse(tdrow["post_date"].ToString()) > dtBillDate.MaxDate)
-            {
-                MessageBox.Show("只能处理日期在" + dtBillDate.MinDate.ToString() + "和" + dtBillDate.MaxDate + "之间," +
-                "其他日期的挂单必须删除后重新制单");
-                this.Cursor = Cursors.Default;
-                return;
-            }
             dtBillDate.Value = DateTime.Parse(tdrow["post_date"].ToString());
             if (_formState.CanInput == false)
             {
@@ -550,10 +550,11 @@ namespace pos.WinFacade
                 this.tbSku.Enabled = true;
             }
             _formState.TotalRow = 0;
-            // The current lines and the fetched voucher rows are cleared before the held lines are
-            // added again.
+            // The current lines are cleared and the held bill's vouchers taken before the held
+            // lines are added again.
             _skuDtData.Clear();
-            _voucherData.Clear();
+            _voucherData = myvoucher;
+            BindVoucherDataSet(_voucherData);
             foreach (DataRow dr in myrs1.Tables["td_saled_dt"].Rows)
             {
                 tbSku.Text = dr["sku"].ToString();
