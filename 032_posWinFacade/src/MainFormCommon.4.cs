@@ -333,18 +333,9 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", EscapeSqlLiteral(_f
             // other OK result falls through without saving or restoring.
             if (result == DialogResult.OK && bpf.IsValid)
             {
-                // A bill recalled from hang-up is deleted by its ref number first. If that fails,
-                // checkout stops before saving, so no duplicate is kept.
-                if (_formState.IsBillFromHangup)
-                {
-                    td_saledBillBL bl = new td_saledBillBL();
-                    bool r = bl.DeleteBillByRefNo(_formState.CurRefNo);
-                    if (!r)
-                    {
-                        MessageBox.Show("删除挂单数据失败.");
-                        return;
-                    }
-                }
+                // A bill recalled from hang-up is deleted by its ref number only after the sale is
+                // saved, so the number is kept here.
+                string hangupRefNo = _formState.CurRefNo;
 
                 #region "待支付金额跟现金支付保持一致"
                 // Voucher value is spread over the lines in proportion to their amount, and capped
@@ -537,6 +528,14 @@ AND a.VipNo = '{0}' AND a.BillDate BETWEEN '{1}' AND '{2}'", EscapeSqlLiteral(_f
 
                 if (success)
                 {
+                    if (_formState.IsBillFromHangup)
+                    {
+                        td_saledBillBL bl = new td_saledBillBL();
+                        if (!bl.DeleteBillByRefNo(hangupRefNo))
+                        {
+                            MessageBox.Show("删除挂单数据失败.");
+                        }
+                    }
                     sys_parmBL parmBL = new sys_parmBL();
                     // Card balance updates run only while online and only after the sale is saved.
                     // A failure here does not undo the saved sale.
