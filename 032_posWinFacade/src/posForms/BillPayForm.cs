@@ -851,6 +851,7 @@ namespace pos.WinFacade.posForms
             catch
             {
                 MessageBox.Show("查询数据失败返回！");
+                btnOk.Enabled = false;
                 return;
             }
 			if(ds == null || ds.Tables["tc_payway"] == null )
