@@ -95,6 +95,20 @@ namespace SaleTests
             return form._skuDtData.Tables["td_saled_dt"].Select("", "line");
         }
 
+        /// <summary>
+        /// Picks the held bill with the given number in the recall dialog and presses its OK.
+        /// </summary>
+        private static Action<Form> PickHeld(Func<string> refNo)
+        {
+            return delegate (Form f)
+            {
+                if (!(f is QueryHangUpForm)) return;
+                DataGridView grid = (DataGridView)SaleFixture.Field(f, "grid");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["ref_no"].Value) == refNo()).Cells["ref_no"];
+                SaleFixture.Call(f, "btnOk_Click", null, EventArgs.Empty);
+            };
+        }
+
         [Fact]
         public void ScannedSkusMakeTheBillTotals()
         {
@@ -190,6 +204,77 @@ namespace SaleTests
 
                 SaleFixture.Call(form, "opAddVoucher");
                 Assert.Equal(1, used.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void DiscountVoucherEnteredTwiceCountsOnce()
+        {
+            SaleFixture.Exec("insert into TDefVouchers (BatchID,StartNo,EndNo,VouchName,VouchType,StartDate,EndDate,ParValue,Store,IsLimit,LimitType,AmtLimit,Discount) values (?,?,?,?,?,?,?,?,?,?,?,?,?)",
+                "VD2026001", "D0001", "D0500", "八折券", 4, new DateTime(2026, 1, 1), new DateTime(2099, 12, 31), 0.0, "$ALL", 0, 0, 1000.0, 0.8);
+            SaleFixture.Exec("insert into TBusVouchersUse (MasterId,VouchNo,BatchID,VouchName,ParValue,useType,useTypeName,UsedAmt) values (?,?,?,?,?,?,?,?)",
+                "K0000", "D0001", "VD2026001", "八折券", 0.0, 1, "发送", 0.0);
+            using (Timer t = Answer(null))
+            using (MainForm form = Open())
+            {
+                ((TextBox)SaleFixture.Field(form, "txtVourch")).Text = "D0001";
+                SaleFixture.Call(form, "opAddVoucher");
+                SaleFixture.Call(form, "opAddVoucher");
+                Assert.Equal(1, form._voucherData.Tables["TBusVouchersUse"].Rows.Count);
+                Assert.Equal(1, ((DataTable)SaleFixture.Field(form, "DiscountDt")).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void HeldBillComesBackWithItsVoucher()
+        {
+            SaleFixture.Exec("insert into TBusVouchersUse (MasterId,VouchNo,BatchID,VouchName,ParValue,useType,useTypeName,UsedAmt) values (?,?,?,?,?,?,?,?)",
+                "K0000", "0003", "VB2026001", "五十元代金券", 50.0, 1, "发送", 0.0);
+            string refNo = null;
+            using (Timer t = Reply(PickHeld(() => refNo)))
+            using (MainForm form = Open())
+            {
+                Scan(form, "ST100101M");
+                ((TextBox)SaleFixture.Field(form, "txtVourch")).Text = "0003";
+                SaleFixture.Call(form, "opAddVoucher");
+                refNo = form._formState.CurRefNo;
+                SaleFixture.Call(form, "opHangUp");
+                try
+                {
+                    SaleFixture.Call(form, "opProcessHangUp");
+                    Assert.Equal(refNo, form._formState.CurRefNo);
+                    Assert.Equal("0003", form._voucherData.Tables["TBusVouchersUse"].Select().Single()["VouchNo"]);
+                }
+                finally
+                {
+                    new pos.ClientLogic.td_saledBillBL().DeleteBillByRefNo(refNo);
+                }
+            }
+        }
+
+        [Fact]
+        public void RecalledBillStaysHeldWhenTheSaleIsNotSaved()
+        {
+            string refNo = null;
+            using (Timer t = Reply(delegate (Form f) { PickHeld(() => refNo)(f); Enter<BillPayForm>("udPayAmount", 299)(f); }))
+            using (MainForm form = Open())
+            {
+                Scan(form, "ST100101M");
+                refNo = form._formState.CurRefNo;
+                SaleFixture.Call(form, "opHangUp");
+                SaleFixture.Call(form, "opProcessHangUp");
+                // the local database refuses the sale, as a full disk would
+                SaleFixture.Exec("create trigger nosale before insert on td_saled when new.state = 1 begin select raise(abort, 'disk full'); end");
+                try
+                {
+                    SaleFixture.Call(form, "opPay");
+                    Assert.Equal(1, new pos.ClientLogic.td_saledBL().GetDataByRefNo(refNo).Tables["td_saled"].Rows.Count);
+                }
+                finally
+                {
+                    SaleFixture.Exec("drop trigger nosale");
+                    new pos.ClientLogic.td_saledBillBL().DeleteBillByRefNo(refNo);
+                }
             }
         }
 
