@@ -889,10 +889,14 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                             {
                                 chuZhiKaList += string.Format("{0},", chuzhi);
                             }
-                            // Drops the trailing comma. With no cards, the field is left unset.
+                            // Drops the trailing comma. With no cards, the field is cleared.
                             if (chuZhiKaList.EndsWith(","))
                             {
                                 retailprintf.ChuZhiKaHao = chuZhiKaList.Substring(0, chuZhiKaList.Length - 1);
+                            }
+                            else
+                            {
+                                retailprintf.ChuZhiKaHao = string.Empty;
                             }
                             if (bpf.MutiPayWayId.Count > 0)
                             {
