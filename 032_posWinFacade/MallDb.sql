@@ -1,4 +1,4 @@
--- 商场数据库 (第三方传输): the table the sale screen's post (MainForm.6.cs, IsUserInterSCLO 2) inserts
+-- 商场数据库 (第三方传输): the table the sale screen's post (MainForm.Pay.cs, IsUserInterSCLO 2) inserts
 -- into, and the user of AppConfig.xml's MallDbConString. Run once as MariaDB's root: mariadb < MallDb.sql
 CREATE DATABASE IF NOT EXISTS posdata CHARACTER SET utf8mb4;
 CREATE TABLE IF NOT EXISTS posdata.dalritia (
