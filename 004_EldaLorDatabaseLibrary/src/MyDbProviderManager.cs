@@ -19,7 +19,7 @@ namespace EldaLor.DatabaseLibrary
                 case DbProviderType.Odbc:
                     return OdbcFactory.Instance;
                 case DbProviderType.OleDb:
-                    // Mono has no OleDb: the local database is reached over ODBC (PLAN.md, "The local database").
+                    // Mono has no OleDb: the local database is reached over ODBC.
                     return OdbcFactory.Instance;
                 default:
                     return SqlClientFactory.Instance;
