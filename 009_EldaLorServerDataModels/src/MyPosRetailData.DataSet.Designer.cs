@@ -2473,13 +2473,13 @@ namespace EldaLor.ServerDataModels {
                 }
             }
             
-            public event VDefSkuStatusRowChangeEventHandler rc;
+            public event VDefSkuStatusRowChangeEventHandler VDefSkuStatusRowChanging;
             
-            public event VDefSkuStatusRowChangeEventHandler rd;
+            public event VDefSkuStatusRowChangeEventHandler VDefSkuStatusRowChanged;
             
-            public event VDefSkuStatusRowChangeEventHandler re;
+            public event VDefSkuStatusRowChangeEventHandler VDefSkuStatusRowDeleting;
             
-            public event VDefSkuStatusRowChangeEventHandler rf;
+            public event VDefSkuStatusRowChangeEventHandler VDefSkuStatusRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddVDefSkuStatusRow(VDefSkuStatusRow row) {

@@ -23,32 +23,32 @@ namespace EldaLor.ServerDataModels {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.rd != null)) {
-                    this.rd(this, new VDefSkuStatusRowChangeEvent(((VDefSkuStatusRow)(e.Row)), e.Action));
+                if ((this.VDefSkuStatusRowChanged != null)) {
+                    this.VDefSkuStatusRowChanged(this, new VDefSkuStatusRowChangeEvent(((VDefSkuStatusRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.rc != null)) {
-                    this.rc(this, new VDefSkuStatusRowChangeEvent(((VDefSkuStatusRow)(e.Row)), e.Action));
+                if ((this.VDefSkuStatusRowChanging != null)) {
+                    this.VDefSkuStatusRowChanging(this, new VDefSkuStatusRowChangeEvent(((VDefSkuStatusRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.rf != null)) {
-                    this.rf(this, new VDefSkuStatusRowChangeEvent(((VDefSkuStatusRow)(e.Row)), e.Action));
+                if ((this.VDefSkuStatusRowDeleted != null)) {
+                    this.VDefSkuStatusRowDeleted(this, new VDefSkuStatusRowChangeEvent(((VDefSkuStatusRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.re != null)) {
-                    this.re(this, new VDefSkuStatusRowChangeEvent(((VDefSkuStatusRow)(e.Row)), e.Action));
+                if ((this.VDefSkuStatusRowDeleting != null)) {
+                    this.VDefSkuStatusRowDeleting(this, new VDefSkuStatusRowChangeEvent(((VDefSkuStatusRow)(e.Row)), e.Action));
                 }
             }
             

@@ -541,32 +541,32 @@ namespace pos.ServerDataModel {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.g != null)) {
-                    this.g(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
+                if ((this.rowChanged != null)) {
+                    this.rowChanged(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.f != null)) {
-                    this.f(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
+                if ((this.rowChanging != null)) {
+                    this.rowChanging(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.i != null)) {
-                    this.i(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
+                if ((this.rowDeleted != null)) {
+                    this.rowDeleted(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.h != null)) {
-                    this.h(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
+                if ((this.rowDeleting != null)) {
+                    this.rowDeleting(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
                 }
             }
             

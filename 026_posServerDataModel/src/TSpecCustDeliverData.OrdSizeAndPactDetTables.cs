@@ -352,12 +352,12 @@ namespace pos.ServerDataModel
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-          iq += value;
+          rowChanged += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          iq -= value;
+          rowChanged -= value;
         }
       }
 
@@ -366,12 +366,12 @@ namespace pos.ServerDataModel
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-          ir += value;
+          rowDeleting += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          ir -= value;
+          rowDeleting -= value;
         }
       }
 
@@ -380,12 +380,12 @@ namespace pos.ServerDataModel
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-          it += value;
+          rowDeleted += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          it -= value;
+          rowDeleted -= value;
         }
       }
 
@@ -526,36 +526,36 @@ namespace pos.ServerDataModel
       protected override void OnRowChanged(DataRowChangeEventArgs e)
       {
         base.OnRowChanged(e);
-        if (iq == null)
+        if (rowChanged == null)
           return;
-        iq((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
+        rowChanged((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
       protected override void OnRowChanging(DataRowChangeEventArgs e)
       {
         base.OnRowChanging(e);
-        if (ip == null)
+        if (rowChanging == null)
           return;
-        ip((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
+        rowChanging((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
       protected override void OnRowDeleted(DataRowChangeEventArgs e)
       {
         base.OnRowDeleted(e);
-        if (it == null)
+        if (rowDeleted == null)
           return;
-        it((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
+        rowDeleted((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
       protected override void OnRowDeleting(DataRowChangeEventArgs e)
       {
         base.OnRowDeleting(e);
-        if (ir == null)
+        if (rowDeleting == null)
           return;
-        ir((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
+        rowDeleting((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
@@ -602,10 +602,10 @@ namespace pos.ServerDataModel
     {
       private DataColumn columncardtype;
       private DataColumn columntypename;
-      private VSpecCard_typeRowChangeEventHandler iy;
-      private VSpecCard_typeRowChangeEventHandler iz;
-      private VSpecCard_typeRowChangeEventHandler ja;
-      private VSpecCard_typeRowChangeEventHandler jb;
+      private VSpecCard_typeRowChangeEventHandler rowChanging;
+      private VSpecCard_typeRowChangeEventHandler rowChanged;
+      private VSpecCard_typeRowChangeEventHandler rowDeleting;
+      private VSpecCard_typeRowChangeEventHandler rowDeleted;
 
       [DebuggerNonUserCode]
       public VSpecCard_typeDataTable()
@@ -679,12 +679,12 @@ namespace pos.ServerDataModel
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-          iy += value;
+          rowChanging += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          iy -= value;
+          rowChanging -= value;
         }
       }
 
@@ -693,12 +693,12 @@ namespace pos.ServerDataModel
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-          iz += value;
+          rowChanged += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          iz -= value;
+          rowChanged -= value;
         }
       }
 
@@ -707,12 +707,12 @@ namespace pos.ServerDataModel
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-          ja += value;
+          rowDeleting += value;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-          ja -= value;
+          rowDeleting -= value;
         }
       }
     }

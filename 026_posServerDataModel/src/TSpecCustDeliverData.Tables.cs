@@ -344,13 +344,13 @@ namespace pos.ServerDataModel {
             
             private global::System.Data.DataColumn columnCanDeliverQty;
             
-            private T_Cust_Deliver_DetRowChangeEventHandler f;
+            private T_Cust_Deliver_DetRowChangeEventHandler rowChanging;
             
-            private T_Cust_Deliver_DetRowChangeEventHandler g;
+            private T_Cust_Deliver_DetRowChangeEventHandler rowChanged;
             
-            private T_Cust_Deliver_DetRowChangeEventHandler h;
+            private T_Cust_Deliver_DetRowChangeEventHandler rowDeleting;
             
-            private T_Cust_Deliver_DetRowChangeEventHandler i;
+            private T_Cust_Deliver_DetRowChangeEventHandler rowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Cust_Deliver_DetDataTable() {
@@ -510,37 +510,37 @@ namespace pos.ServerDataModel {
             
             public event T_Cust_Deliver_DetRowChangeEventHandler T_Cust_Deliver_DetRowChanging {
                 add {
-                    this.f += value;
+                    this.rowChanging += value;
                 }
                 remove {
-                    this.f -= value;
+                    this.rowChanging -= value;
                 }
             }
             
             public event T_Cust_Deliver_DetRowChangeEventHandler T_Cust_Deliver_DetRowChanged {
                 add {
-                    this.g += value;
+                    this.rowChanged += value;
                 }
                 remove {
-                    this.g -= value;
+                    this.rowChanged -= value;
                 }
             }
             
             public event T_Cust_Deliver_DetRowChangeEventHandler T_Cust_Deliver_DetRowDeleting {
                 add {
-                    this.h += value;
+                    this.rowDeleting += value;
                 }
                 remove {
-                    this.h -= value;
+                    this.rowDeleting -= value;
                 }
             }
             
             public event T_Cust_Deliver_DetRowChangeEventHandler T_Cust_Deliver_DetRowDeleted {
                 add {
-                    this.i += value;
+                    this.rowDeleted += value;
                 }
                 remove {
-                    this.i -= value;
+                    this.rowDeleted -= value;
                 }
             }
         }
@@ -769,13 +769,13 @@ namespace pos.ServerDataModel {
             
             private global::System.Data.DataColumn columnEndDate;
             
-            private TSpecPactDetRowChangeEventHandler ip;
+            private TSpecPactDetRowChangeEventHandler rowChanging;
             
-            private TSpecPactDetRowChangeEventHandler iq;
+            private TSpecPactDetRowChangeEventHandler rowChanged;
             
-            private TSpecPactDetRowChangeEventHandler ir;
+            private TSpecPactDetRowChangeEventHandler rowDeleting;
             
-            private TSpecPactDetRowChangeEventHandler it;
+            private TSpecPactDetRowChangeEventHandler rowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TSpecPactDetDataTable() {
@@ -872,10 +872,10 @@ namespace pos.ServerDataModel {
             
             public event TSpecPactDetRowChangeEventHandler TSpecPactDetRowChanging {
                 add {
-                    this.ip += value;
+                    this.rowChanging += value;
                 }
                 remove {
-                    this.ip -= value;
+                    this.rowChanging -= value;
                 }
             }
         }
@@ -887,10 +887,10 @@ namespace pos.ServerDataModel {
             
             public event VSpecCard_typeRowChangeEventHandler VSpecCard_typeRowDeleted {
                 add {
-                    this.jb += value;
+                    this.rowDeleted += value;
                 }
                 remove {
-                    this.jb -= value;
+                    this.rowDeleted -= value;
                 }
             }
             
@@ -940,32 +940,32 @@ namespace pos.ServerDataModel {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.iz != null)) {
-                    this.iz(this, new VSpecCard_typeRowChangeEvent(((VSpecCard_typeRow)(e.Row)), e.Action));
+                if ((this.rowChanged != null)) {
+                    this.rowChanged(this, new VSpecCard_typeRowChangeEvent(((VSpecCard_typeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.iy != null)) {
-                    this.iy(this, new VSpecCard_typeRowChangeEvent(((VSpecCard_typeRow)(e.Row)), e.Action));
+                if ((this.rowChanging != null)) {
+                    this.rowChanging(this, new VSpecCard_typeRowChangeEvent(((VSpecCard_typeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.jb != null)) {
-                    this.jb(this, new VSpecCard_typeRowChangeEvent(((VSpecCard_typeRow)(e.Row)), e.Action));
+                if ((this.rowDeleted != null)) {
+                    this.rowDeleted(this, new VSpecCard_typeRowChangeEvent(((VSpecCard_typeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ja != null)) {
-                    this.ja(this, new VSpecCard_typeRowChangeEvent(((VSpecCard_typeRow)(e.Row)), e.Action));
+                if ((this.rowDeleting != null)) {
+                    this.rowDeleting(this, new VSpecCard_typeRowChangeEvent(((VSpecCard_typeRow)(e.Row)), e.Action));
                 }
             }
             

@@ -643,8 +643,8 @@ namespace pos.WinWSProxy.TSpecCustDeliverWS {
                 // The base event is raised first, then the typed handler, so listeners on the
                 // plain DataTable event always see a change before typed listeners do.
                 base.OnRowChanged(e);
-                if ((this.ic != null)) {
-                    this.ic(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
+                if ((this.T_Cust_Deliver_DetRowChanged != null)) {
+                    this.T_Cust_Deliver_DetRowChanged(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
                 }
             }
             
@@ -653,8 +653,8 @@ namespace pos.WinWSProxy.TSpecCustDeliverWS {
                 // The changing event runs before the change is committed; an exception thrown by a
                 // typed handler here propagates out of the change.
                 base.OnRowChanging(e);
-                if ((this.ib != null)) {
-                    this.ib(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
+                if ((this.T_Cust_Deliver_DetRowChanging != null)) {
+                    this.T_Cust_Deliver_DetRowChanging(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
                 }
             }
             
@@ -663,16 +663,16 @@ namespace pos.WinWSProxy.TSpecCustDeliverWS {
                 // By the time the deleted event fires the row is marked deleted, so a handler
                 // reading its current values gets an exception; use the Original version instead.
                 base.OnRowDeleted(e);
-                if ((this.ie != null)) {
-                    this.ie(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
+                if ((this.T_Cust_Deliver_DetRowDeleted != null)) {
+                    this.T_Cust_Deliver_DetRowDeleted(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.id != null)) {
-                    this.id(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
+                if ((this.T_Cust_Deliver_DetRowDeleting != null)) {
+                    this.T_Cust_Deliver_DetRowDeleting(this, new T_Cust_Deliver_DetRowChangeEvent(((T_Cust_Deliver_DetRow)(e.Row)), e.Action));
                 }
             } 
             
