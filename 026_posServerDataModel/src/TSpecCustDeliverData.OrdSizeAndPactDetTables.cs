@@ -155,8 +155,8 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       public TSpecOrdSizeRow AddTSpecOrdSizeRow(string GrpOrderNo, string CardSku, int RowNo, string SizeGId, string SpecNo, double Size, double OffSet)
       {
-        TSpecOrdSizeRow tspecOrdSizeRow1 = (TSpecOrdSizeRow) NewRow();
-        tspecOrdSizeRow1.ItemArray = new object[7]
+        TSpecOrdSizeRow rowTSpecOrdSizeRow = (TSpecOrdSizeRow) NewRow();
+        rowTSpecOrdSizeRow.ItemArray = new object[7]
         {
           GrpOrderNo,
           CardSku,
@@ -166,9 +166,8 @@ namespace pos.ServerDataModel
           Size,
           OffSet
         };
-        TSpecOrdSizeRow tspecOrdSizeRow2 = tspecOrdSizeRow1;
-        Rows.Add((DataRow) tspecOrdSizeRow2);
-        return tspecOrdSizeRow2;
+        Rows.Add((DataRow) rowTSpecOrdSizeRow);
+        return rowTSpecOrdSizeRow;
       }
 
       [DebuggerNonUserCode]
@@ -193,10 +192,9 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       public override DataTable Clone()
       {
-        TSpecOrdSizeDataTable ordSizeDataTable1 = (TSpecOrdSizeDataTable) base.Clone();
-        ordSizeDataTable1.InitVars();
-        TSpecOrdSizeDataTable ordSizeDataTable2 = ordSizeDataTable1;
-        return ordSizeDataTable2;
+        TSpecOrdSizeDataTable cln = (TSpecOrdSizeDataTable) base.Clone();
+        cln.InitVars();
+        return cln;
       }
 
       [DebuggerNonUserCode]
@@ -398,8 +396,8 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       public TSpecPactDetRow AddTSpecPactDetRow(string PactNo, int FlowNo, string Style, string StyleName, Decimal RetailPrice, int Qty, Decimal FactPrice, Decimal Discount, DateTime StartDate, DateTime EndDate)
       {
-        TSpecPactDetRow tspecPactDetRow1 = (TSpecPactDetRow) NewRow();
-        tspecPactDetRow1.ItemArray = new object[10]
+        TSpecPactDetRow rowTSpecPactDetRow = (TSpecPactDetRow) NewRow();
+        rowTSpecPactDetRow.ItemArray = new object[10]
         {
           PactNo,
           FlowNo,
@@ -412,9 +410,8 @@ namespace pos.ServerDataModel
           StartDate,
           EndDate
         };
-        TSpecPactDetRow tspecPactDetRow2 = tspecPactDetRow1;
-        Rows.Add((DataRow) tspecPactDetRow2);
-        return tspecPactDetRow2;
+        Rows.Add((DataRow) rowTSpecPactDetRow);
+        return rowTSpecPactDetRow;
       }
 
       [DebuggerNonUserCode]
@@ -436,10 +433,9 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       public override DataTable Clone()
       {
-        TSpecPactDetDataTable pactDetDataTable1 = (TSpecPactDetDataTable) base.Clone();
-        pactDetDataTable1.InitVars();
-        TSpecPactDetDataTable pactDetDataTable2 = pactDetDataTable1;
-        return pactDetDataTable2;
+        TSpecPactDetDataTable cln = (TSpecPactDetDataTable) base.Clone();
+        cln.InitVars();
+        return cln;
       }
 
       [DebuggerNonUserCode]
