@@ -149,7 +149,7 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       public void AddTSpecOrdSizeRow(TSpecOrdSizeRow row)
       {
-        Rows.Add((DataRow) row);
+        Rows.Add(row);
       }
 
       [DebuggerNonUserCode]
@@ -166,7 +166,7 @@ namespace pos.ServerDataModel
           Size,
           OffSet
         };
-        Rows.Add((DataRow) rowTSpecOrdSizeRow);
+        Rows.Add(rowTSpecOrdSizeRow);
         return rowTSpecOrdSizeRow;
       }
 
@@ -200,7 +200,7 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       protected override DataTable CreateInstance()
       {
-        return (DataTable) new TSpecOrdSizeDataTable();
+        return new TSpecOrdSizeDataTable();
       }
 
       [DebuggerNonUserCode]
@@ -261,7 +261,7 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
       {
-        return (DataRow) new TSpecOrdSizeRow(builder);
+        return new TSpecOrdSizeRow(builder);
       }
 
       [DebuggerNonUserCode]
@@ -276,7 +276,7 @@ namespace pos.ServerDataModel
         base.OnRowChanged(e);
         if (TSpecOrdSizeRowChanged == null)
           return;
-        TSpecOrdSizeRowChanged((object) this, new TSpecOrdSizeRowChangeEvent((TSpecOrdSizeRow) e.Row, e.Action));
+        TSpecOrdSizeRowChanged(this, new TSpecOrdSizeRowChangeEvent((TSpecOrdSizeRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
@@ -285,7 +285,7 @@ namespace pos.ServerDataModel
         base.OnRowChanging(e);
         if (TSpecOrdSizeRowChanging == null)
           return;
-        TSpecOrdSizeRowChanging((object) this, new TSpecOrdSizeRowChangeEvent((TSpecOrdSizeRow) e.Row, e.Action));
+        TSpecOrdSizeRowChanging(this, new TSpecOrdSizeRowChangeEvent((TSpecOrdSizeRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
@@ -294,7 +294,7 @@ namespace pos.ServerDataModel
         base.OnRowDeleted(e);
         if (TSpecOrdSizeRowDeleted == null)
           return;
-        TSpecOrdSizeRowDeleted((object) this, new TSpecOrdSizeRowChangeEvent((TSpecOrdSizeRow) e.Row, e.Action));
+        TSpecOrdSizeRowDeleted(this, new TSpecOrdSizeRowChangeEvent((TSpecOrdSizeRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
@@ -303,13 +303,13 @@ namespace pos.ServerDataModel
         base.OnRowDeleting(e);
         if (TSpecOrdSizeRowDeleting == null)
           return;
-        TSpecOrdSizeRowDeleting((object) this, new TSpecOrdSizeRowChangeEvent((TSpecOrdSizeRow) e.Row, e.Action));
+        TSpecOrdSizeRowDeleting(this, new TSpecOrdSizeRowChangeEvent((TSpecOrdSizeRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
       public void RemoveTSpecOrdSizeRow(TSpecOrdSizeRow row)
       {
-        Rows.Remove((DataRow) row);
+        Rows.Remove(row);
       }
 
       [DebuggerNonUserCode]
@@ -324,21 +324,21 @@ namespace pos.ServerDataModel
         xmlSchemaAny1.MinOccurs = new Decimal(0);
         xmlSchemaAny1.MaxOccurs = new Decimal(-1, -1, -1, false, (byte) 0);
         xmlSchemaAny1.ProcessContents = XmlSchemaContentProcessing.Lax;
-        xmlSchemaSequence.Items.Add((XmlSchemaObject) xmlSchemaAny1);
+        xmlSchemaSequence.Items.Add(xmlSchemaAny1);
         XmlSchemaAny xmlSchemaAny2 = new XmlSchemaAny();
         xmlSchemaAny2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
         xmlSchemaAny2.MinOccurs = new Decimal(1);
         xmlSchemaAny2.ProcessContents = XmlSchemaContentProcessing.Lax;
-        xmlSchemaSequence.Items.Add((XmlSchemaObject) xmlSchemaAny2);
+        xmlSchemaSequence.Items.Add(xmlSchemaAny2);
         XmlSchemaAttribute xmlSchemaAttribute1 = new XmlSchemaAttribute();
         xmlSchemaAttribute1.Name = "namespace";
         xmlSchemaAttribute1.FixedValue = custDeliverData.Namespace;
-        schemaComplexType.Attributes.Add((XmlSchemaObject) xmlSchemaAttribute1);
+        schemaComplexType.Attributes.Add(xmlSchemaAttribute1);
         XmlSchemaAttribute xmlSchemaAttribute2 = new XmlSchemaAttribute();
         xmlSchemaAttribute2.Name = "tableTypeName";
         xmlSchemaAttribute2.FixedValue = "TSpecOrdSizeDataTable";
-        schemaComplexType.Attributes.Add((XmlSchemaObject) xmlSchemaAttribute2);
-        schemaComplexType.Particle = (XmlSchemaParticle) xmlSchemaSequence;
+        schemaComplexType.Attributes.Add(xmlSchemaAttribute2);
+        schemaComplexType.Particle = xmlSchemaSequence;
         return schemaComplexType;
       }
     }
@@ -390,7 +390,7 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       public void AddTSpecPactDetRow(TSpecPactDetRow row)
       {
-        Rows.Add((DataRow) row);
+        Rows.Add(row);
       }
 
       [DebuggerNonUserCode]
@@ -410,7 +410,7 @@ namespace pos.ServerDataModel
           StartDate,
           EndDate
         };
-        Rows.Add((DataRow) rowTSpecPactDetRow);
+        Rows.Add(rowTSpecPactDetRow);
         return rowTSpecPactDetRow;
       }
 
@@ -441,7 +441,7 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       protected override DataTable CreateInstance()
       {
-        return (DataTable) new TSpecPactDetDataTable();
+        return new TSpecPactDetDataTable();
       }
 
       [DebuggerNonUserCode]
@@ -509,7 +509,7 @@ namespace pos.ServerDataModel
       [DebuggerNonUserCode]
       protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
       {
-        return (DataRow) new TSpecPactDetRow(builder);
+        return new TSpecPactDetRow(builder);
       }
 
       [DebuggerNonUserCode]
@@ -524,7 +524,7 @@ namespace pos.ServerDataModel
         base.OnRowChanged(e);
         if (rowChanged == null)
           return;
-        rowChanged((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
+        rowChanged(this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
@@ -533,7 +533,7 @@ namespace pos.ServerDataModel
         base.OnRowChanging(e);
         if (rowChanging == null)
           return;
-        rowChanging((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
+        rowChanging(this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
@@ -542,7 +542,7 @@ namespace pos.ServerDataModel
         base.OnRowDeleted(e);
         if (rowDeleted == null)
           return;
-        rowDeleted((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
+        rowDeleted(this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
@@ -551,13 +551,13 @@ namespace pos.ServerDataModel
         base.OnRowDeleting(e);
         if (rowDeleting == null)
           return;
-        rowDeleting((object) this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
+        rowDeleting(this, new TSpecPactDetRowChangeEvent((TSpecPactDetRow) e.Row, e.Action));
       }
 
       [DebuggerNonUserCode]
       public void RemoveTSpecPactDetRow(TSpecPactDetRow row)
       {
-        Rows.Remove((DataRow) row);
+        Rows.Remove(row);
       }
 
       [DebuggerNonUserCode]
@@ -572,21 +572,21 @@ namespace pos.ServerDataModel
         xmlSchemaAny1.MinOccurs = new Decimal(0);
         xmlSchemaAny1.MaxOccurs = new Decimal(-1, -1, -1, false, (byte) 0);
         xmlSchemaAny1.ProcessContents = XmlSchemaContentProcessing.Lax;
-        xmlSchemaSequence.Items.Add((XmlSchemaObject) xmlSchemaAny1);
+        xmlSchemaSequence.Items.Add(xmlSchemaAny1);
         XmlSchemaAny xmlSchemaAny2 = new XmlSchemaAny();
         xmlSchemaAny2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
         xmlSchemaAny2.MinOccurs = new Decimal(1);
         xmlSchemaAny2.ProcessContents = XmlSchemaContentProcessing.Lax;
-        xmlSchemaSequence.Items.Add((XmlSchemaObject) xmlSchemaAny2);
+        xmlSchemaSequence.Items.Add(xmlSchemaAny2);
         XmlSchemaAttribute xmlSchemaAttribute1 = new XmlSchemaAttribute();
         xmlSchemaAttribute1.Name = "namespace";
         xmlSchemaAttribute1.FixedValue = custDeliverData.Namespace;
-        schemaComplexType.Attributes.Add((XmlSchemaObject) xmlSchemaAttribute1);
+        schemaComplexType.Attributes.Add(xmlSchemaAttribute1);
         XmlSchemaAttribute xmlSchemaAttribute2 = new XmlSchemaAttribute();
         xmlSchemaAttribute2.Name = "tableTypeName";
         xmlSchemaAttribute2.FixedValue = "TSpecPactDetDataTable";
-        schemaComplexType.Attributes.Add((XmlSchemaObject) xmlSchemaAttribute2);
-        schemaComplexType.Particle = (XmlSchemaParticle) xmlSchemaSequence;
+        schemaComplexType.Attributes.Add(xmlSchemaAttribute2);
+        schemaComplexType.Particle = xmlSchemaSequence;
         return schemaComplexType;
       }
     }
