@@ -9,16 +9,16 @@ namespace pos.Win32UIOnOperate
             if (!_hasloaded)
             {
                 pos.WinWSProxy.ProxyTSysParm ws = new pos.WinWSProxy.ProxyTSysParm();
-                string str1 = ws.GetDataStringById("P004");
+                string clientTypeParm = ws.GetDataStringById("P004");
                 // A non-numeric P004 throws here, which surfaces as a TypeInitializationException
                 // on every later use of this class.
-                CurVipForClient = (VipClientType)(byte)int.Parse(str1);
-                string str2 = ws.GetDataStringById("P005");
+                CurVipForClient = (VipClientType)(byte)int.Parse(clientTypeParm);
+                string showOtherParm = ws.GetDataStringById("P005");
                 // Only "YES", ignoring case and surrounding spaces, turns showing on; any other
                 // value turns it off.
-                IsShowOtherStoreVIP = (str2.ToUpper().Trim() == "YES");
-                string str3 = ws.GetDataStringById("P006");
-                IsEditOtherStoreVIP = (str3.ToUpper().Trim() != "NO");
+                IsShowOtherStoreVIP = (showOtherParm.ToUpper().Trim() == "YES");
+                string editOtherParm = ws.GetDataStringById("P006");
+                IsEditOtherStoreVIP = (editOtherParm.ToUpper().Trim() != "NO");
                 _hasloaded = true;
             }
         }
