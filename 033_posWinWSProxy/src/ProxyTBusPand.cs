@@ -9,7 +9,7 @@ namespace pos.WinWSProxy
         public ProxyTBusPand()
         {
             obj.Url = _ServerPath + "TBusPandPWS.asmx";
-            obj.Timeout = 600000;
+            obj.Timeout = WSConstants.ProxyTimeout;
             obj.SetPolicy(new ZipPolicyClient());
         }
 
