@@ -812,7 +812,8 @@ namespace GarvaLix.WinControls
 				}
 				int i = 0;
 				// Every row is assumed to be as tall as row 0, plus 1 pixel for the grid line.
-				// Numbering always starts at 1 from the top, even after the grid has scrolled.
+				// Numbering starts at row 0, whose top lies above the grid once it has scrolled, so each
+				// visible row gets its own number.
 				int step = this.GetCellBounds( 0, 0 ).Height + 1;
 				int j = this.GetCellBounds( 0, 0 ).Top + 2;
 				if (ds == null) return ;
