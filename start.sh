@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # Starts the program: builds POS.exe, starts the head-office stand-in (stubs/hq) on 127.0.0.1:8080,
 # runs POS.exe from its folder under Mono (under xvfb-run when no DISPLAY is set) and stops the
-# stand-in after. The local database pos.db is made in 016_pos/bin/Debug on the first login.
+# stand-in after. The local database pos.db is made in POS/bin/Debug on the first login.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build 016_pos/POS.csproj -nologo -v q
+dotnet build POS/POS.csproj -nologo -v q
 stubs/hq/start.sh
 trap "$PWD/stubs/hq/stop.sh" EXIT
 # The receipt's print preview: Mono draws it only with a printer, so CUPS runs with a PDF printer.
@@ -17,8 +17,8 @@ if ! mariadb-admin ping >/dev/null 2>&1; then
   (mariadbd-safe --bind-address=127.0.0.1 >/dev/null 2>&1 &)
   for i in $(seq 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
-mariadb < 032_posWinFacade/MallDb.sql || echo "商场数据库没有准备好" >&2
-cd 016_pos/bin/Debug
+mariadb < pos.WinFacade/MallDb.sql || echo "商场数据库没有准备好" >&2
+cd POS/bin/Debug
 export MONO_IOMAP=all ODBCSYSINI="$PWD"
 if [ -n "${DISPLAY:-}" ]; then
   mono POS.exe "$@" || true

@@ -1,4 +1,4 @@
-// Stand-in for the SMS gateway SDK CCPRestSDK (class CCPRestSDK, called by 020 CCPSmS.cs).
+// Stand-in for the SMS gateway SDK CCPRestSDK (class CCPRestSDK, called by pos.ClientEntity CCPSmS.cs).
 // It makes no network call: it keeps the settings it is given, accepts a template message and
 // reports it sent, in the reply shape the caller flattens (statusCode, statusMsg, data).
 using System;

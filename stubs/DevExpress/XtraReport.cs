@@ -1,4 +1,4 @@
-// Stands in for DevExpress.XtraReports.UI.XtraReport (XtraReports), the report that 008 prints.
+// Stands in for DevExpress.XtraReports.UI.XtraReport (XtraReports), the report that EldaLor.PrinterTool prints.
 // Bands, controls and the layout designer are not rebuilt: a report here is a title and a list of
 // fields, the columns of one table of its data source, and it draws that table's rows as lines of
 // text, on a System.Drawing.Printing.PrintDocument for Print() or on page pictures for a preview

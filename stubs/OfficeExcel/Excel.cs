@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Office.Interop.Excel (Excel COM automation, which has no Linux/Mono
-// counterpart). Only the members that 013 DataGridViewExcel and 028 DataGridToExcel call: an
+// counterpart). Only the members that EldaLor.ExcelLibrary DataGridViewExcel and pos.Win32UICommon DataGridToExcel call: an
 // application with a caption and a workbook collection, a workbook with worksheets, cells set one
 // by one, ranges whose Value2 takes a value or an array and whose NumberFormatLocal takes a format,
 // and SaveCopyAs, which writes a real workbook through NPOI (.xls as BIFF8, .xlsx as OOXML).

@@ -19,7 +19,7 @@ namespace PosTransfer
     {
         public const int Interval = 30000;
 
-        // head office's columns (025 TBusRetailDA.SaveDataAllNew2), "name=local column" where the
+        // head office's columns (pos.ServerDataAccess TBusRetailDA.SaveDataAllNew2), "name=local column" where the
         // local table names it otherwise
         private static readonly string[] Bill = { "MasterId=ref_no", "BillDate=post_date", "Store=store", "VipNo=vipno",
             "PayWay=payway", "Opr=opr", "OpDate=op_date", "Remark=remark", "PayAmount=payamount", "TicketAmount=ticketamount",

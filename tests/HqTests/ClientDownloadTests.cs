@@ -17,7 +17,7 @@ using Xunit;
 namespace HqTests
 {
     /// <summary>
-    /// The client's own download (022 DownAll) and proxies (033) against the stand-in, into a
+    /// The client's own download (pos.ClientTransfer.DownData DownAll) and proxies (pos.WinWSProxy) against the stand-in, into a
     /// fresh local database made by the program's database step (DSN PosLocal, odbc.ini beside
     /// the tests).
     /// </summary>
@@ -74,7 +74,7 @@ namespace HqTests
             Assert.Equal("陈静", Local("select vip_name from tc_customer where card_no='C0001'"));
             Assert.Equal("现金", Local("select describ from tc_payway where payway='1'"));
             Assert.Equal("VB2026001", Local("select BatchID from TDefVouchers"));
-            // parameter 1801 is the stock month that the login reads (OnLineGlobals, through 033)
+            // parameter 1801 is the stock month that the login reads (OnLineGlobals, through pos.WinWSProxy)
             Assert.Equal("2026-12", Local("select pvalue from sys_parm where pid='1801'"));
             Assert.Equal("2026-12", new ProxyCommonQuery().GetDataSysParm1801());
         }
@@ -160,7 +160,7 @@ namespace HqTests
         [Fact]
         public void StoreSerialNeverMatchesWhateverThePassThroughWrites()
         {
-            // StoreSerialForm reads the store (033 ProxyTDefStore) and compares POSSerialNo with the trimmed
+            // StoreSerialForm reads the store (pos.WinWSProxy ProxyTDefStore) and compares POSSerialNo with the trimmed
             // text of its 50-character box; the client's pass-through SQL tries to write a serial that would match,
             // with the stand-in's trigger dropped too
             Assert.True(new ProxyTTDbHelper().ExecuteNonQuery("update TDefStore set POSSerialNo='ABC123' where Store='S001';" +

@@ -9,7 +9,7 @@ namespace HqTests
 {
     /// <summary>
     /// Starts the head-office stand-in (stubs/hq/start.sh) on a port of its own with its own store,
-    /// for the client's proxies (033) pointed at it by UseClientSettings.
+    /// for the client's proxies (pos.WinWSProxy) pointed at it by UseClientSettings.
     /// </summary>
     public class HqFixture : IDisposable
     {
@@ -31,7 +31,7 @@ namespace HqTests
 
         /// <summary>
         /// The client's settings beside the tests: the local database (DSN PosLocal, odbc.ini beside
-        /// the tests) and ServerURL at this stand-in, read by the proxies (033) when made.
+        /// the tests) and ServerURL at this stand-in, read by the proxies (pos.WinWSProxy) when made.
         /// </summary>
         public static void UseClientSettings()
         {

@@ -10,9 +10,9 @@ using Xunit;
 namespace HqTests
 {
     /// <summary>
-    /// The store-operation forms of 029 that keep their records at head office: the day's weather,
+    /// The store-operation forms of pos.Win32UIOnOperate that keep their records at head office: the day's weather,
     /// the reservation bills and the daily visitor count, through the forms' own save paths and the
-    /// client's proxies (033).
+    /// client's proxies (pos.WinWSProxy).
     /// </summary>
     [Collection("hq")]
     public class OnLineSosTests

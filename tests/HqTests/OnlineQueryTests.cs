@@ -9,8 +9,8 @@ using Xunit;
 namespace HqTests
 {
     /// <summary>
-    /// The online query forms' head-office reports (029, 030), the password change and the sale
-    /// screen's message alert (032) through the client's own proxies (033).
+    /// The online query forms' head-office reports (pos.Win32UIOnOperate, pos.WinFacade.OnLineQuery), the password change and the sale
+    /// screen's message alert (pos.WinFacade) through the client's own proxies (pos.WinWSProxy).
     /// </summary>
     [Collection("hq")]
     public class OnlineQueryTests

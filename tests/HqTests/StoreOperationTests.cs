@@ -12,7 +12,7 @@ using Xunit;
 namespace HqTests
 {
     /// <summary>
-    /// The store-operation forms' head-office work (029, 030) through the client's own proxies (033):
+    /// The store-operation forms' head-office work (pos.Win32UIOnOperate, pos.WinFacade.OnLineQuery) through the client's own proxies (pos.WinWSProxy):
     /// bills saved, read back and moved through their states, and the online queries.
     /// </summary>
     [Collection("hq")]
@@ -116,7 +116,7 @@ namespace HqTests
         }
 
         /// <summary>
-        /// The pick form's (029) counted boxes (box number, SKU, quantity) under a bill head office has
+        /// The pick form's (pos.Win32UIOnOperate) counted boxes (box number, SKU, quantity) under a bill head office has
         /// not seen: the head and the lines to upload.
         /// </summary>
         private static DataSet[] Boxes(ProxyTBusBox box, string id, params object[][] lines)

@@ -6,7 +6,7 @@ using Xunit;
 namespace HqTests
 {
     /// <summary>
-    /// The team-sale forms' card and delivery procedures (031) through the client's own proxy (033).
+    /// The team-sale forms' card and delivery procedures (pos.Win32UITeamSale) through the client's own proxy (pos.WinWSProxy).
     /// </summary>
     [Collection("hq")]
     public class TeamSaleTests

@@ -128,7 +128,7 @@ public class DExWinDialogTests
         pivot.ExportToXls(file);
         try
         {
-            // 001's grid 导入 > Excel文件 form, in one program with 006.
+            // EldaLor.UtilityLibrary's grid 导入 > Excel文件 form, in one program with EldaLor.DExWinLibrary.
             using (ExcelImportForm form = new ExcelImportForm(file))
             {
                 form.Show();

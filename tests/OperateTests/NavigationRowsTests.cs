@@ -17,10 +17,10 @@ namespace OperateTests
         public void ShippedRowsNameFormsOfTheProgram()
         {
             DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "027_posUIAccess/ship/DbUpdate/002_TSysDir.sql")))
+            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "pos.UIAccess/ship/DbUpdate/002_TSysDir.sql")))
                 dir = dir.Parent;
             Assert.NotNull(dir);
-            string sql = File.ReadAllText(Path.Combine(dir.FullName, "027_posUIAccess/ship/DbUpdate/002_TSysDir.sql"));
+            string sql = File.ReadAllText(Path.Combine(dir.FullName, "pos.UIAccess/ship/DbUpdate/002_TSysDir.sql"));
             MatchCollection rows = Regex.Matches(sql, @"'POS\.exe','([^']+)'");
             Assert.True(rows.Count > 0);
             Assert.DoesNotContain("BusTranPickForm", sql);

@@ -10,8 +10,8 @@ namespace PrinterToolTests
 {
     /// <summary>
     /// A SQLite database over ODBC (the driver named in the shipped odbcinst.ini, ODBCSYSINI) holding
-    /// the print list (008's shipped TSysPrtList.sql), made the current database of the shared
-    /// settings that 005 reads through.
+    /// the print list (EldaLor.PrinterTool's shipped TSysPrtList.sql), made the current database of the shared
+    /// settings that EldaLor.DataInvokeTool reads through.
     /// </summary>
     public class PrtDbFixture : IDisposable
     {

@@ -8,7 +8,7 @@ namespace ServerTests
         [Fact]
         public void SettingsGiveClientTypeAndConnectionString()
         {
-            // ClientType 6 is one of the values 025 branches on (HEAD_CHECK).
+            // ClientType 6 is one of the values pos.ServerDataAccess branches on (HEAD_CHECK).
             Assert.Equal(EnumClientType.HEAD_CHECK, ConfigManager.CfgClientType);
             Assert.Equal("server=127.0.0.1,1;database=pos;uid=sa;password=x;Connect Timeout=5", ConfigManager.conString);
             Assert.Equal("http://127.0.0.1/PosWebServices/", ConfigManager.WebServerURL);

@@ -9,7 +9,7 @@ using Xunit;
 namespace UtilityTests
 {
     /// <summary>
-    /// The grid's export to a workbook (013 DataGridViewExcel over the Excel stand-in) and the
+    /// The grid's export to a workbook (EldaLor.ExcelLibrary DataGridViewExcel over the Excel stand-in) and the
     /// workbook read back (ExcelDatabaseReader, as the import form reads it).
     /// </summary>
     public class GridExcelTests : IDisposable

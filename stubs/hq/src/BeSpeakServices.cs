@@ -1,6 +1,6 @@
 // 总部替身 (head-office stand-in): stands in for head office's OnLineSOS/TDefWeatherPWS (weather
-// kinds, 025 TDefWeatherDA) and OnLineSOS/TBusBeSpeakPWS (reservation bills, 025 TBusBeSpeakDA),
-// which the weather form (WeatherCondition) and the reservation form (TBusBeSpeakForm) of 029 call.
+// kinds, pos.ServerDataAccess TDefWeatherDA) and OnLineSOS/TBusBeSpeakPWS (reservation bills, pos.ServerDataAccess TBusBeSpeakDA),
+// which the weather form (WeatherCondition) and the reservation form (TBusBeSpeakForm) of pos.Win32UIOnOperate call.
 // Head office's FGetNewMasterId and PAboBespeak are written here as the number and the state change
 // they give the bill.
 using System;

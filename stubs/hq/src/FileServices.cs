@@ -1,5 +1,5 @@
 // 总部替身 (head-office stand-in): stands in for head office's MyFileUploadDownPWS.asmx, the style
-// pictures that the client's 款号图片下载 (StyleImageDownForm, through 033's ProxyFileUploadDown)
+// pictures that the client's 款号图片下载 (StyleImageDownForm, through pos.WinWSProxy's ProxyFileUploadDown)
 // fetches. The pictures are the files of StyleImages/ beside the .asmx files (named <Style>.jpg,
 // as the sale screen opens them), served over HTTP by the same host.
 using System;

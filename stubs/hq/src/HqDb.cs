@@ -1,5 +1,5 @@
 // 总部替身 (head-office stand-in): stands in for head office's SQL Server database and for the data
-// access of 025 (pos.ServerDataAccess). The store is a SQLite file, App_Data/hq.db, created on first
+// access of pos.ServerDataAccess. The store is a SQLite file, App_Data/hq.db, created on first
 // use from hq-schema.sql and hq-seed.sql beside the .asmx files (HQ_DB names another file).
 using System;
 using System.Collections.Generic;
@@ -99,7 +99,7 @@ namespace HqStandIn
         private static Dictionary<string, List<string[]>> _dataSets;
 
         /// <summary>
-        /// 一个空的总部数据集：hq-datasets.csv 中 name 的各表与各列（026 的数据集）；不在其中的名字
+        /// 一个空的总部数据集：hq-datasets.csv 中 name 的各表与各列（pos.ServerDataModel 的数据集）；不在其中的名字
         /// 得到一个不带表的 DataSet。
         /// </summary>
         public static DataSet NewDataSet(string name)
@@ -298,7 +298,7 @@ namespace HqStandIn
         }
 
         // ------------------------------------------------------------------------------------------
-        // 客户端直传的 T-SQL 与 025 的语句在 SQLite 上执行前的改写。
+        // 客户端直传的 T-SQL 与 pos.ServerDataAccess 的语句在 SQLite 上执行前的改写。
 
         private static readonly Regex _dbo = new Regex(@"\bdbo\.", RegexOptions.IgnoreCase);
         private static readonly Regex _isnull = new Regex(@"\bisnull\s*\(", RegexOptions.IgnoreCase);

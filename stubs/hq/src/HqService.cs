@@ -1,6 +1,6 @@
 // 总部替身 (head-office stand-in): stands in for head office's web-service layer (the PosWebServices
 // .asmx classes, not in the tree). Base of every service: runs the statements on the stand-in's
-// SQLite store (HqDb). Like 025's _DABase, a failing statement is logged and answered with null
+// SQLite store (HqDb). Like pos.ServerDataAccess's _DABase, a failing statement is logged and answered with null
 // or false.
 using System;
 using System.Data;
@@ -10,13 +10,13 @@ using Mono.Data.Sqlite;
 namespace HqStandIn
 {
     /// <summary>
-    /// 各服务的 SOAP 名字空间，同客户端代理 (033/040) 所用。
+    /// 各服务的 SOAP 名字空间，同客户端代理 (pos.WinWSProxy/pelvoria.WelreTro) 所用。
     /// </summary>
     public static class HqNs
     {
-        /// <summary>033 TBusRetailWS.TBusRetailPWS</summary>
+        /// <summary>pos.WinWSProxy TBusRetailWS.TBusRetailPWS</summary>
         public const string Retail = "http://norrilio";
-        /// <summary>033/040 TDefVipManagerWS.TDefVipManagerPWS</summary>
+        /// <summary>pos.WinWSProxy/pelvoria.WelreTro TDefVipManagerWS.TDefVipManagerPWS</summary>
         public const string VipManager = "http://norrilio.zendalix";
         /// <summary>TDefClrPWS、TSysParmPWS、TDefStoreMTargetPWS 的代理，及其余服务（ASP.NET 缺省名字空间）</summary>
         public const string Default = "http://tempuri.org/";

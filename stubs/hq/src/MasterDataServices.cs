@@ -1,7 +1,7 @@
 // 总部替身 (head-office stand-in): stands in for head office's master-data web services
 // (TDefSkuPWS, TAccStylePricePWS, TDefVipManagerPWS, TDefPosDisNewPWS, TDefPosDisPWS, TDefStorePWS,
 // TDefEmpPWS, TSysUserPWS, TDefPayWayPWS, TDefClrPWS, TDefSizePWS, TDefAttribPWS), with the web
-// methods the POS client calls, on the statements of 025's DA classes. Incremental answers take
+// methods the POS client calls, on the statements of pos.ServerDataAccess's DA classes. Incremental answers take
 // the rows whose RowVers is at least the store's TSysTrans.MinRow.
 using System.Data;
 using System.Web.Services;
@@ -172,7 +172,7 @@ namespace HqStandIn
         }
     }
 
-    /// <summary>旧的促销服务（040 DownTDefPosDis）：同样的方案，表名 TDefPosDis。</summary>
+    /// <summary>旧的促销服务（pelvoria.WelreTro DownTDefPosDis）：同样的方案，表名 TDefPosDis。</summary>
     [WebService(Namespace = HqNs.Default)]
     public class TDefPosDisPWS : HqService
     {

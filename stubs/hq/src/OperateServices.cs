@@ -1,7 +1,7 @@
 // 总部替身 (head-office stand-in): stands in for head office's store-operation web services the
 // client's online forms call: OnLineSOS/TBusAdjPWS (stock adjustments), TBusPandPWS (stock-take),
 // TAccStockPWS (stock), OnLineSOS/TBusTranPWS (transfers), OnLineSOS/TBusSalePWS (distribution
-// bills), TBusBoxPWS (boxes) and OnLineSOS/TDefMsgPWS (messages), on the statements of 025's DA
+// bills), TBusBoxPWS (boxes) and OnLineSOS/TDefMsgPWS (messages), on the statements of pos.ServerDataAccess's DA
 // classes. Head office's bill procedures (PChkAdj, PUckAdj, PAboAdj, PChgSale, PAcpSale, PChkPand,
 // PUckPand, PChgPand, PAboPand, PInsBoxPandDt) are written here as the state changes they make on
 // the bill.
@@ -310,7 +310,7 @@ namespace HqStandIn
                 " group by a.DetailId,a.MasterId,a.Sku,a.PreQty,a.QtyOut,a.QtyIn,a.Diff,b.PName,c.Style,c.StyleName,b.Clr,b.Size,f.Price,c.SizeGId", "@Id", billid);
         }
 
-        /// <summary>保存配货单（同 025 的 TBusSaleDA）：表头按单号只改入库日期（验收时），明细按明细号只改出库、入库数量。</summary>
+        /// <summary>保存配货单（同 pos.ServerDataAccess 的 TBusSaleDA）：表头按单号只改入库日期（验收时），明细按明细号只改出库、入库数量。</summary>
         [WebMethod]
         public bool SaveData(DataSet maindata, DataSet tmpdata)
         {
@@ -365,7 +365,7 @@ namespace HqStandIn
             }
         }
 
-        /// <summary>保存装箱单：同 025 TBusBoxDA，先删去该单原有的表头和明细，再写入送来的行（客户端每次上传都把各行作新行送来）。</summary>
+        /// <summary>保存装箱单：同 pos.ServerDataAccess TBusBoxDA，先删去该单原有的表头和明细，再写入送来的行（客户端每次上传都把各行作新行送来）。</summary>
         [WebMethod]
         public bool SaveData(DataSet maindata, DataSet dtdata)
         {

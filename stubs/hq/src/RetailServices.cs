@@ -1,5 +1,5 @@
 // 总部替身 (head-office stand-in): stands in for head office's TBusRetailPWS, the upload of the
-// store's retail bills (025 TBusRetailDA): the bill, its lines, payments, vouchers used and the
+// store's retail bills (pos.ServerDataAccess TBusRetailDA): the bill, its lines, payments, vouchers used and the
 // line users are saved in one transaction, then the bill is posted (head office's PImpRetailOL:
 // charged, and the store's stock lowered by the quantities sold).
 using System;

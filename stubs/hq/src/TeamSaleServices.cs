@@ -1,8 +1,8 @@
-// 总部替身 (head-office stand-in): stands in for head office's team-sale web services that 031
+// 总部替身 (head-office stand-in): stands in for head office's team-sale web services that pos.Win32UITeamSale
 // calls: TSpecCustDeliverPWS (delivery bills, special cards and their payments) and
-// TSpecTranMstrInPWS (special transfers in), on the statements of 025's TSpecCustDeliverDA and
+// TSpecTranMstrInPWS (special transfers in), on the statements of pos.ServerDataAccess's TSpecCustDeliverDA and
 // TSpecTranMstrInDA. Of head office's procedures (not in the tree) GetNewId (bill numbers from
-// TSysBillIdGen), PACPSpecTran (accept a transfer) and the four that 031's card money edit, card
+// TSysBillIdGen), PACPSpecTran (accept a transfer) and the four that pos.Win32UITeamSale's card money edit, card
 // make, delivery save and card join call (PAccessCard_PosUseDis, PMakeCard_Store,
 // PChgSpecCust_PosUseDis, PJoinCard) are written here from their callers; RunProc answers the other
 // (PPosCard_UseDis) with nothing.
