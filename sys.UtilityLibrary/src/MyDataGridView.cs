@@ -330,13 +330,13 @@ namespace sys.UtilityLibrary
             // IsImportAllwaysShow = true skips this check and shows all three items.
             if (!this.IsImportAllwaysShow)
             {
-                bool flag, flag1, flag2;
-                flag = (null != ImportTextEvent);
-                flag1 = (null != ImportExcelEvent);
-                flag2 = flag || flag1;
-                menu1ImportText.Visible = flag;
-                menu1ImportExcel.Visible = flag1;
-                menu1Import.Visible = flag2;
+                bool text, excel, import;
+                text = (null != ImportTextEvent);
+                excel = (null != ImportExcelEvent);
+                import = text || excel;
+                menu1ImportText.Visible = text;
+                menu1ImportExcel.Visible = excel;
+                menu1Import.Visible = import;
             }
 
 
