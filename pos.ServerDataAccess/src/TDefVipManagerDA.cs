@@ -418,10 +418,10 @@ from TDefVip where CardNo ='{0}'", EscapeSql(cardno), vipState, EscapeSql(passwo
             #region 新增会员
             // The insert text is built locally rather than taken from the shared constants,
             // because this column set differs from m_insertRetail.
-            string str1 = @"Insert into TDefVip(VipNo,CardNo,VipType,IdNo,VipName,VipEName,Sex,Birthday,ValidDate,Country,LiveCity,Address,Post,Phone,Mobil,Email,BuyerId,Store,Checker,CheckDate,MasterId,CreditRemain,FromBrand,VipOccupation,VipDegree,LikedClothClr,LikedClr,LikedClothType,VipClothSize,IsAcpNewInfo,IsConPhone,IsConSms,IsConEMail,ShangZhuangSize,XiaZhuangSize,KuChangSize,XiuChangSize,YaoWeiSize,IsTry,Saler,CardDate)  
+            string insertSql = @"Insert into TDefVip(VipNo,CardNo,VipType,IdNo,VipName,VipEName,Sex,Birthday,ValidDate,Country,LiveCity,Address,Post,Phone,Mobil,Email,BuyerId,Store,Checker,CheckDate,MasterId,CreditRemain,FromBrand,VipOccupation,VipDegree,LikedClothClr,LikedClr,LikedClothType,VipClothSize,IsAcpNewInfo,IsConPhone,IsConSms,IsConEMail,ShangZhuangSize,XiaZhuangSize,KuChangSize,XiuChangSize,YaoWeiSize,IsTry,Saler,CardDate)  
                 Values(@VipNo,@CardNo,@VipType,@IdNo,@VipName,@VipEName,@Sex,@Birthday,@ValidDate,@Country,@LiveCity,@Address,@Post,@Phone,@Mobil,@Email,@buyerid,@Store,@Checker,@CheckDate,@MasterId,@CreditRemain,@FromBrand,@VipOccupation,@VipDegree,@LikedClothClr,@LikedClr,@LikedClothType,@VipClothSize,@IsAcpNewInfo,@IsConPhone,@IsConSms,@IsConEMail,@ShangZhuangSize,@XiaZhuangSize,@KuChangSize,@XiuChangSize,@YaoWeiSize,@IsTry,@Saler,@CardDate) ";
             DBInsertCommand.CommandType = CommandType.Text;
-            DBInsertCommand.CommandText = str1;
+            DBInsertCommand.CommandText = insertSql;
             SqlParameter[] insectsqlparms1 = {
 									   new SqlParameter("@VipNo",DBCustomType.String.type , DBCustomType.String.length, "VipNo"),
 									   new SqlParameter("@CardNo",DBCustomType.String.type , DBCustomType.String.length, "CardNo"),
@@ -470,10 +470,10 @@ from TDefVip where CardNo ='{0}'", EscapeSql(cardno), vipState, EscapeSql(passwo
             #endregion
 
             #region 编辑会员
-            string str2 = @"Update TDefVip Set CardNo=@CardNo,VipType=@VipType,IdNo=@IdNo,VipName=@VipName,VipEName=@VipEName,Sex=@Sex,Birthday=@Birthday,ValidDate=@ValidDate,Country=@Country,LiveCity=@LiveCity,Address=@Address,Post=@Post,Phone=@Phone,Mobil=@Mobil,Email=@Email, BuyerId = @buyerid,Store=@Store,Checker=@Checker,CheckDate=@CheckDate,MasterId=@MasterId ,CreditRemain = @CreditRemain,FromBrand=@FromBrand ,VipOccupation=@VipOccupation,VipDegree=@VipDegree,LikedClothClr=@LikedClothClr,LikedClr=@LikedClr,LikedClothType=@LikedClothType,VipClothSize=@VipClothSize,IsAcpNewInfo=@IsAcpNewInfo,IsConPhone=@IsConPhone,IsConSms=@IsConSms,IsConEMail=@IsConEMail,ShangZhuangSize=@ShangZhuangSize,XiaZhuangSize=@XiaZhuangSize,KuChangSize=@KuChangSize,XiuChangSize=@XiuChangSize,YaoWeiSize=@YaoWeiSize ,IsTry=@IsTry, Saler=@Saler, CardDate=@CardDate where VipNo=@VipNo";
+            string updateSql = @"Update TDefVip Set CardNo=@CardNo,VipType=@VipType,IdNo=@IdNo,VipName=@VipName,VipEName=@VipEName,Sex=@Sex,Birthday=@Birthday,ValidDate=@ValidDate,Country=@Country,LiveCity=@LiveCity,Address=@Address,Post=@Post,Phone=@Phone,Mobil=@Mobil,Email=@Email, BuyerId = @buyerid,Store=@Store,Checker=@Checker,CheckDate=@CheckDate,MasterId=@MasterId ,CreditRemain = @CreditRemain,FromBrand=@FromBrand ,VipOccupation=@VipOccupation,VipDegree=@VipDegree,LikedClothClr=@LikedClothClr,LikedClr=@LikedClr,LikedClothType=@LikedClothType,VipClothSize=@VipClothSize,IsAcpNewInfo=@IsAcpNewInfo,IsConPhone=@IsConPhone,IsConSms=@IsConSms,IsConEMail=@IsConEMail,ShangZhuangSize=@ShangZhuangSize,XiaZhuangSize=@XiaZhuangSize,KuChangSize=@KuChangSize,XiuChangSize=@XiuChangSize,YaoWeiSize=@YaoWeiSize ,IsTry=@IsTry, Saler=@Saler, CardDate=@CardDate where VipNo=@VipNo";
 
             DBUpdateCommand.CommandType = CommandType.Text;
-            DBUpdateCommand.CommandText = str2;
+            DBUpdateCommand.CommandText = updateSql;
             SqlParameter[] updatesqlparms1 = {		new SqlParameter("@VipNo",DBCustomType.String.type , DBCustomType.String.length, "VipNo"),
 									new SqlParameter("@CardNo",DBCustomType.String.type , DBCustomType.String.length, "CardNo"),
 									new SqlParameter("@VipType",DBCustomType.Small.type , DBCustomType.Small.length, "VipType"),
