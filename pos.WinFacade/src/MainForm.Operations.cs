@@ -482,7 +482,7 @@ namespace pos.WinFacade
             pos.ClientDataModel.td_saled_dt1Data payData = disBLL.GetPayWay(refno);
 
             pos.ClientLogic.TBusVouchersUseBL vBLL = new pos.ClientLogic.TBusVouchersUseBL();
-            var voucherData = vBLL.GetDataByMasterID(refno);
+            pos.ClientDataModel.TBusVouchersUseData voucherData = vBLL.GetDataByMasterID(refno);
 
             // Any missing header, detail, payment or voucher table aborts the restore before any
             // form state is changed.
