@@ -655,9 +655,9 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                     if (isopenauto && GlobalVars.CurrentClient == ClientType.posmovePlus)
                     {
                         MoneyBoxOpenHelper moneyboxOpenHelper = new MoneyBoxOpenHelper("LPT1");
-                        //ESC p m n1 n2
+                        //ESC p m n1 n2: 钱箱引脚 m = 0, 脉冲 n1 = 60, n2 = 120 (单位 2ms)
                         string openCashBoxOrder = ((char)27).ToString() + ('p').ToString() +
-                            "mn1n2";
+                            ((char)0).ToString() + ((char)60).ToString() + ((char)120).ToString();
                         moneyboxOpenHelper.PrintLine(openCashBoxOrder);
                     }
                     #endregion

@@ -618,8 +618,8 @@ INSERT INTO TDefCardLog(CardNo,LogDate,Active,Creater,CreateDate,Memo) VALUES ('
                     {
                         MoneyBoxOpenHelper moneyBoxHelper = new MoneyBoxOpenHelper("LPT1");
                         // This is the standard ESC 'p' drawer-kick command sent to the printer on
-                        // LPT1. It runs only on the POS client.
-                        string sStr = '\x1B'.ToString() + 'p'.ToString() + "mn1n2";
+                        // LPT1 (pin 0, pulse 60 and 120 times 2 ms). It runs only on the POS client.
+                        string sStr = '\x1B'.ToString() + 'p'.ToString() + '\x00'.ToString() + '\x3C'.ToString() + '\x78'.ToString();
                         moneyBoxHelper.PrintLine(sStr);
                     }
                     OperatingSystem OSInfo = System.Environment.OSVersion;
