@@ -55,11 +55,10 @@ namespace EldaLor.DExWinLibrary
                 CurrentGrid.OptionsPrint.PrintColumnHeaders = DevExpress.Utils.DefaultBoolean.True;
                 this.checkMergeColumnFieldValues.Checked = CurrentGrid.OptionsPrint.MergeColumnFieldValues;
                 this.checkMergeRowFieldValues.Checked = CurrentGrid.OptionsPrint.MergeRowFieldValues;
-                // A line box is checked when its grid option equals DefaultBoolean.False, a header
-                // box when it equals True. With the defaults above, both line boxes and the
-                // column-header box start checked and the row-header box starts unchecked.
-                this.checkPrintHorzLines.Checked = CurrentGrid.OptionsPrint.PrintHorzLines == DevExpress.Utils.DefaultBoolean.False;
-                this.checkPrintVertLines.Checked = CurrentGrid.OptionsPrint.PrintVertLines == DevExpress.Utils.DefaultBoolean.False;
+                // A box is checked when its grid option equals DefaultBoolean.True. With the
+                // defaults above, only the column-header box starts checked.
+                this.checkPrintHorzLines.Checked = CurrentGrid.OptionsPrint.PrintHorzLines == DevExpress.Utils.DefaultBoolean.True;
+                this.checkPrintVertLines.Checked = CurrentGrid.OptionsPrint.PrintVertLines == DevExpress.Utils.DefaultBoolean.True;
                 this.checkPrintRowHeaders.Checked = CurrentGrid.OptionsPrint.PrintRowHeaders == DevExpress.Utils.DefaultBoolean.True;
                 this.checkPrintColumnHeaders.Checked = CurrentGrid.OptionsPrint.PrintColumnHeaders == DevExpress.Utils.DefaultBoolean.True;
             }
@@ -93,11 +92,10 @@ namespace EldaLor.DExWinLibrary
             this.Cursor = Cursors.WaitCursor;
             CurrentGrid.OptionsPrint.MergeColumnFieldValues = this.checkMergeColumnFieldValues.Checked;
             CurrentGrid.OptionsPrint.MergeRowFieldValues = this.checkMergeRowFieldValues.Checked;
-            // A checked line box maps to DefaultBoolean.False and a checked header box to True,
-            // matching the comparison used when the form loads. The two merge boxes are copied
-            // across as they are.
-            CurrentGrid.OptionsPrint.PrintHorzLines = (this.checkPrintHorzLines.Checked == true) ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True;
-            CurrentGrid.OptionsPrint.PrintVertLines = (this.checkPrintVertLines.Checked == true) ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True;
+            // A checked box maps to DefaultBoolean.True, matching the comparison used when the
+            // form loads. The two merge boxes are copied across as they are.
+            CurrentGrid.OptionsPrint.PrintHorzLines = (this.checkPrintHorzLines.Checked == true) ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
+            CurrentGrid.OptionsPrint.PrintVertLines = (this.checkPrintVertLines.Checked == true) ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
             CurrentGrid.OptionsPrint.PrintRowHeaders = (this.checkPrintRowHeaders.Checked == true) ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
             CurrentGrid.OptionsPrint.PrintColumnHeaders = (this.checkPrintColumnHeaders.Checked == true) ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
             // Data and filter headers are always printed and unused filter fields never are,

@@ -118,6 +118,22 @@ public class DExWinDialogTests
     }
 
     [Fact]
+    public void ExportDialogPrintsTheLinesOfATickedLineBoxOnly()
+    {
+        MyPivotGridControl pivot = new MyPivotGridControl();
+        ExportForm form = new ExportForm();
+        form.CurrentGrid = pivot;
+        Run(form, "ExportForm_Load");
+        Assert.False(Field<CheckBox>(form, "checkPrintVertLines").Checked);
+        Field<CheckBox>(form, "checkPrintHorzLines").Checked = true;
+        Field<RadioButton>(form, "radioExcel").Checked = false;
+        Run(form, "buttonOK_Click");
+
+        Assert.Equal(DefaultBoolean.True, pivot.OptionsPrint.PrintHorzLines);
+        Assert.Equal(DefaultBoolean.False, pivot.OptionsPrint.PrintVertLines);
+    }
+
+    [Fact]
     public void GridExcelImportReadsThePivotsExportedWorkbook()
     {
         MyPivotGridControl pivot = new MyPivotGridControl();
