@@ -834,13 +834,19 @@ namespace Zendevia.UtilityLibrary
             openFileDialog1.Filter = "Excel文件(*.xls)|*.xls";
             openFileDialog1.DefaultExt = "xls";
             openFileDialog1.Multiselect = false;
-            // The chosen file name is not passed on. ExcelImportForm is created empty and owned by
-            // OwnerForm.
+            // ExcelImportForm opens the chosen file, owned by OwnerForm; the sheet it hands back
+            // (转换为系统数据) comes to the handlers.
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                ExcelImportForm frm = new ExcelImportForm();
+                ExcelImportForm frm = new ExcelImportForm(openFileDialog1.FileName);
                 frm.Owner = OwnerForm;
-                frm.Show();
+                if (frm.ShowDialog() == DialogResult.OK && null != ImportExcelEvent)
+                {
+                    ImportEventArgs args = new ImportEventArgs(openFileDialog1.FileName);
+                    args.Type = ImportType.Excel;
+                    args.data = frm.CurSheetTable.DataSet;
+                    ImportExcelEvent(this, args);
+                }
             }
         }
 
