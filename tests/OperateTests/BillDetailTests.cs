@@ -54,6 +54,26 @@ namespace OperateTests
         }
 
         [Fact]
+        public void PictureColumnPaintsARowWithoutItsFileBlank()
+        {
+            DataTable t = new DataTable();
+            t.Columns.Add("Pic");
+            t.Rows.Add("");
+            t.Rows.Add("/no/such/picture.jpg");
+            System.Windows.Forms.CurrencyManager cm = (System.Windows.Forms.CurrencyManager)new System.Windows.Forms.BindingContext()[t];
+            GarvaLix.WinControls.DataGridPictureBoxColumn col = new GarvaLix.WinControls.DataGridPictureBoxColumn();
+            col.PropertyDescriptor = cm.GetItemProperties()["Pic"];
+            System.Reflection.MethodInfo paint = col.GetType().GetMethod("Paint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                new[] { typeof(System.Drawing.Graphics), typeof(System.Drawing.Rectangle), typeof(System.Windows.Forms.CurrencyManager), typeof(int) }, null);
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(100, 100))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp))
+            {
+                paint.Invoke(col, new object[] { g, new System.Drawing.Rectangle(0, 0, 100, 100), cm, 0 });
+                paint.Invoke(col, new object[] { g, new System.Drawing.Rectangle(0, 0, 100, 100), cm, 1 });
+            }
+        }
+
+        [Fact]
         public void ChargeTakesBillQuantityThenAcceptTakesShipped()
         {
             DataTable dt = SaleDt(new[] { 3, 0, 0 }, new[] { 2, 0, 0 });

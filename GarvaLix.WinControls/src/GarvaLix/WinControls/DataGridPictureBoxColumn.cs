@@ -109,12 +109,14 @@ namespace GarvaLix.WinControls
 		protected override void Paint(Graphics graph, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight)
 
 		{
-			// The image file is loaded again on every paint. A missing file makes the Bitmap
-			// constructor throw.
+			// The image file is loaded again on every paint. An empty path or a missing file gives
+			// no image, and the cell is painted blank.
 			Bitmap photo = (Bitmap)GetColumnValueAtRow(source, rowNum);
 
 			Rectangle paintBounds = bounds;
 			graph.FillRectangle(backBrush, paintBounds);
+			if(photo == null)
+				return;
 			graph.DrawImageUnscaled(photo, paintBounds.X, paintBounds.Y, paintBounds.Width, paintBounds.Height);
 			photo.Dispose();
 		}
@@ -129,7 +131,8 @@ namespace GarvaLix.WinControls
 		protected override object GetColumnValueAtRow(CurrencyManager source, int rowNum)
 		{
 			string fieldName =  base.GetColumnValueAtRow(source , rowNum).ToString() ; 
-
+			if(!System.IO.File.Exists(fieldName))
+				return null;
 			return new Bitmap (fieldName ,false);
 		}
 
