@@ -54,10 +54,11 @@ namespace pos.ClientDataAccess
             string size = row["size"].ToString();
             string sizename = row["sizename"].ToString();
             string sizegid = row["sizegid"].ToString();
-            string matrixcol = row["matrixcol"].ToString();
+            object matrixcol = row["matrixcol"];
 
-            string cmdText = "insert into tdefsize([size], sizename, sizegid, matrixcol ) values('" + Quote(size) + "','" + Quote(sizename) + "','" + Quote(sizegid) + "'," + matrixcol + " )";
-            int i = OleDbHelp.ExecuteNonQuery(CommandType.Text, cmdText);
+            string cmdText = "insert into tdefsize([size], sizename, sizegid, matrixcol ) values(?,?,?,? )";
+            int i = ExecuteNonQuery(cmdText, new OdbcParameter("@size", size), new OdbcParameter("@sizename", sizename),
+                new OdbcParameter("@sizegid", sizegid), new OdbcParameter("@matrixcol", matrixcol));
             return (i >= 0);
         }
         #region 使用DataSet批次更新本地服務器的數據

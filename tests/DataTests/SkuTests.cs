@@ -68,5 +68,14 @@ namespace DataTests
             Assert.Equal(88m, left[0]["fprice"]);
             Assert.Equal((short)1, left[0]["convip"]);
         }
+
+        [Fact]
+        public void SizeWithoutMatrixColumn_IsInserted()
+        {
+            using (TDefSizeDA da = new TDefSizeDA(false))
+                Assert.True(da.InsertRow(Row(new TDefSizeData(), "TDefSize", "size", "XL", "sizename", "加大码", "sizegid", "G2")));
+            using (TDefSizeDA da = new TDefSizeDA())
+                Assert.Single(da.GetDataByClr("XL").Tables["TDefSize"].Rows);
+        }
     }
 }
