@@ -173,10 +173,10 @@ namespace pos.ClientDataAccess
             this.PrepareDelete();
 
             myDbDataAdapter.DeleteCommand.CommandType = CommandType.Text;
-            // Rows are deleted by style only, so every store's price for that style is removed,
-            // not just one store's.
-            myDbDataAdapter.DeleteCommand.CommandText = "delete from tc_styleprice where style=?";
-            // Index 1 is @style. Reordering GetParms would bind a different column here.
+            // A price row is keyed by the store and style pair, so only that store's price is removed.
+            myDbDataAdapter.DeleteCommand.CommandText = "delete from tc_styleprice where store=? and style=?";
+            // Index 0 is @store and index 1 is @style. Reordering GetParms would bind different columns here.
+            myDbDataAdapter.DeleteCommand.Parameters.Add( _parms[ 0 ] );
             myDbDataAdapter.DeleteCommand.Parameters.Add( _parms[ 1 ] );
 
             try
@@ -197,8 +197,8 @@ namespace pos.ClientDataAccess
         /// <returns></returns>
         protected override OdbcParameter[] GetParms()
         {
-            // This order is the positional binding order for InsertDataByDataSet, and index 1 must
-            // stay @style for DelelteDataByDataSet.
+            // This order is the positional binding order for InsertDataByDataSet, and indexes 0 and 1
+            // must stay @store and @style for DelelteDataByDataSet.
             OdbcParameter[] myParam = new OdbcParameter[ ] 
             { 
                 new OdbcParameter("@store",OdbcType.VarChar,20,"store"),                                

@@ -77,5 +77,23 @@ namespace DataTests
             using (TDefSizeDA da = new TDefSizeDA())
                 Assert.Single(da.GetDataByClr("XL").Tables["TDefSize"].Rows);
         }
+
+        [Fact]
+        public void PriceDataSet_DeletesOnlyTheDeletedStoresPrice()
+        {
+            tc_stylepriceData data = new tc_stylepriceData();
+            Row(data, "tc_styleprice", "store", "S021", "style", "E500", "fprice", 99m, "convip", (short)0, "pot", 0m, "fob", 40m, "abolished", 0);
+            Row(data, "tc_styleprice", "store", "S022", "style", "E500", "fprice", 109m, "convip", (short)0, "pot", 0m, "fob", 40m, "abolished", 0);
+            using (tc_stylepriceDA da = new tc_stylepriceDA())
+                Assert.True(da.InsertDataByDataSet(data));
+
+            data.AcceptChanges();
+            data.Tables["tc_styleprice"].Rows[0].Delete();
+            using (tc_stylepriceDA da = new tc_stylepriceDA())
+                Assert.True(da.DelelteDataByDataSet(data));
+
+            using (tc_stylepriceDA da = new tc_stylepriceDA())
+                Assert.Equal(109m, Assert.Single(da.GetDataAll().Tables["tc_styleprice"].Select("style='E500'"))["fprice"]);
+        }
     }
 }
