@@ -189,7 +189,7 @@ namespace pos.ClientDataAccess
             myDbDataAdapter.InsertCommand.CommandType=CommandType.Text;
             // The parameter placeholders are bound by position, so their order must match the
             // order of _parms, not their names.
-            myDbDataAdapter.InsertCommand.CommandText="insert into tc_posdiscount(abolished,id,ConditionDes,Creater,Createtime,Datebegin,Dateend,Describe,Execontent,Exestyle,Message,name,Novipdiscount,Skucondition,Store,Type,Vipcondition) "+
+            myDbDataAdapter.InsertCommand.CommandText="insert into tc_posdiscount(id,name,Describe,Type,Vipcondition,Skucondition,Exestyle,Execontent,Message,Datebegin,Dateend,Store,Novipdiscount,Creater,Createtime,ConditionDes,abolished) "+
                 " values(?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?) ";
           
             for(int jj=0;jj<_parms.Length;jj++)
