@@ -95,5 +95,17 @@ namespace DataTests
             using (tc_stylepriceDA da = new tc_stylepriceDA())
                 Assert.Equal(109m, Assert.Single(da.GetDataAll().Tables["tc_styleprice"].Select("style='E500'"))["fprice"]);
         }
+
+        [Fact]
+        public void DiscountDataSet_IsInsertedWithItsName()
+        {
+            tc_posdiscountData data = new tc_posdiscountData();
+            Row(data, "tc_posdiscount", "id", 71, "name", "满百减十", "Store", "S001", "abolished", 0);
+            using (tc_posdiscountDA da = new tc_posdiscountDA())
+                Assert.True(da.InsertDataByDataSet(data));
+
+            using (tc_posdiscountDA da = new tc_posdiscountDA())
+                Assert.Equal("满百减十", Assert.Single(da.GetDataAll().Tables["tc_posdiscount"].Select("id=71"))["name"]);
+        }
     }
 }
