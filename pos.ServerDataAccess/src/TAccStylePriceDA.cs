@@ -67,6 +67,7 @@ namespace pos.ServerDataAccess
                 TSysTransData.m_MinRow+")"+
                 "  and b."+TSysTransData.m_Store+"=c."+TDefStoreData._Store+
                 " and a."+TAccStylePriceData._BuyerId+"=c."+TDefStoreData.m_BuyerId+
+                " and a."+TAccStylePriceData._Style+"=d."+TDefSkuData.m_Style+
                 " and c."+TDefStoreData._Store+"=@"+TDefStoreData._Store;
 
         #endregion
