@@ -1379,13 +1379,16 @@ namespace pos.Win32UIOnOperate
         	// deletions.
         	foreach (DataRow dr in _boxDtData.Tables["TBusBoxDt"].Rows)
 			{
-				// SetAdded is only legal on Unchanged rows; a Modified row would throw, so an
-				// edited row loaded from the server can make the save fail here.
+				// SetAdded is only legal on Unchanged rows, so an edited row loaded from the server
+				// has its changes accepted first.
 				if (dr.RowState == DataRowState.Added || dr.RowState == DataRowState.Deleted)
 				{
 				}
 				else
+				{
+					dr.AcceptChanges();
 					dr.SetAdded();
+				}
 			}
             if (!_curinvalid)
             {

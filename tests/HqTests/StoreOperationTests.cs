@@ -156,6 +156,23 @@ namespace HqTests
         }
 
         [Fact]
+        public void PickFormSavesABoxLineChangedAfterLoading()
+        {
+            const string id = "S001B00000009";
+            ProxyTBusBox box = new ProxyTBusBox();
+            DataSet[] b = Boxes(box, id, new object[] { 1, "ST100101S", 3 });
+            Assert.True(box.SaveData(b[0], b[1]));
+            GlobalVars.BuyerId = "B001";
+            using (BusTranPickForm form = new BusTranPickForm(id, false))
+            {
+                typeof(BusTranPickForm).GetMethod("InitData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                ((DataSet)HqFixture.Field(form, "_boxDtData")).Tables["TBusBoxDt"].Rows[0]["Qty"] = 5;
+                Assert.True(form.SaveBoxData());
+            }
+            Assert.Equal(5, Convert.ToInt32(box.GetDataByMasterIdPrice(id, "B001").Tables["TBusBoxDt"].Rows.Cast<DataRow>().Single()["Qty"]));
+        }
+
+        [Fact]
         public void PartialStockTakeComparesOnlyTheCountedSkus()
         {
             // the analysis form (NewTBusPandLocalNewAnalyseForm) uploads the boxes, sets type 4, then analyses
