@@ -891,11 +891,10 @@ namespace pos.Win32UIOnOperate
 			if (_boxDtData == null || _boxDtData.Tables["TBusBoxDt"] == null) 
 			{
 				MessageBox.Show("查询数据失败！");
-				result =  false;
+				_boxDtData = new ServerDataModel.TBusBoxData();
+				return false;
 			}
             
-            // Reached even when the check above found a null table, so that case throws instead of
-            // returning false.
             if (_boxDtData.Tables["TBusBoxDt"].Rows.Count == 0)
             {
                 result = false;
@@ -1000,8 +999,7 @@ namespace pos.Win32UIOnOperate
             lblStoreName.Text = InternalConfig.GetGlobalStoreName(IsZengpin);
             InitBox();
             Init();
-            // If loading fails or returns no rows, the form continues with what _boxDtData holds;
-            // a null result makes the following steps throw.
+            // If loading fails or returns no rows, the form continues with an empty box list.
             InitData();
             BindBoxDt();
             InitListBox();
