@@ -235,6 +235,7 @@ namespace pos.Win32UIOnOperate
 			if(mainData == null || mainData.Tables["TBusSale"] == null )
 			{
 				MessageBox.Show("获取数据失败.");
+				return;
 			}
 	
 			BindMainGrid();

@@ -197,6 +197,7 @@ where ";
             if (mainData == null || mainData.Tables["TBusSale"] == null)
             {
                  MessageBox.Show("获取数据失败.");
+                 return;
             }
             BindMainGrid();
 		}
