@@ -266,7 +266,7 @@ namespace pos.WinCommonContrls
             styledataLeft.AcceptChanges();
             styledataRight.AcceptChanges();
             // Only rows visible in the grid are copied, so only rows passing the current filter.
-            // The whole left dataset is then cleared, including rows the filter hid.
+            // Those rows are then removed from the left; rows the filter hid stay there.
             foreach (DataGridViewRow gridrow in this.myGridLeft.Rows)
             {
                 DataRow row = (gridrow.DataBoundItem as DataRowView).Row;
@@ -284,7 +284,8 @@ namespace pos.WinCommonContrls
                     this.styledataRight.Tables[0].ImportRow(row);
                 }
             }
-            this.styledataLeft.Clear();
+            foreach (DataRowView view in this.myGridLeft.MyDataSource.List.Cast<DataRowView>().ToArray())
+                view.Row.Delete();
             styledataLeft.AcceptChanges();
             styledataRight.AcceptChanges();
         }

@@ -88,5 +88,28 @@ namespace UtilityTests
             Assert.Equal(1, query.styledataLeft.tc_style.Rows.Count);
             Assert.Equal("C03", query.styledataLeft.tc_style.Rows[0]["style"]);
         }
+
+        [Fact]
+        public void MoveAllRightKeepsTheStylesTheFilterHides()
+        {
+            StyleQueryControl query = new StyleQueryControl();
+            query.BindingContext = new BindingContext();
+            foreach (string style in new[] { "A01", "B02", "C13" })
+            {
+                System.Data.DataRow row = query.styledataLeft.tc_style.NewRow();
+                row["style"] = style;
+                query.styledataLeft.tc_style.Rows.Add(row);
+            }
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(StyleQueryControl).GetMethod("InitGridViews", own).Invoke(query, null);
+            // a typed style: Enter in the style box filters the left grid on "0"
+            ((MyDataGridView)typeof(StyleQueryControl).GetField("myGridLeft", own).GetValue(query)).MyDataSource.Filter = " (1=1)  and ( style like '%0%' ) ";
+
+            typeof(StyleQueryControl).GetMethod("button2RightAll_Click", own).Invoke(query, new object[] { query, System.EventArgs.Empty });
+
+            Assert.Equal(2, query.ReturnedData.tc_style.Rows.Count);
+            Assert.Equal(1, query.styledataLeft.tc_style.Rows.Count);
+            Assert.Equal("C13", query.styledataLeft.tc_style.Rows[0]["style"]);
+        }
     }
 }
