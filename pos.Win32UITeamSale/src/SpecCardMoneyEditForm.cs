@@ -178,7 +178,8 @@ namespace pos.Win32UITeamSale
                 dr[this.cardData.TSpecCard.DiscountColumn.ColumnName] = this.numDiscount.Value;
             ProxyTSpecCustDeliver dataproxy = new ProxyTSpecCustDeliver();
             // The card row is saved before the procedure runs. If saving fails, the procedure is
-            // never called and the dialog stays open.
+            // never called and the dialog stays open; if the procedure refuses, the restored row is
+            // saved back.
             if (!dataproxy.SaveData_Card(cardData))//保存BD
             {
                 RestoreRow(dr, oldValues);
@@ -207,6 +208,7 @@ namespace pos.Win32UITeamSale
                 else
                 {
                     RestoreRow(dr, oldValues);
+                    dataproxy.SaveData_Card(cardData);
                 }
             }
             else
