@@ -1390,8 +1390,8 @@ namespace pos.Win32UIOnOperate
 			}
             if (!_curinvalid)
             {
-                // A new header row is added on every call; after a failed save the next call adds
-                // another one beside it in _maindata.
+                // A new header row is added on every call and taken out again when the save fails,
+                // so a retry sends one header.
                 DataRow maindr = _maindata.Tables["TBusBox"].NewRow();
                 maindr["MasterId"] = CurBillId;
                 maindr["BoxId"] = CurBillId;
@@ -1417,6 +1417,8 @@ namespace pos.Win32UIOnOperate
                     _maindata.AcceptChanges();
                     _boxDtData.AcceptChanges();
                 }
+                else
+                    _maindata.Tables["TBusBox"].Rows.Remove(maindr);
             }
             else
             {

@@ -173,6 +173,27 @@ namespace HqTests
         }
 
         [Fact]
+        public void PickFormSavesAgainAfterAFailedSave()
+        {
+            const string id = "S001B00000010";
+            using (BusTranPickForm form = new BusTranPickForm(id, false))
+            {
+                DataTable t = ((DataSet)HqFixture.Field(form, "_boxDtData")).Tables["TBusBoxDt"];
+                DataRow d = t.NewRow();
+                d["MasterId"] = id; d["BoxNo"] = 1; d["Sku"] = "ST100101S"; d["Qty"] = 3;
+                t.Rows.Add(d);
+                // the head office cannot be reached on the first try, as 上传货架数据时失败，请重试. says
+                object ws = typeof(ProxyTBusBox).GetField("obj", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(HqFixture.Field(form, "mybox"));
+                PropertyInfo url = ws.GetType().GetProperty("Url");
+                object good = url.GetValue(ws);
+                url.SetValue(ws, "http://127.0.0.1:1/");
+                Assert.False(form.SaveBoxData());
+                url.SetValue(ws, good);
+                Assert.True(form.SaveBoxData());
+            }
+        }
+
+        [Fact]
         public void PartialStockTakeComparesOnlyTheCountedSkus()
         {
             // the analysis form (NewTBusPandLocalNewAnalyseForm) uploads the boxes, sets type 4, then analyses
