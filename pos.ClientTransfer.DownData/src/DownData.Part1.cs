@@ -60,10 +60,8 @@ namespace pos.ClientTransfer.DownData
                 return false;
             }
             DataSet cliData = CopyStyleData2(serdata);
-            // The insert result is not checked, so true means the fetch and the delete both
-            // succeeded.
-            _cliStyle.InsertDataByDataSet(cliData);
-            return true;
+            // True only when the fetch, the delete and the insert all succeeded.
+            return _cliStyle.InsertDataByDataSet(cliData);
         }
 
         /// <summary>
@@ -109,8 +107,7 @@ namespace pos.ClientTransfer.DownData
             _cliStyle.DeleteDataByDataSet(delData);
             
             DataSet cliData = CopyStyleData2(serdata);
-            _cliStyle.InsertDataByDataSet(cliData);
-            return true;
+            return _cliStyle.InsertDataByDataSet(cliData);
         }
 
         /// <summary>

@@ -39,8 +39,7 @@ namespace pos.ClientTransfer.DownData
             {
                 return false;
             }
-            _cliStore.InsertDataByDataSet(CopyStoreData(serdata));
-            return true;
+            return _cliStore.InsertDataByDataSet(CopyStoreData(serdata));
         }
 
         public bool GetTDefStoreIncre()
@@ -68,8 +67,7 @@ namespace pos.ClientTransfer.DownData
                 if (row.RowState != DataRowState.Deleted) row.Delete();
             }
             _cliStore.DeleteDataByDataSet(delData);
-            _cliStore.InsertDataByDataSet(CopyStoreData(serdata));
-            return true;
+            return _cliStore.InsertDataByDataSet(CopyStoreData(serdata));
         }
 
         private bool IsRowInData(DataRow row, DataSet data)
@@ -144,8 +142,7 @@ namespace pos.ClientTransfer.DownData
             {
                 return false;
             }
-            _cliStuff.InsertDataByDataSet(CopyEmpData(serdata));
-            return true;
+            return _cliStuff.InsertDataByDataSet(CopyEmpData(serdata));
         }
 
         public bool GetTDefEmpIncre()
@@ -173,8 +170,7 @@ namespace pos.ClientTransfer.DownData
                 if (row.RowState != DataRowState.Deleted) row.Delete();
             }
             _cliStuff.DeleteDataByDataSet(delData);
-            _cliStuff.InsertDataByDataSet(CopyEmpData(serdata));
-            return true;
+            return _cliStuff.InsertDataByDataSet(CopyEmpData(serdata));
         }
 
         private bool IsRowInData(DataRow row, DataSet data)
@@ -248,8 +244,7 @@ namespace pos.ClientTransfer.DownData
             {
                 return false;
             }
-            _cliUser.InsertDataByDataSet(CopyUserData(serdata));
-            return true;
+            return _cliUser.InsertDataByDataSet(CopyUserData(serdata));
         }
 
         public bool GetTSysUserIncre()
@@ -277,8 +272,7 @@ namespace pos.ClientTransfer.DownData
                 if (row.RowState != DataRowState.Deleted) row.Delete();
             }
             _cliUser.DeleteDataByDataSet(delData);
-            _cliUser.InsertDataByDataSet(CopyUserData(serdata));
-            return true;
+            return _cliUser.InsertDataByDataSet(CopyUserData(serdata));
         }
 
         private bool IsRowInData(DataRow row, DataSet data)
@@ -512,8 +506,7 @@ namespace pos.ClientTransfer.DownData
             {
                 return false;
             }
-            _cliPrice.InsertDataByDataSet(CopyPriceData(serdata));
-            return true;
+            return _cliPrice.InsertDataByDataSet(CopyPriceData(serdata));
         }
 
         public bool GetTAccStylePriceIncre()
@@ -541,8 +534,7 @@ namespace pos.ClientTransfer.DownData
                 if (row.RowState != DataRowState.Deleted) row.Delete();
             }
             _cliPrice.DelelteDataByDataSet(delData);
-            _cliPrice.InsertDataByDataSet(CopyPriceData(serdata));
-            return true;
+            return _cliPrice.InsertDataByDataSet(CopyPriceData(serdata));
         }
 
         /// <summary>
@@ -762,8 +754,7 @@ namespace pos.ClientTransfer.DownData
                     myTable.Rows.Add(cliRow);
                 }
             }
-            _cliClr.InsertDataByDataSet(cliData);
-            return true;
+            return _cliClr.InsertDataByDataSet(cliData);
         }
     }
 }

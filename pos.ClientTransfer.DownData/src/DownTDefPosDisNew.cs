@@ -48,15 +48,16 @@ namespace pos.ClientTransfer.DownData
             if (!_cliPosDis.DeleteAll()) return false;
 
             System.Data.DataTable clidt = CopyPosDisData(serdata);            
+            bool result = true;
             foreach (System.Data.DataRow r in clidt.Rows)
             {
                 if (r.RowState != System.Data.DataRowState.Deleted)
                 {
-                    _cliPosDis.InsertRow(r);
+                    result = _cliPosDis.InsertRow(r) && result;
                 }
             }
 
-            return true;
+            return result;
             
         }
 
@@ -126,14 +127,15 @@ namespace pos.ClientTransfer.DownData
                 }
             }
 
+            bool result = true;
             foreach (System.Data.DataRow r in clidt.Rows)
             {
                 if (r.RowState != System.Data.DataRowState.Deleted)
                 {
-                    _cliPosDis.InsertRow(r);
+                    result = _cliPosDis.InsertRow(r) && result;
                 }
             }
-            return true;
+            return result;
         }
 
         private bool IsRowInData(System.Data.DataRow row, System.Data.DataSet data)

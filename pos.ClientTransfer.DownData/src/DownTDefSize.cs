@@ -49,8 +49,7 @@ namespace pos.ClientTransfer.DownData
                 return false;
             }
             DataSet cliData = CopySizeData(serdata);
-            _cliTDefSize.InsertDataByDataSet(cliData);
-            return true;
+            return _cliTDefSize.InsertDataByDataSet(cliData);
         }
 
         /// <summary>

@@ -65,8 +65,7 @@ namespace pos.ClientTransfer.DownData
 			// DeleteAll has already succeeded here; if this insert does not complete the local SKU
 			// table stays empty.
 			DataSet dt = CopySkuData2(_dtSerData);
-			_cliSku.InsertDataByDataSet(dt);
-			return true;
+			return _cliSku.InsertDataByDataSet(dt);
 		}
 
 		/// <summary>
@@ -115,9 +114,7 @@ namespace pos.ClientTransfer.DownData
 
 			//insert new skus
 			DataSet dt = CopySkuData2(_dtSerData);
-			_cliSku.InsertDataByDataSet(dt);
-
-			return true;
+			return _cliSku.InsertDataByDataSet(dt);
 		}
 
 		/// <summary>

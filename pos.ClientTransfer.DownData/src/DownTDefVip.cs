@@ -59,8 +59,7 @@ namespace pos.ClientTransfer.DownData
 			// Local members were already deleted, so if this insert does not complete the table is
 			// left without its previous data.
 			DataSet dt = CopyVipData2(_dtSerData);
-			_cliCustomer.InsertDataByDataSet(dt);
-			return true;
+			return _cliCustomer.InsertDataByDataSet(dt);
 		}
 
 		/// <summary>
@@ -112,9 +111,7 @@ namespace pos.ClientTransfer.DownData
 
 			//insert new vips
 			DataSet dt = CopyVipData2(_dtSerData);
-			_cliCustomer.InsertDataByDataSet(dt);
-
-			return true;
+			return _cliCustomer.InsertDataByDataSet(dt);
 		}
 
 

@@ -55,12 +55,13 @@ namespace pos.ClientTransfer.DownData
 			// Local rows are already cleared here, so a failure from this point leaves the table
 			// without its previous contents.
 			DataTable dt = CopyVipData(_dtSerData);
+			bool result = true;
 			foreach(DataRow row in dt.Rows)
 			{
 				if(row.RowState!=DataRowState.Deleted)
-					_cliCustlb.InsertRow(row);
+					result = _cliCustlb.InsertRow(row) && result;
 			}
-			return true;
+			return result;
 		}
 
 		/// <summary>
@@ -107,13 +108,14 @@ namespace pos.ClientTransfer.DownData
 			
 			//insert new vip discounts
 			DataTable dt = CopyVipData(_dtSerData);
+			bool result = true;
 			foreach(DataRow row in dt.Rows)
 			{
 				if(row.RowState!=DataRowState.Deleted)
-					_cliCustlb.InsertRow(row);
+					result = _cliCustlb.InsertRow(row) && result;
 			}
 
-			return true;
+			return result;
 		}
 
 		/// <summary>

@@ -158,6 +158,15 @@ namespace HqTests
         }
 
         [Fact]
+        public void StyleDownloadThatCannotInsertReportsFailure()
+        {
+            // a local database from before the Attrib0 column
+            Assert.True(FreshDownAll().GetTDefStyle());
+            Local("alter table tc_style drop column Attrib0");
+            Assert.False(new DownAll("S001").GetTDefStyle());
+        }
+
+        [Fact]
         public void StoreSerialNeverMatchesWhateverThePassThroughWrites()
         {
             // StoreSerialForm reads the store (pos.WinWSProxy ProxyTDefStore) and compares POSSerialNo with the trimmed
