@@ -65,14 +65,10 @@ namespace pos.ClientTransfer.DownData
                 return false;            
             //先删除原来的
             strSql = "delete from TDefVouchers";
-            // Deleting from an empty table returns 0, which counts as success. Only a negative
-            // result stops the reload.
-            int count = pos.ClientConfig.OleDbHelp.ExecuteNonQuery(CommandType.Text, strSql);
-            if (count < 0)
-            {
-                return false;
-
-            }
+            // The delete and the inserts run as one batch, so a failed insert or conversion
+            // leaves the local vouchers as they were.
+            List<string> sqlList = new List<string>();
+            sqlList.Add(strSql);
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 foreach (DataColumn dc in row.Table.Columns)
@@ -132,10 +128,10 @@ namespace pos.ClientTransfer.DownData
                     SqlEscape(row["LimitType"]), SqlEscape(row["AmtLimit"]), SqlEscape(row["Discount"]),
                     SqlEscape(row["Ext1"]), SqlEscape(row["Ext2"]), SqlEscape(row["Ext3"])
                     );
-                int result = pos.ClientConfig.OleDbHelp.ExecuteNonQuery(CommandType.Text, strSql);
-                if (result < 0)
-                    return false;
+                sqlList.Add(strSql);
             }
+            if (!pos.ClientConfig.OleDbHelp.ExecuteBatchNonQuery(sqlList.ToArray()))
+                return false;
             // Shifts are loaded after the vouchers, so a false result here can come after the
             // voucher table has already been replaced.
             return GetWorkClass();//班次数据
@@ -161,12 +157,9 @@ namespace pos.ClientTransfer.DownData
             //先删除原来的
             strSql = "delete from TPersnWorkClass";
             // The local shift table is cleared without a store filter, so it ends up holding only
-            // this store's shifts.
-            int count = pos.ClientConfig.OleDbHelp.ExecuteNonQuery(CommandType.Text, strSql);
-            if (count < 0)
-            {
-                return false;
-            }
+            // this store's shifts; the delete and the inserts run as one batch.
+            List<string> sqlList = new List<string>();
+            sqlList.Add(strSql);
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 // ClassID is written without quotes, so it is inserted as a numeric literal.
@@ -177,11 +170,9 @@ namespace pos.ClientTransfer.DownData
                             '{3}',
                             '{4}' )", row["ClassID"], SqlEscape(row["ClassName"]), SqlEscape(row["StoreID"]),
                             SqlEscape(row["BeginTime"]), SqlEscape(row["EndTime"]));
-                int result = pos.ClientConfig.OleDbHelp.ExecuteNonQuery(CommandType.Text, strSql);
-                if (result < 0)
-                    return false;
+                sqlList.Add(strSql);
             }
-            return true;
+            return pos.ClientConfig.OleDbHelp.ExecuteBatchNonQuery(sqlList.ToArray());
         }
         /// <summary>
         /// 下载打折券---按照时间戳最小值下载,减少数据量

@@ -167,6 +167,16 @@ namespace HqTests
         }
 
         [Fact]
+        public void VoucherDownloadThatCannotInsertKeepsTheLocalVouchers()
+        {
+            // a local database from before the Ext3 column
+            Assert.True(FreshDownAll().GetTDefVouchers());
+            Local("alter table TDefVouchers drop column Ext3");
+            Assert.False(new DownAll("S001").GetTDefVouchers());
+            Assert.Equal("VB2026001", Local("select BatchID from TDefVouchers"));
+        }
+
+        [Fact]
         public void StoreSerialNeverMatchesWhateverThePassThroughWrites()
         {
             // StoreSerialForm reads the store (pos.WinWSProxy ProxyTDefStore) and compares POSSerialNo with the trimmed
