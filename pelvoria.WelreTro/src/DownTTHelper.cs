@@ -134,13 +134,10 @@ namespace pelvoria.WelreTro
             // The local table is emptied only after the server reply has arrived, so a failed
             // fetch never wipes existing vouchers.
             string delSql = "delete from TDefVouchers";
-            int iRow = bll.ExecuteNonQuery(CommandType.Text, delSql);
-            // A negative count is taken as a failure; rows already deleted are not restored, so a
-            // partial failure leaves the table empty or half filled.
-            if (iRow < 0)
-            {
-                return false;
-            }
+            // The delete and the inserts run as one batch, so a failed insert or conversion leaves
+            // the local vouchers as they were.
+            List<string> sqlList = new List<string>();
+            sqlList.Add(delSql);
 
             foreach (DataRow dt in dsDataSet.Tables[0].Rows)
             {
@@ -207,11 +204,10 @@ namespace pelvoria.WelreTro
                                                     , EscapeSql(dt["Ext1"])
                                                     , EscapeSql(dt["Ext2"])
                                                     , EscapeSql(dt["Ext3"]));
-                iRow = bll.ExecuteNonQuery(CommandType.Text, insertSql);
-
-                if (iRow < 0)
-                    return false;
+                sqlList.Add(insertSql);
             }
+            if (!pelvoria.SynoVan.OleDbHelp.ExecuteBatchNonQuery(sqlList.ToArray()))
+                return false;
 
             // Shift schedules are reloaded only after every voucher row has been inserted; any
             // voucher failure skips them.
@@ -242,11 +238,9 @@ namespace pelvoria.WelreTro
                 return false;
 
             string delSql = "delete from TPersnWorkClass";
-            int iRow = bll.ExecuteNonQuery(CommandType.Text, delSql);
-            if (iRow < 0)
-            {
-                return false;
-            }
+            // The delete and the inserts run as one batch.
+            List<string> sqlList = new List<string>();
+            sqlList.Add(delSql);
 
             foreach (DataRow dt in dsDataSet.Tables[0].Rows)
             {
@@ -262,12 +256,9 @@ namespace pelvoria.WelreTro
                                                 EscapeSql(dt["StoreID"]),
                                                 EscapeSql(dt["BeginTime"]),
                                                 EscapeSql(dt["EndTime"]));
-                iRow = bll.ExecuteNonQuery(CommandType.Text, insertSql);
-
-                if (iRow < 0)
-                    return false;
+                sqlList.Add(insertSql);
             }
-            return true;
+            return pelvoria.SynoVan.OleDbHelp.ExecuteBatchNonQuery(sqlList.ToArray());
         }
         /// <summary>
         /// 券类型信息增量下载
