@@ -55,15 +55,16 @@
             if (!_cliPosDis.DeleteAll()) return false;
 
             System.Data.DataTable clidt = CopyPosDisData(serdata);            
+            bool result = true;
             foreach (System.Data.DataRow r in clidt.Rows)
             {
                 if (r.RowState != System.Data.DataRowState.Deleted)
                 {
-                    _cliPosDis.InsertRow(r);
+                    result = _cliPosDis.InsertRow(r) && result;
                 }
             }
 
-            return true;
+            return result;
         }
 
 
@@ -110,14 +111,15 @@
 
             // Voided promotions are not filtered here; every downloaded row is written.
             System.Data.DataTable clidt = CopyPosDisData(serdata);            
+            bool result = true;
             foreach (System.Data.DataRow r in clidt.Rows)
             {
                 if (r.RowState != System.Data.DataRowState.Deleted)
                 {
-                    _cliPosDis.InsertRow(r);
+                    result = _cliPosDis.InsertRow(r) && result;
                 }
             }
-            return true;
+            return result;
         }
 
         private bool IsRowInData(System.Data.DataRow row, System.Data.DataSet data)
