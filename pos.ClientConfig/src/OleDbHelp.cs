@@ -200,6 +200,7 @@ namespace pos.ClientConfig
 				// All statements commit together; any exception before this rolls back every
 				// statement in the batch.
 				_transaction.Commit();
+				_transaction = null;
 				_connection.Close();
 				return true;
 			}
@@ -212,6 +213,7 @@ namespace pos.ClientConfig
 					//rollback the transaction
 					//
 					_transaction.Rollback();
+					_transaction = null;
 				}
 				_connection.Close();
 				ClientLogManager.WriteError(Ex);
@@ -622,6 +624,7 @@ namespace pos.ClientConfig
 			{
 				// Runs after the rollback too, so the connection is closed on every path.
 				_connection.Close();
+				_transaction = null;
 			}
 		}
 
@@ -643,6 +646,7 @@ namespace pos.ClientConfig
 			finally
 			{
 				_connection.Close();
+				_transaction = null;
 			}
 			// Always false, so CommitTransaction's failure path reports failure whether or not the
 			// rollback succeeded.
