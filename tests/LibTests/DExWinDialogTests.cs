@@ -102,33 +102,21 @@ public class DExWinDialogTests
     }
 
     [Fact]
-    public void ExportDialogReadsATickedHeaderBoxAsShow()
+    public void ExportDialogReadsATickedBoxAsShow()
     {
         MyPivotGridControl pivot = new MyPivotGridControl();
         ExportForm form = new ExportForm();
         form.CurrentGrid = pivot;
         Run(form, "ExportForm_Load");
         Assert.True(Field<CheckBox>(form, "checkPrintColumnHeaders").Checked);
+        Assert.False(Field<CheckBox>(form, "checkPrintVertLines").Checked);
         Field<CheckBox>(form, "checkPrintRowHeaders").Checked = true;
+        Field<CheckBox>(form, "checkPrintHorzLines").Checked = true;
         Field<RadioButton>(form, "radioExcel").Checked = false;
         Run(form, "buttonOK_Click");
 
         Assert.Equal(DefaultBoolean.True, pivot.OptionsPrint.PrintRowHeaders);
         Assert.Equal(DefaultBoolean.True, pivot.OptionsPrint.PrintColumnHeaders);
-    }
-
-    [Fact]
-    public void ExportDialogPrintsTheLinesOfATickedLineBoxOnly()
-    {
-        MyPivotGridControl pivot = new MyPivotGridControl();
-        ExportForm form = new ExportForm();
-        form.CurrentGrid = pivot;
-        Run(form, "ExportForm_Load");
-        Assert.False(Field<CheckBox>(form, "checkPrintVertLines").Checked);
-        Field<CheckBox>(form, "checkPrintHorzLines").Checked = true;
-        Field<RadioButton>(form, "radioExcel").Checked = false;
-        Run(form, "buttonOK_Click");
-
         Assert.Equal(DefaultBoolean.True, pivot.OptionsPrint.PrintHorzLines);
         Assert.Equal(DefaultBoolean.False, pivot.OptionsPrint.PrintVertLines);
     }
