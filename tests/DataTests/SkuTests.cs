@@ -52,6 +52,7 @@ namespace DataTests
             tc_stylepriceData data = new tc_stylepriceData();
             Row(data, "tc_styleprice", "store", "S009", "style", "D400", "fprice", 123.5m, "convip", (short)0, "pot", 0.25m, "fob", 50m, "abolished", 0);
             Row(data, "tc_styleprice", "store", "S009", "style", "D401", "fprice", 88m, "convip", (short)1, "pot", 0m, "fob", 30m, "abolished", 0);
+            Row(data, "tc_styleprice", "store", "S010", "style", "D400", "fprice", 133.5m, "convip", (short)0, "pot", 0m, "fob", 50m, "abolished", 0);
             using (tc_stylepriceDA da = new tc_stylepriceDA())
                 Assert.True(da.InsertDataByDataSet(data));
 
@@ -67,6 +68,9 @@ namespace DataTests
             Assert.Equal("D401", left[0]["style"]);
             Assert.Equal(88m, left[0]["fprice"]);
             Assert.Equal((short)1, left[0]["convip"]);
+            // another store's price of the deleted style stays
+            using (tc_stylepriceDA da = new tc_stylepriceDA())
+                Assert.Equal(133.5m, Assert.Single(da.GetDataAll().Tables["tc_styleprice"].Select("store='S010'"))["fprice"]);
         }
 
         [Fact]
@@ -76,24 +80,6 @@ namespace DataTests
                 Assert.True(da.InsertRow(Row(new TDefSizeData(), "TDefSize", "size", "XL", "sizename", "加大码", "sizegid", "G2")));
             using (TDefSizeDA da = new TDefSizeDA())
                 Assert.Single(da.GetDataByClr("XL").Tables["TDefSize"].Rows);
-        }
-
-        [Fact]
-        public void PriceDataSet_DeletesOnlyTheDeletedStoresPrice()
-        {
-            tc_stylepriceData data = new tc_stylepriceData();
-            Row(data, "tc_styleprice", "store", "S021", "style", "E500", "fprice", 99m, "convip", (short)0, "pot", 0m, "fob", 40m, "abolished", 0);
-            Row(data, "tc_styleprice", "store", "S022", "style", "E500", "fprice", 109m, "convip", (short)0, "pot", 0m, "fob", 40m, "abolished", 0);
-            using (tc_stylepriceDA da = new tc_stylepriceDA())
-                Assert.True(da.InsertDataByDataSet(data));
-
-            data.AcceptChanges();
-            data.Tables["tc_styleprice"].Rows[0].Delete();
-            using (tc_stylepriceDA da = new tc_stylepriceDA())
-                Assert.True(da.DelelteDataByDataSet(data));
-
-            using (tc_stylepriceDA da = new tc_stylepriceDA())
-                Assert.Equal(109m, Assert.Single(da.GetDataAll().Tables["tc_styleprice"].Select("style='E500'"))["fprice"]);
         }
 
         [Fact]
