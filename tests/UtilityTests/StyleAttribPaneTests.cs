@@ -31,6 +31,33 @@ namespace UtilityTests
             return (CheckedListBox)pane.TaskFrames[frame].Controls[0];
         }
 
+        private const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>The style query with the given styles in its left grid, its grids set up as the control does.</summary>
+        private static StyleQueryControl MakeQuery(params string[] styles)
+        {
+            StyleQueryControl query = new StyleQueryControl();
+            query.BindingContext = new BindingContext();
+            foreach (string style in styles)
+            {
+                System.Data.DataRow row = query.styledataLeft.tc_style.NewRow();
+                row["style"] = style;
+                query.styledataLeft.tc_style.Rows.Add(row);
+            }
+            typeof(StyleQueryControl).GetMethod("InitGridViews", Own).Invoke(query, null);
+            return query;
+        }
+
+        private static MyDataGridView LeftGrid(StyleQueryControl query)
+        {
+            return (MyDataGridView)typeof(StyleQueryControl).GetField("myGridLeft", Own).GetValue(query);
+        }
+
+        private static void Click(StyleQueryControl query, string handler)
+        {
+            typeof(StyleQueryControl).GetMethod(handler, Own).Invoke(query, new object[] { query, System.EventArgs.Empty });
+        }
+
         [Fact]
         public void TickedValuesOfEachAttributeMakeOneFilter()
         {
@@ -69,21 +96,12 @@ namespace UtilityTests
         [Fact]
         public void TwoSelectedStylesBothMoveRight()
         {
-            StyleQueryControl query = new StyleQueryControl();
-            query.BindingContext = new BindingContext();
-            foreach (string style in new[] { "A01", "B02", "C03" })
-            {
-                System.Data.DataRow row = query.styledataLeft.tc_style.NewRow();
-                row["style"] = style;
-                query.styledataLeft.tc_style.Rows.Add(row);
-            }
-            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
-            typeof(StyleQueryControl).GetMethod("InitGridViews", own).Invoke(query, null);
-            MyDataGridView left = (MyDataGridView)typeof(StyleQueryControl).GetField("myGridLeft", own).GetValue(query);
+            StyleQueryControl query = MakeQuery("A01", "B02", "C03");
+            MyDataGridView left = LeftGrid(query);
             left.Rows[0].Selected = true;
             left.Rows[1].Selected = true;
 
-            typeof(StyleQueryControl).GetMethod("button2Right_Click", own).Invoke(query, new object[] { query, System.EventArgs.Empty });
+            Click(query, "button2Right_Click");
 
             Assert.Equal(1, query.styledataLeft.tc_style.Rows.Count);
             Assert.Equal("C03", query.styledataLeft.tc_style.Rows[0]["style"]);
@@ -92,20 +110,11 @@ namespace UtilityTests
         [Fact]
         public void MoveAllRightKeepsTheStylesTheFilterHides()
         {
-            StyleQueryControl query = new StyleQueryControl();
-            query.BindingContext = new BindingContext();
-            foreach (string style in new[] { "A01", "B02", "C13" })
-            {
-                System.Data.DataRow row = query.styledataLeft.tc_style.NewRow();
-                row["style"] = style;
-                query.styledataLeft.tc_style.Rows.Add(row);
-            }
-            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
-            typeof(StyleQueryControl).GetMethod("InitGridViews", own).Invoke(query, null);
+            StyleQueryControl query = MakeQuery("A01", "B02", "C13");
             // a typed style: Enter in the style box filters the left grid on "0"
-            ((MyDataGridView)typeof(StyleQueryControl).GetField("myGridLeft", own).GetValue(query)).MyDataSource.Filter = " (1=1)  and ( style like '%0%' ) ";
+            LeftGrid(query).MyDataSource.Filter = " (1=1)  and ( style like '%0%' ) ";
 
-            typeof(StyleQueryControl).GetMethod("button2RightAll_Click", own).Invoke(query, new object[] { query, System.EventArgs.Empty });
+            Click(query, "button2RightAll_Click");
 
             Assert.Equal(2, query.ReturnedData.tc_style.Rows.Count);
             Assert.Equal(1, query.styledataLeft.tc_style.Rows.Count);
