@@ -134,7 +134,7 @@ namespace pos.ClientDataAccess
 			string id=row["id"].ToString();
 			
 			// id is spliced unquoted, so it must pass NumericLiteral; an empty id yields "where
-			// id=" and the command fails.
+			// id=NULL", which matches no row.
 			string sql="delete from tc_posdiscount where id="+NumericLiteral(id)+" ";
 			int iExec=OleDbHelp.ExecuteNonQuery(CommandType.Text,sql);
 			
@@ -162,9 +162,11 @@ namespace pos.ClientDataAccess
         {
             decimal number;
             bool flag;
-            // Empty text, a number in invariant format such as "12.5" or "1e3", or "true"/"false"
-            // is spliced in unquoted; anything else throws FormatException.
-            if (value.Length == 0 || decimal.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number) || bool.TryParse(value, out flag))
+            // Empty text (a null column) is written as NULL; a number in invariant format such as
+            // "12.5" or "1e3", or "true"/"false" is spliced in unquoted; anything else throws
+            // FormatException.
+            if (value.Length == 0) return "NULL";
+            if (decimal.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number) || bool.TryParse(value, out flag))
                 return value;
             throw new FormatException(value);
         }

@@ -93,5 +93,18 @@ namespace DataTests
             using (tc_posdiscountDA da = new tc_posdiscountDA())
                 Assert.Equal("满百减十", Assert.Single(da.GetDataAll().Tables["tc_posdiscount"].Select("id=71"))["name"]);
         }
+
+        [Fact]
+        public void DiscountRowWithoutVoucherValues_IsInserted()
+        {
+            // As the discount download hands on a head-office row that sends no vouchers.
+            DataRow row = Row(new tc_posdiscountData(), "tc_posdiscount", "id", 72, "name", "八折", "Store", "S001", "abolished", 0,
+                "TypeNew", 0, "ExeTypeNew", 0, "KouMaxAmt", 0d, "IsOneVouch", 0);
+            using (tc_posdiscountDA da = new tc_posdiscountDA())
+                Assert.True(da.InsertRow(row));
+
+            using (tc_posdiscountDA da = new tc_posdiscountDA())
+                Assert.True(Assert.Single(da.GetDataAll().Tables["tc_posdiscount"].Select("id=72")).IsNull("VouchParValue"));
+        }
     }
 }
